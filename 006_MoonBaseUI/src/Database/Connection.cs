@@ -1,0 +1,190 @@
+using System;
+using System.Data;
+using System.Data.SQLite;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace MoonBaseUI.Database
+{
+    /// <summary>
+    /// Each query method opens the connection itself and always closes it afterwards, even if the
+    /// caller opened it first.
+    /// </summary>
+    public class Connection
+    {
+        /// <summary>
+        /// Create the foundation for new db connections
+        /// using the given connection string.
+        /// </summary>
+        /// <param name="connectionString"></param>
+        public Connection(string connectionString)
+        {
+            //create db connection...
+            _dbConnection = new SQLiteConnection(connectionString);
+            _connectionString = connectionString;
+        }
+
+        /// <summary>
+        /// Get the connection state
+        /// </summary>
+        /// <returns>true if open, false otherwise</returns>
+        public bool isOpen()
+        {
+            return null != _dbConnection && ConnectionState.Open == _dbConnection.State;
+        }
+
+        /// <summary>
+        /// Create a connection to the database
+        /// </summary>
+        public void open()
+        {
+            if (isOpen()) return;
+            _dbConnection.Open();
+        }
+
+        /// <summary>
+        /// Close an already open connection
+        /// </summary>
+        public void close()
+        {
+            if (null == _dbConnection) return;
+            if (ConnectionState.Closed == _dbConnection.State)
+                return;
+            _dbConnection.Close();
+            // close all connections to the database
+            GC.Collect();
+            // Blocks until finalizers queued by the collection above have run before close
+            // returns.
+            GC.WaitForPendingFinalizers();
+        }
+
+        public int nonQuery(string query)
+        {
+            int affectedRows = 0;
+
+            //safty net if the user would forget to open a database connection
+            try
+            {
+                open();
+
+                SQLiteCommand cmd = new SQLiteCommand(query, _dbConnection);
+                affectedRows = cmd.ExecuteNonQuery();
+
+            }
+            catch(Exception ex)
+            {
+                // A failed command also returns 0, the same as a command that changed no rows.
+                affectedRows = 0;
+            }
+            finally
+            {
+                close();
+            }
+
+            return affectedRows;
+        }
+
+        public object getSingleResult(string query)
+        {
+            object result = null;
+            try
+            {
+                open();
+
+                SQLiteCommand cmd = new SQLiteCommand(query, _dbConnection);
+                //only time ExecuteScalar will really work is if the query is returning only one value
+                result = cmd.ExecuteScalar();
+
+            }
+            catch (Exception ex)
+            {
+                // Errors and queries returning no rows both give null.
+                result = null;
+            }
+            finally
+            {
+                close();
+            }
+
+            return result;
+        }
+
+        public int getCount(string query)
+        {
+            object value = getSingleResult(query);
+
+            if (null == value) return 0;
+
+            try
+            {
+                // A long 42 becomes "42" and then 42. Non-numeric text or values beyond int range
+                // throw here and yield 0.
+                int nValue = int.Parse(value.ToString());
+                return nValue;
+            }
+            catch
+            {
+               // do nothing
+            }
+
+            return 0;
+        }
+
+        public DataTable getResults(string sql)
+        {
+            DataTable dt = new DataTable();
+            
+            try
+            {
+                open();
+
+                fillTable(sql, ref dt);
+                
+            }            
+            catch (Exception ex)
+            {
+                // Null means failure. A query with no rows still returns an empty table.
+                dt = null;
+            }
+            finally
+            {
+                close();
+            }
+            return dt;
+        }
+
+        public DataRow getResult(string sql)
+        {
+            DataTable dt = getResults(sql);
+
+            // Null covers both failure and zero rows. Only the first row is returned.
+            if (null == dt || 1 > dt.Rows.Count) return null;
+
+            return dt.Rows[0];            
+        }
+
+
+        /// <summary>
+        /// Expects an already open connection; the caller opens and closes it.
+        /// </summary>
+        void fillTable(string sql, ref DataTable table)
+        {
+
+            SQLiteCommand cmd = new SQLiteCommand(sql, _dbConnection);
+
+            //we will simply return a DataTable
+            SQLiteDataReader reader = cmd.ExecuteReader();
+            
+            if (null != reader) 
+            {
+                table.Load(reader);
+                reader.Close();
+            }
+
+
+        }
+
+        private SQLiteConnection _dbConnection = null;
+        private String _connectionString = null;
+    }
+}
