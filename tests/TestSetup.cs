@@ -1,0 +1,4 @@
+using Xunit;
+
+// Windows Forms under Mono is driven from one thread at a time: the tests run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
