@@ -114,8 +114,8 @@ namespace Applicazione
             return result;
         }
 
-        public bool IsInternationalVersion => countryVersion == CountryVersion.International;
-        public bool IsItalianVersion => countryVersion == CountryVersion.Italy;
+        public bool IsInternationalVersion => countryVersion == CountryVersions.INT;
+        public bool IsItalianVersion => countryVersion == CountryVersions.IT;
 
         public string FilePathVersionInfo => Path.Combine(FolderPathBase, FileDoc.FileVersione);
         public string FilePathDocumentoXml => Path.Combine(FolderPathBase, FileDoc.FileDocumento);
@@ -322,6 +322,8 @@ namespace Applicazione
                     // Every opening shares this same list instance, not a copy, so later room
                     // changes are visible to it.
                     item.Ambienti = Ambienti;
+                    // As AggiungiApertura does, the zones of all rooms are the ones the upstream zone is found among.
+                    item.ZonePericolose.AddRange(Ambienti.SelectMany(x => x.ZonePericolose.Zone));
                     item.Load(nodeObject, fileVersion);
                     Aperture.Add(item);
                 }

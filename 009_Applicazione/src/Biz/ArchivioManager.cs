@@ -5,7 +5,7 @@ using Solrozo.TEControl.Styles.Common;
 using System.IO;
 using Applicazione.DAL;
 using Applicazione.Resources;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 
 namespace Applicazione.Biz
 {

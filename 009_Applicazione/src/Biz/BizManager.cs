@@ -367,7 +367,7 @@ namespace Applicazione.Biz
                 // deleted in finally, whether or not reading it succeeded.
                 string s = System.IO.Path.Combine(
                     System.IO.Path.GetTempPath(),
-                    ApplicazioneInfo.FileDocumentoZap);
+                    Global.Core.ApplicationInfo.FileDocumentoZap);
 
                 try
                 {
@@ -518,7 +518,7 @@ namespace Applicazione.Biz
                 documento.CountryVersion = Global.Core.ApplicationInfo.ApplicationCountryVersion;
                 RegistryManager.LoadTecnico(Documento.Tecnico);
                 Documento.TipoCalcolo = Global.Core.ApplicationInfo.IsVersioneFull ?
-                                        Documento.TipiCalcolo.Completo : Documento.TipiCalcolo.Sintetico;
+                                        Documento.TipiCalcolo.VERIFICA_PROTEZIONE : Documento.TipiCalcolo.SOLO_VERIFICA;
 
                 // Ogni stampa diventerà quella predefinita
                 foreach (Applicazione.Common.Stampa oStampa in Documento.DatiStampeDocumenti.Stampe)
@@ -541,13 +541,13 @@ namespace Applicazione.Biz
                 {
                     // The switch to Completo is followed by IsModified = false below, so it
                     // reaches the file only if the user saves.
-                    if (Documento.TipoCalcolo == Documento.TipiCalcolo.Sintetico)
+                    if (Documento.TipoCalcolo == Documento.TipiCalcolo.SOLO_VERIFICA)
                     {
                         Solrozo.Base.UI.Utility.WinMsg.MsgAlert(Language.ResErrorMessages.ConversioneFileVR, true);
-                        Documento.TipoCalcolo = Documento.TipiCalcolo.Completo;
+                        Documento.TipoCalcolo = Documento.TipiCalcolo.VERIFICA_PROTEZIONE;
                     }
                 }
-                else if (Documento.TipoCalcolo == Documento.TipiCalcolo.Completo)
+                else if (Documento.TipoCalcolo == Documento.TipiCalcolo.VERIFICA_PROTEZIONE)
                 {
                     using (Forms.FrmAcquistaModulo f = new Applicazione.Forms.FrmAcquistaModulo())
                         {

@@ -32,9 +32,9 @@ namespace Applicazione.Biz {
 
         public static void FillComboArchivi(ImageComboBoxEdit imageComboBox) {
             imageComboBox.Properties.Items.Clear();
-            imageComboBox.Properties.Items.Add(new ImageComboBoxItem(Language.Biz.ResComboFiller.UtenteProgramma, EnAreaType.UteEmaPro, 3));
-            int cbxImmobiliIndex = imageComboBox.Properties.Items.Add(new ImageComboBoxItem(Language.Biz.ResComboFiller.Programma, EnAreaType.Programma, 3));
-            int cbxImmobCespiti = imageComboBox.Properties.Items.Add(new ImageComboBoxItem(Language.Biz.ResComboFiller.Utente, EnAreaType.UtenteEm, 3));
+            imageComboBox.Properties.Items.Add(new ImageComboBoxItem(Language.Biz.ResComboFiller.UtenteProgramma, ArchivioManager.ArchiviWizard.UTENTE_PROGRAMMA, 3));
+            int cbxImmobiliIndex = imageComboBox.Properties.Items.Add(new ImageComboBoxItem(Language.Biz.ResComboFiller.Programma, ArchivioManager.ArchiviWizard.PROGRAMMA, 3));
+            int cbxImmobCespiti = imageComboBox.Properties.Items.Add(new ImageComboBoxItem(Language.Biz.ResComboFiller.Utente, ArchivioManager.ArchiviWizard.UTENTE, 3));
             // Rows match the item count exactly, so all three archive choices show with no spare
             // row.
             imageComboBox.Properties.DropDownRows = imageComboBox.Properties.Items.Count;

@@ -369,11 +369,11 @@ namespace Applicazione.Biz
                     double Lf = Math.Sqrt(S / 3.14);
 
                     // Calcolo Qg1
-                    if (sorgenteEmissione.Normativa == TipoNormativa.Norma3135)
+                    if (sorgenteEmissione.Normativa == TipoNormativaCalcolo.Norma3135)
                     {
                         eg = 0.5 * Math.Pow(1545.0, 0.5) * S * (ventilazioneUw / fse) * Math.Pow(Lf, 0.5) * (massaMolare * pressioneAtm) / (831.0 * temperaturaAssoluta) * Math.Log(pressioneAtm / (pressioneAtm - tensioneVapore));
                     }
-                    else if (sorgenteEmissione.Normativa == TipoNormativa.Norma60079)
+                    else if (sorgenteEmissione.Normativa == TipoNormativaCalcolo.Norma60079)
                     {
                         eg = 0.81 * Math.Pow(18.0, 1.0 / 3.0) * Math.Pow(ventilazioneUw / sorgenteEmissione.FSE, 0.61) * S * tensioneVapore * Math.Pow(massaMolare, 0.33) / (831.0 * temperaturaAssoluta);
                     }
@@ -455,11 +455,11 @@ namespace Applicazione.Biz
             double cSuperficieLiquido = sorgenteEmissione.VolumeLiquido / hm;
             sorgenteEmissione.AreaSuperficieLiquido = cSuperficieLiquido;
             double lf = Math.Sqrt(cSuperficieLiquido / 3.141592653589793);
-            if (sorgenteEmissione.Normativa == TipoNormativa.Norma3135)
+            if (sorgenteEmissione.Normativa == TipoNormativaCalcolo.Norma3135)
             {
                 uw = 0.5 * Math.Pow(1545.0, 0.5) * cSuperficieLiquido * (ventilazioneUw / fse) * Math.Pow(lf, 0.5) * (massaMolare * pres) / (831.0 * tem) * Math.Log(pres / (pres - tensioneVapore));
             }
-            else if (sorgenteEmissione.Normativa == TipoNormativa.Norma60079)
+            else if (sorgenteEmissione.Normativa == TipoNormativaCalcolo.Norma60079)
             {
                 uw = 0.81 * Math.Pow(18.0, 1.0 / 3.0) * Math.Pow(ventilazioneUw / sorgenteEmissione.FSE, 0.61) * cSuperficieLiquido * tensioneVapore * Math.Pow(massaMolare, 0.33) / (831.0 * tem);
             }
@@ -704,15 +704,15 @@ namespace Applicazione.Biz
                     double tdi = sor.Sostanza.LeLv;
                     double rhoG1 = ((pre * massaMolare) / (831.0 * tAmb));
                     double Qwg = sor.RisWG;
-                    if (sor.GradoEmissione == TipoGradoEmissione.continuo)
+                    if (sor.GradoEmissione == TipoGradoEmissione.Continuo)
                     {
                         R += ((Qwg) / ((rhoG1) * tdi)) * sor.CoefficienteKw;
                     }
-                    else if (sor.GradoEmissione == TipoGradoEmissione.secondo)
+                    else if (sor.GradoEmissione == TipoGradoEmissione.Secondo)
                     {
                         primoSecondo.Add(sor);
                     }
-                    else if (sor.GradoEmissione == TipoGradoEmissione.primo)
+                    else if (sor.GradoEmissione == TipoGradoEmissione.Primo)
                     {
                         // Only one primo source is kept, the one with the largest FSE·Qmin. It
                         // must beat 0 strictly, and a tie keeps the earlier source.
@@ -748,15 +748,15 @@ namespace Applicazione.Biz
             double Qa = sorgenteEmissione.GetVentilazionePrimaria().CalcolaNumeroRicambiAria();
             // Continuous sources always count. Primo adds the secondo group, and secondo adds the
             // largest primo term on top of that. Any other grade returns 0.
-            if (sorgenteEmissione.GradoEmissione == TipoGradoEmissione.continuo)
+            if (sorgenteEmissione.GradoEmissione == TipoGradoEmissione.Continuo)
             {
                 Q = R; //b
             }
-            else if (sorgenteEmissione.GradoEmissione == TipoGradoEmissione.primo)
+            else if (sorgenteEmissione.GradoEmissione == TipoGradoEmissione.Primo)
             {
                 Q = R + R2; //c
             }
-            else if (sorgenteEmissione.GradoEmissione == TipoGradoEmissione.secondo)
+            else if (sorgenteEmissione.GradoEmissione == TipoGradoEmissione.Secondo)
             {
                 Q = R + R2 + G; //d
             }
@@ -905,18 +905,18 @@ namespace Applicazione.Biz
                 {
                     rho = (pa * massaMolare) / (831.0 * Ta);
                 }
-                if (sor.GradoEmissione == TipoGradoEmissione.continuo)
+                if (sor.GradoEmissione == TipoGradoEmissione.Continuo)
                 {
                     // Only the first structural emission of the environment is added; when there
                     // is none, the term is 0.
                     double qwg = sor.Ambiente.EmissioniStrutturali.Emissioni.Count > 0 ? sor.Ambiente.EmissioniStrutturali.Emissioni[0].CalcolaTotaleWg() : 0;
                     QgTotaleCont += (sor.RisWG + qwg) / (rho);
                 }
-                else if (sor.GradoEmissione == TipoGradoEmissione.secondo)
+                else if (sor.GradoEmissione == TipoGradoEmissione.Secondo)
                 {
                     primoSecondo.Add(sor);
                 }
-                else if (sor.GradoEmissione == TipoGradoEmissione.primo)
+                else if (sor.GradoEmissione == TipoGradoEmissione.Primo)
                 {
                     double qmintemp = sor.FSE * sor.GetQmin(sor.RisWG);
                     if (qmintemp > qmaxContinuo)
@@ -936,7 +936,7 @@ namespace Applicazione.Biz
                 var tdi = sor.Sostanza.LeLv;
 
                 double qEm = 0.0;
-                if (sorgenteEmissione.Fase == TipoFase.liquido)
+                if (sorgenteEmissione.Fase == TipoFase.Liquida)
                 {
                     qEm = sor.RisultatoFrazioneLiquida;
                 }
@@ -962,12 +962,12 @@ namespace Applicazione.Biz
             // A grade outside the three cases leaves Qg at 0.
             switch (tipoGradoEmissione)
             {
-                case TipoGradoEmissione.continuo:
+                case TipoGradoEmissione.Continuo:
                     {
                         Qg = QgTotaleCont; //a
                         break;
                     }
-                case TipoGradoEmissione.primo:
+                case TipoGradoEmissione.Primo:
                     {
                         if (sorgenteEmissione.TempoEmissione > 0)
                         {
@@ -982,7 +982,7 @@ namespace Applicazione.Biz
                         }
                         break;
                     }
-                case TipoGradoEmissione.secondo:
+                case TipoGradoEmissione.Secondo:
                     {
                         if (sorgenteEmissione.TempoEmissione > 0)
                         {
@@ -1209,7 +1209,7 @@ namespace Applicazione.Biz
                     // TipoEmissioneLiquidoVapore overrides the type when set. For liquid phase it
                     // is taken even when Default, which matches no case and leaves DZ at 0.
                     var tipoEmissione = sorgenteEmissione.TipoEmissioneLiquidoVapore != TipoEmissione.Default ? sorgenteEmissione.TipoEmissioneLiquidoVapore : sorgenteEmissione.TipoEmissione;
-                    if (sorgenteEmissione.Fase == TipoFase.liquido)
+                    if (sorgenteEmissione.Fase == TipoFase.Liquida)
                     {
                         tipoEmissione = sorgenteEmissione.TipoEmissioneLiquidoVapore;
                     }
@@ -1287,7 +1287,7 @@ namespace Applicazione.Biz
             (double mc, double q) gl = Diffusiva;
             // Type resolution here is the same as in CalcolaDZ3135.
             var tipoEmissione = sorgenteEmissione.TipoEmissioneLiquidoVapore != TipoEmissione.Default ? sorgenteEmissione.TipoEmissioneLiquidoVapore : sorgenteEmissione.TipoEmissione;
-            if (sorgenteEmissione.Fase == TipoFase.liquido)
+            if (sorgenteEmissione.Fase == TipoFase.Liquida)
             {
                 tipoEmissione = sorgenteEmissione.TipoEmissioneLiquidoVapore;
             }
@@ -1397,7 +1397,7 @@ namespace Applicazione.Biz
 
             // For liquid phase, TipoEmissioneLiquidoVapore is used even when it is Default. A type
             // that matches no case leaves Vz and VzResidua unchanged.
-            switch (sorgenteEmissione.Fase == TipoFase.liquido || sorgenteEmissione.TipoEmissioneLiquidoVapore != TipoEmissione.Default ? sorgenteEmissione.TipoEmissioneLiquidoVapore : sorgenteEmissione.TipoEmissione)
+            switch (sorgenteEmissione.Fase == TipoFase.Liquida || sorgenteEmissione.TipoEmissioneLiquidoVapore != TipoEmissione.Default ? sorgenteEmissione.TipoEmissioneLiquidoVapore : sorgenteEmissione.TipoEmissione)
             {
                 //Pozze
                 case TipoEmissione.PozzaAreaNota:
@@ -1454,7 +1454,7 @@ namespace Applicazione.Biz
         /// </summary>
         private (double vz, double vzResidua) CalcolaVolumePozza(SorgenteEmissione sorgenteEmissione, ZonaPericolosa zonaPericolosa, double a, double b)
         {
-            if(sorgenteEmissione.FormaContenitore != FormaContenitore.Circolare)
+            if(sorgenteEmissione.FormaContenitore != TipoPozza.Cerchio)
             {
                 return VolumeQuadrangolo(sorgenteEmissione, a, b);
             }
@@ -1465,11 +1465,11 @@ namespace Applicazione.Biz
         }
         private (double vz, double vzResidua) CalcolaVolumeFiguraGenerica(ZonaPericolosa zona, SorgenteEmissione sorgente, double a)
         {
-            if(zona.FiguraGeometrica == FiguraGeometrica.Cilindro)
+            if(zona.FiguraGeometrica == TipoFiguraGeometrica.Cilindrica)
             {
                 return VolumeCilindoAA(sorgente, zona);
             }
-            else if(zona.FiguraGeometrica == FiguraGeometrica.Rettangolo)
+            else if(zona.FiguraGeometrica == TipoFiguraGeometrica.Rettangolo)
             {
                 // Both values come from the same a: a = 2 gives 11.2 and 7.2.
                 return (1.4 * Math.Pow(a, 3), 0.9 * Math.Pow(a, 3));
@@ -1489,7 +1489,7 @@ namespace Applicazione.Biz
             double vzr = 0.30;
             if (sorgenteEmissione.DirezioneNota)
             {
-                if (zonaPericolosa.FiguraGeometricaDN == FiguraGeometrica.Cilindro)
+                if (zonaPericolosa.FiguraGeometricaDN == TipoFiguraGeometricaDN.Cilindro)
                 {
                     vz = VolumeCilindroEV(sorgenteEmissione, zonaPericolosa).vz;
                     (_, vzr) = VolumeCilindroEV(sorgenteEmissione, zonaPericolosa);
@@ -1511,7 +1511,7 @@ namespace Applicazione.Biz
                 {
                     if (zonaPericolosa.IsDeformazioneZona)
                     {
-                        if(zonaPericolosa.NormativaCalcolo == TipoNormativa.Norma3135)
+                        if(zonaPericolosa.NormativaCalcolo == TipoNormativaCalcolo.Norma3135)
                         {
                             (vz, _) = VolumeDoppioCilindro3135(sorgenteEmissione, zonaPericolosa);
                             (_, vzr) = VolumeDoppioCilindro3135(sorgenteEmissione, zonaPericolosa);
@@ -1674,7 +1674,7 @@ namespace Applicazione.Biz
         public double AperturaVentilazioneSingola(Applicazione.Common.Ventilazione ventilazione)
         {
             double cd = ventilazione.Uw;
-            double a = ventilazione.AreaA;
+            double a = ventilazione.AreaAperturaA;
 
             // The flow is linear in area and Uw: A = 2 and Uw = 1 give 1.654.
             double Uw = 0.827 * a * cd;
@@ -1684,8 +1684,8 @@ namespace Applicazione.Biz
         public double AperturaVentilazioneDueStessaParete(Applicazione.Common.Ventilazione ventilazione)
         {
             double Cd = ventilazione.Uw;
-            double AArea1 = ventilazione.AreaA1;
-            double AArea2 = ventilazione.AreaA2;
+            double AArea1 = ventilazione.AreaAperturaA1;
+            double AArea2 = ventilazione.AreaAperturaA2;
 
             // The two areas on one wall simply add.
             double Uw = 0.8785 * (AArea1 + AArea2) * Cd;
@@ -1694,10 +1694,10 @@ namespace Applicazione.Biz
         public double AperturaVentilazioneDueOgniParete(Applicazione.Common.Ventilazione ventilazione)
         {
             double Uw = ventilazione.Uw;
-            double AArea1 = ventilazione.AreaA1;
-            double AArea2 = ventilazione.AreaA2;
-            double AArea3 = ventilazione.AreaA3;
-            double AArea4 = ventilazione.AreaA4;
+            double AArea1 = ventilazione.AreaAperturaA1;
+            double AArea2 = ventilazione.AreaAperturaA2;
+            double AArea3 = ventilazione.AreaAperturaA3;
+            double AArea4 = ventilazione.AreaAperturaA4;
             double Cd = ventilazione.Cd;
 
             double co = 1.647;
@@ -1710,7 +1710,7 @@ namespace Applicazione.Biz
         public double PortataAriaEffettoCaminoSingola(Applicazione.Common.Ventilazione ventilazione)
         {
             double UW = ventilazione.Uw;
-            double AArea = ventilazione.AreaA;
+            double AArea = ventilazione.AreaAperturaA;
             double Cd = ventilazione.Cd;
 
             double tinti = ventilazione.TempMedInterna + 273;
@@ -1724,11 +1724,11 @@ namespace Applicazione.Biz
         public double PortataAriaEffettoCaminoDoppiaApertura(Applicazione.Common.Ventilazione ventilazione)
         {
             double Uw = ventilazione.Uw;
-            double area = ventilazione.AreaA;
-            double AArea1 = ventilazione.AreaA1;
-            double AArea2 = ventilazione.AreaA2;
-            double AArea3 = ventilazione.AreaA3;
-            double AArea4 = ventilazione.AreaA4;
+            double area = ventilazione.AreaAperturaA;
+            double AArea1 = ventilazione.AreaAperturaA1;
+            double AArea2 = ventilazione.AreaAperturaA2;
+            double AArea3 = ventilazione.AreaAperturaA3;
+            double AArea4 = ventilazione.AreaAperturaA4;
             double Cd = ventilazione.Cd;
             double tinti = ventilazione.TempMedInterna + 273;
             double testi = ventilazione.TempMedEsterna + 273;
@@ -1740,11 +1740,11 @@ namespace Applicazione.Biz
         public double PortataAriaEffettoCaminoPorteOpposte(Applicazione.Common.Ventilazione ventilazione)
         {
             double UW = ventilazione.Uw;
-            double AArea = ventilazione.AreaA;
-            double AArea1 = ventilazione.AreaA1;
-            double AArea2 = ventilazione.AreaA2;
-            double AArea3 = ventilazione.AreaA3;
-            double AArea4 = ventilazione.AreaA4;
+            double AArea = ventilazione.AreaAperturaA;
+            double AArea1 = ventilazione.AreaAperturaA1;
+            double AArea2 = ventilazione.AreaAperturaA2;
+            double AArea3 = ventilazione.AreaAperturaA3;
+            double AArea4 = ventilazione.AreaAperturaA4;
             double Cd = ventilazione.Cd;
 
             double tinti = ventilazione.TempMedInterna + 273;
@@ -1758,9 +1758,9 @@ namespace Applicazione.Biz
         public double PortataAriaSpintaVento60079(Applicazione.Common.Ventilazione ventilazione)
         {
             double w = 2.25;
-            double AArea = ventilazione.AreaA;
-            double AArea1 = ventilazione.AreaA1;
-            double AArea2 = ventilazione.AreaA2;
+            double AArea = ventilazione.AreaAperturaA;
+            double AArea1 = ventilazione.AreaAperturaA1;
+            double AArea2 = ventilazione.AreaAperturaA2;
             double Cd = ventilazione.Cd;
             double UW = ventilazione.Uw;
             // Equal areas A give A/√2, and w = 2.25 adds a factor of 1.5.
@@ -1775,8 +1775,8 @@ namespace Applicazione.Biz
             double testi = ventilazione.TempMedEsterna + 273;
             double deltaT = tinti - testi;
 
-            double AArea1 = ventilazione.AreaA1;
-            double AArea2 = ventilazione.AreaA2;
+            double AArea1 = ventilazione.AreaAperturaA1;
+            double AArea2 = ventilazione.AreaAperturaA2;
 
             // This uses the same series area as PortataAriaSpintaVento60079. The root equals
             // sqrt(g·ΔT·L/Tmean), with Tmean the mean of the two absolute temperatures, and it is

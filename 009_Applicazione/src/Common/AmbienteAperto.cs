@@ -1,5 +1,6 @@
 using Applicazione.Utility;
 using System.Xml;
+using Applicazione.Resources;
 
 namespace Applicazione.Common
 {

@@ -1,5 +1,4 @@
 using Applicazione.Utility;
-using Applicazione.Validator;
 using System;
 using System.Xml;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using Enums;
+using Applicazione.Common.Enums;
 using Applicazione.Sostanze.Common;
 using Applicazione.Utility;
 

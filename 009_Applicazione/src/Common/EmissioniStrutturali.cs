@@ -1,13 +1,5 @@
 using System.Collections.Generic;
 using System.Xml;
-using Solrozo.Base;
-using Solrozo.Base.UI.Messaggistica;
-using Applicazione.Common.Measures;
-using Applicazione.Interfaced;
-using Applicazione.Manager;
-using Applicazione.UI;
-using Applicazione.Utilities;
-using DevExpress.XtraEditors;
 
 namespace Applicazione.Common
 {

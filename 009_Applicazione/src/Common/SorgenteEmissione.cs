@@ -1,10 +1,9 @@
 using Applicazione.Sostanze.Common;
 using Applicazione.Utility;
-using O2S.Components.PDFView4NET;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml;
-using static Applicazione.Common.Enums;
+using Applicazione.Common.Enums;
 
 namespace Applicazione.Common
 {
@@ -1336,6 +1335,7 @@ namespace Applicazione.Common
             XmlUtility.AddNode(xmlNode, "AltezzaDalSuolo", (int)this.AltezzaDalSuolo);
             XmlUtility.AddNode(xmlNode, "AltezzaRettangolo", this.AltezzaRettangolo);
             XmlUtility.AddNode(xmlNode, "TipoEmissione", (int)this.TipoEmissione);
+            XmlUtility.AddNode(xmlNode, "TipoEmissioneLiquidoVapore", (int)this.TipoEmissioneLiquidoVapore);
             XmlUtility.AddNode(xmlNode, "PortataLiquidoImmesso", this.PortataLiquidoImmesso);
             XmlUtility.AddNode(xmlNode, "TipoPavimento", (int)this.TipoPavimento);
             XmlUtility.AddNode(xmlNode, "TempoAlimentazione", this.TempoAlimentazione);
@@ -1346,7 +1346,6 @@ namespace Applicazione.Common
             XmlUtility.AddNode(xmlNode, "TempoEvaporazione", this.TempoEvaporazione);
             XmlUtility.AddNode(xmlNode, "CoefficienteAfflusso", this.CoefficienteAfflusso);
             XmlUtility.AddNode(xmlNode, "FattoreCompressione", this.FattoreCompressione);
-            XmlUtility.AddNode(xmlNode, "DistanzaPavimento", (int)this.DistanzaPavimento);
             XmlUtility.AddNode(xmlNode, "LunghezzaFuoriuscita", this.LunghezzaFuoriuscita);
             XmlUtility.AddNode(xmlNode, "RisultatoFrazioneLiquida", this.RisultatoFrazioneLiquida);
             XmlUtility.AddNode(xmlNode, "RisWG", this.RisWG);
@@ -1408,6 +1407,7 @@ namespace Applicazione.Common
             this.AltezzaDalSuolo = (AltezzaSuolo)XmlUtility.GetInt(xmlNode, "AltezzaDalSuolo");
             this.AltezzaRettangolo = XmlUtility.GetDouble(xmlNode, "AltezzaRettangolo");
             this.TipoEmissione = (TipoEmissione)XmlUtility.GetInt(xmlNode, "TipoEmissione");
+            this.TipoEmissioneLiquidoVapore = (TipoEmissione)XmlUtility.GetInt(xmlNode, "TipoEmissioneLiquidoVapore", (int)this.TipoEmissioneLiquidoVapore);
             this.PortataLiquidoImmesso = XmlUtility.GetDouble(xmlNode, "PortataLiquidoImmesso");
             this.TipoPavimento = (TipoPavimento)XmlUtility.GetInt(xmlNode, "TipoPavimento");
             this.TempoAlimentazione = XmlUtility.GetDouble(xmlNode, "TempoAlimentazione");

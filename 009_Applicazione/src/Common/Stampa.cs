@@ -3,7 +3,6 @@ using System.IO;
 using System.Text;
 using System.Xml;
 using Applicazione.Language;
-using Solrozo.TEControl.Grids.Editors;
 using Solrozo.Stampa.Testate;
 using Applicazione.Global;
 using Solrozo.TEControl.Styles.Common;

@@ -682,7 +682,7 @@ namespace Applicazione.Common
             // liquid, the liquid fraction result is maggiore, and Fase is Liquida. If
             // TipoEmissioneLiquidoVapore is none of the listed types, the gas/vapour rules below
             // apply instead.
-            if (sorgente.TipoEmissione == Enums.TipoEmissione.EmissioneGasVaporeLiquido && sorgente.RisultatoFrazioneLiquida == SorgenteEmissioneRisultatoFrazioneLiquida.maggiore
+            if (sorgente.TipoEmissione == Enums.TipoEmissione.EmissioneGasVaporeLiquido && sorgente.RisultatoFrazioneLiquida > 0.0001
                 && Fase == Enums.TipoFase.Liquida)
             {
                 
@@ -942,6 +942,7 @@ namespace Applicazione.Common
                 XmlNode node1 = xmlNode.AppendChild(node);
 
             }
+            XmlUtility.AddNode(xmlNode, "Id", this.id);
             XmlUtility.AddNode(xmlNode, "SorgenteEmissioneId", this.SorgenteEmissioneId);
             XmlUtility.AddNode(xmlNode, "NormativaCalcolo", (int)this.NormativaCalcolo);
             XmlUtility.AddNode(xmlNode, "Descrizione", Descrizione);
@@ -964,13 +965,17 @@ namespace Applicazione.Common
             // Written to the field on purpose, bypassing the setter. The setter would run the
             // Ambiente lookup and could replace or null the current source before the XML source
             // is read. This assignment raises no change notification.
+            // The Id is kept, so that openings find their upstream zone again.
+            this.id = XmlUtility.GetString(xmlNode, "Id", this.id);
             this.sorgenteEmissioneId = XmlUtility.GetString(xmlNode, "SorgenteEmissioneId");
             this.Descrizione = XmlUtility.GetString(xmlNode, "Descrizione");
             XmlNode node = xmlNode.SelectSingleNode("SorgenteEmissione");
             if (node != null)
             {
-                // A source that already exists is reloaded in place. Otherwise a new one is
-                // created and attached to this zone's Ambiente before it loads.
+                // The zone's source is the one of its Ambiente with the saved Id, reloaded in place
+                // from the copy saved with the zone. Without one, a new source is created and
+                // attached to this zone's Ambiente before it loads.
+                this.SorgenteEmissione = this.Ambiente?.SorgentiEmissione?.Sorgenti?.FirstOrDefault(x => x.Id == this.sorgenteEmissioneId) ?? this.SorgenteEmissione;
                 if (this.SorgenteEmissione == null)
                 {
                     this.SorgenteEmissione = new SorgenteEmissione();

@@ -1,14 +1,11 @@
 using System;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.Language;
 using Applicazione.Resources;
 using Applicazione.Sostanze.Common;
 using Applicazione.Utility;
-using Applicazione.Detenzione;
-using Solrozo.Stampa.SharedEntities;
 using System.Xml;
 using System.IO;
-using Solrozo.TEControl.Styles.Common;
 
 namespace Applicazione.DAL
 {

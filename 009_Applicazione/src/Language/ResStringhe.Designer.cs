@@ -1066,5 +1066,131 @@ namespace Applicazione.Language {
                 return ResourceManager.GetString("WFormula", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Ambienti.
+        /// </summary>
+        internal static string Ambienti {
+            get {
+                return ResourceManager.GetString("Ambienti", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Apertura.
+        /// </summary>
+        internal static string Apertura {
+            get {
+                return ResourceManager.GetString("Apertura", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Aperture.
+        /// </summary>
+        internal static string Aperture {
+            get {
+                return ResourceManager.GetString("Aperture", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Emissioni strutturali.
+        /// </summary>
+        internal static string EmissioniStrutturali {
+            get {
+                return ResourceManager.GetString("EmissioniStrutturali", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Grado di diluizione.
+        /// </summary>
+        internal static string GradoDiluizione {
+            get {
+                return ResourceManager.GetString("GradoDiluizione", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Parametri generali.
+        /// </summary>
+        internal static string ParametriGenerali {
+            get {
+                return ResourceManager.GetString("ParametriGenerali", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Sorgenti di emissione.
+        /// </summary>
+        internal static string SorgentiEmissione {
+            get {
+                return ResourceManager.GetString("SorgentiEmissione", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Sostanze pericolose.
+        /// </summary>
+        internal static string SostanzePericolose {
+            get {
+                return ResourceManager.GetString("SostanzePericolose", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Zona pericolosa.
+        /// </summary>
+        internal static string ZonaPericolosa {
+            get {
+                return ResourceManager.GetString("ZonaPericolosa", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Zone pericolose.
+        /// </summary>
+        internal static string ZonePericolose {
+            get {
+                return ResourceManager.GetString("ZonePericolose", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Temperatura del liquido refrigerato.
+        /// </summary>
+        internal static string TemperaturaLiquidoRefrigerato {
+            get {
+                return ResourceManager.GetString("TemperaturaLiquidoRefrigerato", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Temperatura della sostanza a pressione.
+        /// </summary>
+        internal static string TemperaturaSostanzaAPressione {
+            get {
+                return ResourceManager.GetString("TemperaturaSostanzaAPressione", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Temperatura della sostanza A a tracima.
+        /// </summary>
+        internal static string TemperaturaSostanzaATracima {
+            get {
+                return ResourceManager.GetString("TemperaturaSostanzaATracima", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Temperatura della sostanza B a tracima.
+        /// </summary>
+        internal static string TemperaturaSostanzaBTracima {
+            get {
+                return ResourceManager.GetString("TemperaturaSostanzaBTracima", resourceCulture);
+            }
+        }
     }
 }

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Applicazione.Common;
 using Applicazione.Sostanze.Common;
-using SolFS5Net;
 using System.Xml;
 
 namespace Applicazione.Sostanze.Common

@@ -1,0 +1,100 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Xml;
+using Applicazione.Common;
+using Applicazione.Global;
+using Applicazione.Resources;
+using Applicazione.Utility;
+using Solrozo.Stampa.Modelli.Common;
+
+namespace Applicazione.Biz
+{
+    /// <summary>
+    /// The program's data: the program and user archives of substances and styles, the list of
+    /// municipalities and the report templates of the archives.
+    /// </summary>
+    public static partial class DataStoreManager
+    {
+        public static ArchivioManager ArchivioProgramma { get; } = new ArchivioManager();
+        public static ArchivioManager ArchivioUtente { get; } = new ArchivioManager();
+        public static List<Comune> Comuni { get; } = new List<Comune>();
+
+        /// <summary>The municipality of the given code; null when no one has it.</summary>
+        public static Comune GetComune(string codice)
+        {
+            return Comuni.Find(comune => comune.Codice == codice);
+        }
+
+        /// <summary>
+        /// Reads the municipality list: one "Comune" element for each, with its code, name,
+        /// province, region code (1-20), altitude and ISTAT code.
+        /// </summary>
+        public static void LoadComuni(string filePath)
+        {
+            Comuni.Clear();
+            XmlDocument doc = new XmlDocument();
+            doc.Load(filePath);
+            foreach (XmlNode node in doc.DocumentElement.SelectNodes("Comune"))
+            {
+                Comuni.Add(new Comune
+                {
+                    Codice = XmlUtility.GetString(node, nameof(Comune.Codice)),
+                    Nome = XmlUtility.GetString(node, nameof(Comune.Nome)),
+                    Provincia = XmlUtility.GetString(node, nameof(Comune.Provincia)),
+                    CodiceRegione = XmlUtility.GetInt(node, nameof(Comune.CodiceRegione)),
+                    Altitudine = XmlUtility.GetInt(node, nameof(Comune.Altitudine)),
+                    DensitaFulminiSuolo = XmlUtility.GetDouble(node, nameof(Comune.DensitaFulminiSuolo)),
+                    CodiceIstat = XmlUtility.GetString(node, nameof(Comune.CodiceIstat))
+                });
+            }
+        }
+
+        /// <summary>
+        /// Loads both archives from their unpacked folders. A user archive without files yet starts
+        /// empty: its files are written first.
+        /// </summary>
+        public static void LoadArchivi(string folderArchivioProgramma, string folderArchivioUtente)
+        {
+            ArchivioProgramma.Load(folderArchivioProgramma, true);
+            string fileSostanzeUtente = Path.Combine(folderArchivioUtente, FileArchivio.FileSostanze);
+            if (!File.Exists(fileSostanzeUtente))
+            {
+                Directory.CreateDirectory(folderArchivioUtente);
+                new DAL.SostanzeStream().Save(fileSostanzeUtente, new List<Sostanze.Common.SostanzaArchivio>());
+                new DAL.StylesStream().Save(Path.Combine(folderArchivioUtente, FileArchivio.FileStili), new List<Solrozo.TEControl.Styles.Common.StyleGroup>());
+            }
+            ArchivioUtente.Load(folderArchivioUtente, false);
+            ArchivioUtente.ListaSostanze.ForEach(s => s.ArchivioOrigine = ArchivioManager.ArchivioOrigine.UTENTE);
+        }
+
+        /// <summary>Writes both archives back into their unpacked folders.</summary>
+        public static void SaveArchivi()
+        {
+            ArchivioProgramma.Save();
+            ArchivioUtente.Save();
+        }
+
+        /// <summary>
+        /// The report templates a report can be made from: those of the program archive, then those
+        /// of the user archive.
+        /// </summary>
+        public static List<DocumentoStampa> GetDocumentiStampa(Stampa stampa)
+        {
+            List<DocumentoStampa> documenti = new List<DocumentoStampa>();
+            AddDocumenti(documenti, DocumentoStampa.OriginiDocumento.ARCHIVIO_PROGRAMMA, Path.Combine(TempPathManager.FolderPathArchivioProgrammaDocumenti, FileArchivio.FolderRelazione));
+            AddDocumenti(documenti, DocumentoStampa.OriginiDocumento.ARCHIVIO_UTENTE, Path.Combine(TempPathManager.FolderPathArchivioUtenteDocumenti, FileArchivio.FolderRelazione));
+            return documenti;
+        }
+
+        private static void AddDocumenti(List<DocumentoStampa> documenti, DocumentoStampa.OriginiDocumento origine, string folder)
+        {
+            if (Directory.Exists(folder))
+            {
+                foreach (string file in Directory.GetFiles(folder))
+                {
+                    documenti.Add(new DocumentoStampa(origine, file));
+                }
+            }
+        }
+    }
+}
