@@ -144,15 +144,15 @@ namespace QUASADEXVirtualDrive
             {
                 SolFS.StorageSearch sr = new SolFS.StorageSearch();
 
-                FileExists = _solFSStorage.FindFirstEx(FileName, -1, ref sr, FILE_INFO_SEARCH_OPTIONS);
+                FileExists = _solFSStorage.FindFirstEx(FileName, SolFS.SolFSFileAttribute.attrAnyFile, ref sr, (int)FILE_INFO_SEARCH_OPTIONS);
 
                 if (FileExists)
                 {
                     CreationTime = sr.Creation;
                     LastAccessTime = sr.LastAccess;
                     LastWriteTime = sr.Modification;
-                    EndOfFile = sr.FileSize;
-                    AllocationSize = sr.FileSize;
+                    EndOfFile = (long)sr.FileSize;
+                    AllocationSize = (long)sr.FileSize;
                     FileAttributes = SolFSAttributesToSystem(sr.Attributes);
                     _solFSStorage.FindClose(ref sr);
                 }
@@ -188,7 +188,7 @@ namespace QUASADEXVirtualDrive
                         sDir += "\\";
                     sDir += Mask;
 
-                    FileFound = _solFSStorage.FindFirstEx(sDir, -1, ref sr, ENUMERATION_SEARCH_OPTIONS);
+                    FileFound = _solFSStorage.FindFirstEx(sDir, SolFS.SolFSFileAttribute.attrAnyFile, ref sr, (int)ENUMERATION_SEARCH_OPTIONS);
 
                     GCHandle gch = GCHandle.Alloc(sr);
                     EnumerationInfo.UserContext = GCHandle.ToIntPtr(gch);
@@ -208,8 +208,8 @@ namespace QUASADEXVirtualDrive
                     CreationTime = sr.Creation;
                     LastAccessTime = sr.LastAccess;
                     LastWriteTime = sr.Modification;
-                    EndOfFile = sr.FileSize;
-                    AllocationSize = sr.FileSize;
+                    EndOfFile = (long)sr.FileSize;
+                    AllocationSize = (long)sr.FileSize;
                     FileAttributes = SolFSAttributesToSystem(sr.Attributes);
                 }
                 else
@@ -270,12 +270,12 @@ namespace QUASADEXVirtualDrive
 
             try
             {
-                int dwAttributes = _solFSStorage.GetFileAttributes(FileInfo.FileName);
+                int dwAttributes = (int)_solFSStorage.GetFileAttributes(FileInfo.FileName);
 
                 int NewAttributes = SystemAttributesToSolFS(Attributes);
 
                 if (NewAttributes != dwAttributes)
-                    _solFSStorage.SetFileAttributes(FileInfo.FileName, NewAttributes);
+                    _solFSStorage.SetFileAttributes(FileInfo.FileName, (uint)NewAttributes);
 
                 if (CreationTime != DateTime.MinValue)
                     _solFSStorage.SetFileCreationTime(FileInfo.FileName, CreationTime);
@@ -299,7 +299,7 @@ namespace QUASADEXVirtualDrive
             CanBeDeleted = true;
             try
             {
-                int dwAttributes = _solFSStorage.GetFileAttributes(FileInfo.FileName);
+                int dwAttributes = (int)_solFSStorage.GetFileAttributes(FileInfo.FileName);
 
                 if ((dwAttributes & SOLFS_ATTR_DIRECTORY) != 0)
                     CanBeDeleted = _solFSStorage.IsDirectoryEmpty(FileInfo.FileName);
@@ -316,7 +316,7 @@ namespace QUASADEXVirtualDrive
 
             try
             {
-                int dwAttributes = _solFSStorage.GetFileAttributes(FileInfo.FileName);
+                int dwAttributes = (int)_solFSStorage.GetFileAttributes(FileInfo.FileName);
 
                 if ((dwAttributes & SOLFS_ATTR_DIRECTORY) != 0)
                     _solFSStorage.DeleteDirectory(FileInfo.FileName);

@@ -67,7 +67,7 @@ namespace QUASADEXVirtualDrive
             // remove leading ".\" - transform it to relative path
             filePath = filePath.Remove(0, 2);
 
-            int attributes = _solFSStorage.GetFileAttributes(filePath);
+            int attributes = (int)_solFSStorage.GetFileAttributes(filePath);
 
             if (toLock)
             {
@@ -93,7 +93,7 @@ namespace QUASADEXVirtualDrive
                 if (lockedFiles.ContainsKey(filePath))
                     addRemoveSubDirs(filePath, toLock);
             }
-            _solFSStorage.SetFileAttributes(filePath, attributes);
+            _solFSStorage.SetFileAttributes(filePath, (uint)attributes);
         }
 
         //----------  PRIVATE MODULE LOGIC ----------//

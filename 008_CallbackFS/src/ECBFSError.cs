@@ -20,6 +20,8 @@ namespace CallbackFS
 
         }
 
+        public ECBFSError(uint ErrorCode) : this(GetMessageFromErrorCode(ErrorCode), ErrorCode) { }
+
         /// <summary>
         /// Without a native code, both the base and mErrorCode fall back to 1359.
         /// </summary>

@@ -16,5 +16,17 @@ namespace QUASADEXVirtualDrive.Properties {
                 return defaultInstance;
             }
         }
+        
+        /// <summary>
+        /// The folder of the .vdm command files (and of the drive icons' Resource folder).
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("/var/tmp/QUASADEXVirtualDrive")]
+        public string LocationVDM {
+            get {
+                return ((string)(this["LocationVDM"]));
+            }
+        }
     }
 }
