@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using SolFSImport;
+using static SolFS.SolFSImport;
 
 namespace SolFS
 {
