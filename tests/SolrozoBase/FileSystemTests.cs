@@ -73,7 +73,9 @@ namespace Solrozo.Tests.SolrozoBase
         {
             string notContainer = Path.Combine(root, "doc", "Versione.xml");
             Assert.False(FSUtility.Esplodi(Path.Combine(root, "out"), notContainer));
-            Assert.False(new Solution(Path.Combine(root, "assente.zap"), '\\').Open(Solution.EnumSolutionOperations.Read));
+            Solution solution = new Solution(Path.Combine(root, "assente.zap"), '\\');
+            Assert.False(solution.Open(Solution.EnumSolutionOperations.Read));
+            solution.Close();
             Assert.False(FSUtility.Compatta(Path.Combine(root, "assente"), Path.Combine(root, "x.zap")));
         }
     }
