@@ -247,6 +247,20 @@ namespace Solrozo.Base.UI.CtrlsHome {
             this.SetHeightCartelleRecenti();
         }
         
+        /// <summary>
+        /// The recent folders area is as tall as the browse box, the caption and the rows of the
+        /// grid, but no taller than pnlComputer; the grid scrolls the rows that do not fit.
+        /// </summary>
+        private void SetHeightCartelleRecenti() {
+            int height = this.pnlSfoglia.Height;
+            if (this.pnlGrigliaCartelle.Visible) {
+                height += this.lblCartelleRecenti.Height + (this.gridViewCartelleRecenti.RowCount * CtrlHomeApri.AltezzaRigaCartella) + 4;
+            }
+            this.pnlCartelleRecenti.Height = Math.Min(height, this.pnlComputer.ClientSize.Height);
+        }
+        
+        private const int AltezzaRigaCartella = 40;
+        
         private void gridViewFile_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e) {
             RecentFile recentFile = null;
             // One handler serves two grids. The row is read from the grid of the checked tab, and

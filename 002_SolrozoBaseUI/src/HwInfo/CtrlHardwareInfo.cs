@@ -100,6 +100,26 @@ namespace Solrozo.Base.UI.HwInfo
             }
         }
 
+        /// <summary>
+        /// Saves the report shown, as RTF, to the file the user chooses.
+        /// </summary>
+        private void btnSalva_Click(object sender, System.EventArgs e)
+        {
+            saveFileDialog1.Title = ResCtrlHwInfo.SalvaTitolo;
+            saveFileDialog1.Filter = ResCtrlHwInfo.SalvaFiltro;
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                try
+                {
+                    System.IO.File.WriteAllText(saveFileDialog1.FileName, richEditControl1.RtfText);
+                }
+                catch (Exception ex)
+                {
+                    Utility.WinMsg.MsgError(string.Format(ResCtrlHwInfo.ESalvataggio, ex.Message));
+                }
+            }
+        }
+
         private void btnStampa_Click(object sender, System.EventArgs e)
         {
             richEditControl1.ShowPrintDialog();

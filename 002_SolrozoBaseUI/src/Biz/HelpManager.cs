@@ -1,0 +1,39 @@
+using System.Windows.Forms;
+
+namespace Solrozo.Base.UI.Biz
+{
+    /// <summary>
+    /// Opens the program's help file at a topic, over the form given at start.
+    /// </summary>
+    public class HelpManager
+    {
+        private static string filePathHelp = string.Empty;
+        private static Form owner;
+
+        public static string FilePathHelp
+        {
+            get { return filePathHelp; }
+        }
+
+        public static void Initialise(string filePathHelp, Form owner)
+        {
+            HelpManager.filePathHelp = filePathHelp;
+            HelpManager.owner = owner;
+        }
+
+        /// <summary>
+        /// An empty topic opens the help file at its first page.
+        /// </summary>
+        public static void ShowHelp(string topic)
+        {
+            if (string.IsNullOrEmpty(topic))
+            {
+                Help.ShowHelp(owner, filePathHelp);
+            }
+            else
+            {
+                Help.ShowHelp(owner, filePathHelp, HelpNavigator.Topic, topic);
+            }
+        }
+    }
+}
