@@ -82,7 +82,6 @@ namespace DevExpress.XtraEditors
     public class LabelControl : Label
     {
         private StyleController styleController;
-        private string text = string.Empty;
         private BorderStyles borderStyle;
 
         public LabelControl()
@@ -112,11 +111,19 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        /// <summary>Keeps the text as set; with AllowHtmlString the tags are not shown.</summary>
-        public override string Text
+        /// <summary>With AllowHtmlString the text is shown without its tags.</summary>
+        protected override void OnPaint(PaintEventArgs e)
         {
-            get { return text; }
-            set { text = value ?? string.Empty; base.Text = AllowHtmlString ? Regex.Replace(text, "<[^>]*>", string.Empty) : text; }
+            if (!AllowHtmlString)
+            {
+                base.OnPaint(e);
+                return;
+            }
+            TextFormatFlags flags = TextFormatFlags.WordBreak | TextFormatFlags.VerticalCenter;
+            if (TextAlign == ContentAlignment.MiddleCenter) flags |= TextFormatFlags.HorizontalCenter;
+            else if (TextAlign == ContentAlignment.MiddleRight) flags |= TextFormatFlags.Right;
+            string shown = Regex.Replace(Regex.Replace(Text, "<br/?>", "\n"), "<[^>]*>", string.Empty);
+            TextRenderer.DrawText(e.Graphics, shown, Font, ClientRectangle, ForeColor, flags);
         }
 
         private void StyleChanged(object sender, EventArgs e)

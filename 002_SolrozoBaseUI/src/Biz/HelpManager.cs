@@ -1,4 +1,7 @@
+using System.IO;
 using System.Windows.Forms;
+using Solrozo.Base.UI.Language;
+using Solrozo.Base.UI.Utility;
 
 namespace Solrozo.Base.UI.Biz
 {
@@ -22,11 +25,15 @@ namespace Solrozo.Base.UI.Biz
         }
 
         /// <summary>
-        /// An empty topic opens the help file at its first page.
+        /// An empty topic opens the help file at its first page. A missing help file is reported.
         /// </summary>
         public static void ShowHelp(string topic)
         {
-            if (string.IsNullOrEmpty(topic))
+            if (!File.Exists(filePathHelp))
+            {
+                WinMsg.MsgError(string.Format(ResHelpManager.GuidaNonTrovata, filePathHelp, topic));
+            }
+            else if (string.IsNullOrEmpty(topic))
             {
                 Help.ShowHelp(owner, filePathHelp);
             }
