@@ -24,6 +24,7 @@ namespace Solrozo.Tests.SolrozoBaseUI
             Assert.True(shown.Visible);
             Assert.Equal("Calcolo delle zone", shown.Titolo);
             progress.EndProgress();
+            Assert.False(shown.Visible);
         }
     }
 }

@@ -74,6 +74,8 @@ namespace Solrozo.Base.UI.Common
                 }
                 this.frmMarquee.RefreshBar();
             }
+            // The form goes with the stop, also where windows outlive their thread (Mono).
+            frmMarquee?.Close();
         }
         public void RequestStop()
         {
