@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -12,16 +11,15 @@ namespace Solrozo.ControlStyles
     /// </summary>
     public class StyleControllerEx : Component, ISupportInitialize
     {
-        private readonly Dictionary<Control, StyleController> styleControllers = new Dictionary<Control, StyleController>();
-
+        /// <summary>
+        /// A null controller leaves the control's look as it is.
+        /// </summary>
         public void SetStyleControllerEx(Control control, StyleController styleController)
         {
             if (styleController == null)
             {
-                styleControllers.Remove(control);
                 return;
             }
-            styleControllers[control] = styleController;
             if (control is LabelControl)
                 ((LabelControl)control).StyleController = styleController;
             else

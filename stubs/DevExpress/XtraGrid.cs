@@ -25,6 +25,7 @@ namespace DevExpress.XtraGrid
             AllowUserToAddRows = false;
             AllowUserToDeleteRows = false;
             SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            BackgroundColor = SystemColors.Window;
         }
 
         public ItemList<RepositoryItem> RepositoryItems { get; } = new ItemList<RepositoryItem>();
@@ -238,7 +239,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             visible.Sort((a, b) => a.VisibleIndex.CompareTo(b.VisibleIndex));
             foreach (GridColumn c in visible)
             {
-                DataGridViewColumn col = c.ColumnEdit is RepositoryItemImageComboBox ? (DataGridViewColumn)new DataGridViewImageColumn() : new DataGridViewTextBoxColumn();
+                DataGridViewColumn col = c.ColumnEdit is RepositoryItemImageComboBox ? (DataGridViewColumn)new DataGridViewImageColumn { DefaultCellStyle = { NullValue = null } } : new DataGridViewTextBoxColumn();
                 col.Name = c.Name;
                 col.DataPropertyName = c.FieldName;
                 col.HeaderText = c.Caption;

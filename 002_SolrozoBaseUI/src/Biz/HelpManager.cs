@@ -13,11 +13,6 @@ namespace Solrozo.Base.UI.Biz
         private static string filePathHelp = string.Empty;
         private static Form owner;
 
-        public static string FilePathHelp
-        {
-            get { return filePathHelp; }
-        }
-
         public static void Initialise(string filePathHelp, Form owner)
         {
             HelpManager.filePathHelp = filePathHelp;

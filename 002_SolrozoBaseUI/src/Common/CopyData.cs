@@ -83,12 +83,6 @@ namespace Solrozo.Base.UI.Common
                 ReleaseHandle();
                 disposed = true;
             }
-            GC.SuppressFinalize(this);
-        }
-
-        ~CopyData()
-        {
-            Dispose();
         }
     }
 
