@@ -342,7 +342,7 @@ namespace Applicazione
         {
             // The room is removed only when the user answers OK.
             DialogResult result2 = WinMsg.MsgQuestion(ResDocumento.QEliminaAmbiente);
-            if (result2 == DialogResult.OK)
+            if (result2 == DialogResult.Yes)
             {
                 var retVal = Ambienti.Remove(ambiente);
                 OnObjectRemoved(new ObjectSelectedEventArgs(ambiente));
@@ -358,7 +358,7 @@ namespace Applicazione
                 return;
             }
             DialogResult result2 = WinMsg.MsgQuestion(ResDocumento.QEliminaSostanzaPericolosa);
-            if (result2 == DialogResult.OK)
+            if (result2 == DialogResult.Yes)
             {
                 var retVal = sostanzaArchivio.Ambiente.SostanzePericolose.Sostanze.Remove(sostanzaArchivio);
                 OnObjectRemoved(new ObjectSelectedEventArgs(sostanzaArchivio));
@@ -374,7 +374,7 @@ namespace Applicazione
                 return;
             }
             DialogResult result2 = WinMsg.MsgQuestion(ResDocumento.QEliminaSostanzaPericolosa);
-            if (result2 == DialogResult.OK)
+            if (result2 == DialogResult.Yes)
             {
                 var retVal = sorgenteEmissione.Ambiente.SorgentiEmissione.Sorgenti.Remove(sorgenteEmissione);
                 OnObjectRemoved(new ObjectSelectedEventArgs(sorgenteEmissione));
@@ -383,7 +383,7 @@ namespace Applicazione
         internal void RimuoviZonaPericolosa(ZonaPericolosa zonaPericolosa)
         {
             DialogResult result2 = WinMsg.MsgQuestion(ResDocumento.QEliminaZonaPericolosa);
-            if (result2 == DialogResult.OK)
+            if (result2 == DialogResult.Yes)
             {
                 var retVal = zonaPericolosa.Ambiente.ZonePericolose.Zone.Remove(zonaPericolosa);
                 OnObjectRemoved(new ObjectSelectedEventArgs(zonaPericolosa));

@@ -5,7 +5,8 @@ using Applicazione.Resources;
 using Microsoft.Win32;
 using Solrozo.Base.RecentFileCode;
 using Applicazione.Global.BaseCore;
-using Applicazione.Global;
+using Solrozo.Base.Global;
+using static Applicazione.Global.Core;
 using Solrozo.Base.RecentFolderCode;
 
 namespace Applicazione.Biz
@@ -29,12 +30,12 @@ namespace Applicazione.Biz
 
         protected static void LoadBaseApplicationData(BaseApplicationData baseApplicationData)
         {
-            baseApplicationData.DefaultFolder = (string)GetValue(ApplicationVersionKeyName, ResRegistry.DefaultFolderValue, String.Empty);
+            baseApplicationData.DirDefault = (string)GetValue(ApplicationVersionKeyName, ResRegistry.DefaultFolderValue, String.Empty);
         }
 
         protected static void SaveBaseApplicationData(BaseApplicationData baseApplicationData)
         {
-            SetValue(ApplicationVersionKeyName, ResRegistry.DefaultFolderValue, baseApplicationData.DefaultFolder);
+            SetValue(ApplicationVersionKeyName, ResRegistry.DefaultFolderValue, baseApplicationData.DirDefault);
         }
 
         protected static void LoadBaseApplicationOptions(BaseApplicationOptions baseApplicationOptions)

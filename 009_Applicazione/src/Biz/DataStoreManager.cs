@@ -5,6 +5,7 @@ using Applicazione.Common;
 using Applicazione.Global;
 using Applicazione.Resources;
 using Applicazione.Utility;
+using Solrozo.Base.FileSystem;
 using Solrozo.Stampa.Modelli.Common;
 
 namespace Applicazione.Biz
@@ -13,7 +14,7 @@ namespace Applicazione.Biz
     /// The program's data: the program and user archives of substances and styles, the list of
     /// municipalities and the report templates of the archives.
     /// </summary>
-    public static partial class DataStoreManager
+    public static class DataStoreManager
     {
         public static ArchivioManager ArchivioProgramma { get; } = new ArchivioManager();
         public static ArchivioManager ArchivioUtente { get; } = new ArchivioManager();
@@ -29,7 +30,7 @@ namespace Applicazione.Biz
         /// Reads the municipality list: one "Comune" element for each, with its code, name,
         /// province, region code (1-20), altitude and ISTAT code.
         /// </summary>
-        public static void LoadComuni(string filePath)
+        private static void LoadComuni(string filePath)
         {
             Comuni.Clear();
             XmlDocument doc = new XmlDocument();
@@ -50,25 +51,34 @@ namespace Applicazione.Biz
         }
 
         /// <summary>
-        /// Loads both archives from their unpacked folders. A user archive without files yet starts
-        /// empty: its files are written first.
+        /// Unpacks the program and user archives into their temporary folders and loads them, then
+        /// reads the municipality list. A user archive that does not exist yet starts empty: its
+        /// files are written first.
         /// </summary>
-        public static void LoadArchivi(string folderArchivioProgramma, string folderArchivioUtente)
+        public static void Initialise()
         {
-            ArchivioProgramma.Load(folderArchivioProgramma, true);
-            string fileSostanzeUtente = Path.Combine(folderArchivioUtente, FileArchivio.FileSostanze);
+            FSUtility.Esplodi(TempPathManager.FolderPathArchivioProgramma, PathManager.FilePathArchivioProgramma);
+            ArchivioProgramma.Load(TempPathManager.FolderPathArchivioProgramma, true);
+
+            Directory.CreateDirectory(PathManager.FolderPathUtente);
+            FSUtility.Esplodi(TempPathManager.FolderPathArchivioUtente, PathManager.FilePathArchivioUtente);
+            string fileSostanzeUtente = Path.Combine(TempPathManager.FolderPathArchivioUtente, FileArchivio.FileSostanze);
             if (!File.Exists(fileSostanzeUtente))
             {
-                Directory.CreateDirectory(folderArchivioUtente);
+                Directory.CreateDirectory(TempPathManager.FolderPathArchivioUtente);
                 new DAL.SostanzeStream().Save(fileSostanzeUtente, new List<Sostanze.Common.SostanzaArchivio>());
-                new DAL.StylesStream().Save(Path.Combine(folderArchivioUtente, FileArchivio.FileStili), new List<Solrozo.TEControl.Styles.Common.StyleGroup>());
+                new DAL.StylesStream().Save(Path.Combine(TempPathManager.FolderPathArchivioUtente, FileArchivio.FileStili), new List<Solrozo.TEControl.Styles.Common.StyleGroup>());
             }
-            ArchivioUtente.Load(folderArchivioUtente, false);
+            ArchivioUtente.Load(TempPathManager.FolderPathArchivioUtente, false);
             ArchivioUtente.ListaSostanze.ForEach(s => s.ArchivioOrigine = ArchivioManager.ArchivioOrigine.UTENTE);
+
+            LoadComuni(PathManager.FilePathComuni);
         }
 
-        /// <summary>Writes both archives back into their unpacked folders.</summary>
-        public static void SaveArchivi()
+        /// <summary>
+        /// Writes both archives back into their temporary folders (FileSystemManager packs them).
+        /// </summary>
+        public static void Closedown()
         {
             ArchivioProgramma.Save();
             ArchivioUtente.Save();

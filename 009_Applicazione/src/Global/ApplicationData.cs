@@ -1,5 +1,5 @@
-using System;
 using System.Drawing.Printing;
+using Solrozo.Base.Global;
 using Solrozo.Base.RecentFileCode;
 using Solrozo.Base.RecentFolderCode;
 
@@ -7,21 +7,24 @@ namespace Applicazione.Global
 {
     /// <summary>
     /// What the program remembers between sessions: the default folder, the recent files and
-    /// folders, the chosen printer and the home page's text.
+    /// folders, the chosen printer and the home page's text. The program has one of them,
+    /// Core.ApplicationData; the static members reach its lists and folder.
     /// </summary>
-    public class ApplicationData
+    public class ApplicationData : BaseApplicationData
     {
-        private static RecentFilesManager recentFilesManager;
-        private static RecentFoldersManager recentFoldersManager;
+        private static BaseApplicationData Dati => Core.ApplicationData;
 
-        /// <summary>Made on first use: the recent-files list reads the hidden constant table.</summary>
-        public static RecentFilesManager RecentFilesManager => recentFilesManager ?? (recentFilesManager = new RecentFilesManager());
-        public static RecentFoldersManager RecentFoldersManager => recentFoldersManager ?? (recentFoldersManager = new RecentFoldersManager());
+        public static new RecentFilesManager RecentFilesManager => Dati.RecentFilesManager;
+        public static new RecentFoldersManager RecentFoldersManager => Dati.RecentFoldersManager;
+        public static new string DirDefault => Dati.DirDefault;
 
-        /// <summary>The user's documents folder, where the open and save dialogs start by default.</summary>
-        public static string DirDefault => Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
+        /// <summary>The folder the open and save dialogs start in (the DirDefault of the shared screens).</summary>
+        public string DefaultFolder
+        {
+            get => base.DirDefault;
+            set => base.DirDefault = value;
+        }
 
-        public string DefaultFolder { get; set; } = string.Empty;
         public PrinterSettings PrinterSettings { get; set; }
         public string HomeInfo { get; set; } = string.Empty;
     }

@@ -1,11 +1,19 @@
+using Solrozo.Base.Global;
+
 namespace Applicazione.Global
 {
     /// <summary>
     /// Names, versions, file type and edition of the program. The edition flags are the purchase
     /// check: nothing in the program buys the full edition, so they answer unpaid.
     /// </summary>
-    public class ApplicationInfo
+    public class ApplicationInfo : BaseApplicationInfo
     {
+        public ApplicationInfo()
+        {
+            FileExtension = ".cep";
+            FileTypeFilterString = ApplicationName + " (*" + FileExtension + ")|*" + FileExtension;
+        }
+
         public string SoftwareCompany => "Solrozo";
         public string ApplicationName => "Classificazione ATEX";
         public string ApplicationNameInternal => "ClassificazioneAtex";
@@ -16,8 +24,6 @@ namespace Applicazione.Global
         public string ApplicationBaseVersion => "6";
         public string ApplicationFullVersion => "6.04";
         public decimal FileVersion => 6.04m;
-        public string FileExtension => ".cep";
-        public string FileTypeFilterString => ApplicationName + " (*" + FileExtension + ")|*" + FileExtension;
         public string FileDocumentoZap => ApplicationNameInternal + "_Versione.xml";
         public Common.BaseDocument.CountryVersions ApplicationCountryVersion => Common.BaseDocument.CountryVersions.IT;
 

@@ -3,7 +3,7 @@ using Solrozo.Base.Common;
 namespace Applicazione.Global.BaseCore
 {
     /// <summary>
-    /// Options every program of the family keeps: open documents, backups and the main window's bounds.
+    /// Options every program of the family keeps: open documents, backups, the save reminder and the main window's bounds.
     /// </summary>
     public class BaseApplicationOptions
     {
@@ -16,7 +16,9 @@ namespace Applicazione.Global.BaseCore
         public bool BackupAttivo { get; set; }
         public string CartellaBackup { get; set; }
         public int NumeroStoricoBackup { get; set; }
-        public ResizeFormBase ResizeFormBaseMain { get; } = new ResizeFormBase();
+        public bool AvvisoSalvataggioAttivo { get; set; }
+        public int AvvisoSalvataggioIntervallo { get; set; }
+        public ResizeFormBase ResizeFormBaseMain { get; protected set; } = new ResizeFormBase();
 
         /// <summary>Puts every option back to its default.</summary>
         public virtual void Reset()
@@ -25,6 +27,8 @@ namespace Applicazione.Global.BaseCore
             BackupAttivo = false;
             CartellaBackup = string.Empty;
             NumeroStoricoBackup = 3;
+            AvvisoSalvataggioAttivo = true;
+            AvvisoSalvataggioIntervallo = 10;
         }
     }
 }
@@ -32,20 +36,23 @@ namespace Applicazione.Global.BaseCore
 namespace Applicazione.Global
 {
     /// <summary>
-    /// The program's options: the common ones, the save reminder and what the main window shows.
+    /// The program's options: the common ones and what the main window shows.
     /// </summary>
     public class ApplicationOptions : BaseCore.BaseApplicationOptions
     {
-        public bool AvvisoSalvataggioAttivo { get; set; }
-        public int AvvisoSalvataggioIntervallo { get; set; }
+        public ApplicationOptions()
+        {
+            ResizeFormBaseMain = ResizeFormMain;
+        }
+
+        /// <summary>Bounds of the main window: the same object the settings store as ResizeFormBaseMain.</summary>
+        public Solrozo.Base.UI.Common.ResizeForm ResizeFormMain { get; } = new Solrozo.Base.UI.Common.ResizeForm();
         public bool DebugModeVisible { get; set; }
         public bool ShowNotizie { get; set; }
 
         public override void Reset()
         {
             base.Reset();
-            AvvisoSalvataggioAttivo = true;
-            AvvisoSalvataggioIntervallo = 10;
             DebugModeVisible = false;
             ShowNotizie = true;
         }
