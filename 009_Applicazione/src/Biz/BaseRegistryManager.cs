@@ -201,7 +201,7 @@ namespace Applicazione.Biz
                 {
                     // ok imposto i files usati di recente
                     string[] recentPath = path.Split(new char[] { '|' });
-                    for (int i = 0; i < recentPath.Length; i += 2)
+                    for (int i = 0; i < recentPath.Length; i++)
                     {
                         string recenFile = recentPath[i];
                         string[] arrayFile = recenFile.Split(new char[] { ';' });
@@ -246,9 +246,8 @@ namespace Applicazione.Biz
                     {
                         path += "|";
                     }
-                    // Each entry's text comes from RecentFile's ToString, and it has to match the
-                    // format read back in LoadRecentFiles.
-                    path += recentFile;
+                    // Each entry is written as LoadRecentFiles reads it: path;flag.
+                    path += recentFile.FilePath + ";" + recentFile.Pinned;
                 }
                 SetValue(ApplicationVersionKeyName, "UltimiFile", path);
 
@@ -279,7 +278,7 @@ namespace Applicazione.Biz
                 {
                     // ok imposto le cartelle usate di recente
                     string[] recentFolders = folders.Split(new char[] { '|' });
-                    for (int i = 0; i < recentFolders.Length; i += 2)
+                    for (int i = 0; i < recentFolders.Length; i++)
                     {
                         string recentFolder = recentFolders[i];
                         string[] arrayFolder = recentFolder.Split(new char[] { ';' });
@@ -323,9 +322,8 @@ namespace Applicazione.Biz
                     {
                         folders += "|";
                     }
-                    // The entry text comes from RecentFolder's ToString, and it has to match the
-                    // format LoadRecentFolders reads.
-                    folders += recentFolder;
+                    // Each entry is written as LoadRecentFolders reads it: path;flag.
+                    folders += recentFolder.FolderPath + ";" + recentFolder.Pinned;
                 }
                 SetValue(ApplicationVersionKeyName, "UltimeCartelle", folders);
             }
