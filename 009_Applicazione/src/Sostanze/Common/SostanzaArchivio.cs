@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Xml;
+using DevExpress.Utils;
 using Solrozo.Base.Common;
 using Applicazione.Biz;
 using Applicazione.Common;
@@ -50,16 +51,18 @@ namespace Applicazione.Sostanze.Common
             public string Caption { get; }
         }
 
-        /// <summary>Width of the property's column.</summary>
+        /// <summary>Width and alignment of the property's column.</summary>
         [AttributeUsage(AttributeTargets.Property)]
         public class ColumnSettingsAttribute : Attribute
         {
-            public ColumnSettingsAttribute(int width)
+            public ColumnSettingsAttribute(int width, HorzAlignment alignment = HorzAlignment.Near)
             {
                 Width = width;
+                Alignment = alignment;
             }
 
             public int Width { get; }
+            public HorzAlignment Alignment { get; }
         }
 
         #endregion
