@@ -6,6 +6,7 @@ using Applicazione.Common;
 using Applicazione.Common.Enums;
 using Applicazione.DAL;
 using Applicazione.Sostanze.Common;
+using Solrozo.Tests.SolrozoBaseUI;
 using Xunit;
 
 namespace Solrozo.Tests.Applicazione
@@ -128,6 +129,26 @@ namespace Solrozo.Tests.Applicazione
             Assert.Same(copia.SostanzePericolose.Sostanze[0], copia.SorgentiEmissione.Sorgenti[0].Sostanza);
             Assert.Same(copia.SorgentiEmissione.Sorgenti[7], copia.ZonePericolose.Zone[0].SorgenteEmissione);
             Assert.NotSame(partenza.SorgentiEmissione.Sorgenti[0], copia.SorgentiEmissione.Sorgenti[0]);
+        }
+    
+        [Fact]
+        public void ObjectsInUseAreNotRemoved()
+        {
+            Documento doc = NuovoDocumento();
+            Ambiente ambiente = doc.Ambienti[0];
+            SostanzaArchivio sostanza = ambiente.SostanzePericolose.Sostanze[0];
+            SorgenteEmissione legata = ambiente.SorgentiEmissione.Sorgenti[7];
+            SorgenteEmissione libera = ambiente.SorgentiEmissione.Sorgenti[0];
+
+            // The substance is used by the sources, the source by the zone: each is refused with a warning.
+            Assert.Single(Dialogs.Answer(() => doc.RimuoviSostanza(sostanza)));
+            Assert.Single(Dialogs.Answer(() => doc.RimuoviSorgente(legata)));
+            Assert.Contains(sostanza, ambiente.SostanzePericolose.Sostanze);
+            Assert.Contains(legata, ambiente.SorgentiEmissione.Sorgenti);
+
+            // A free source goes after the user confirms.
+            Dialogs.Answer(() => doc.RimuoviSorgente(libera));
+            Assert.DoesNotContain(libera, ambiente.SorgentiEmissione.Sorgenti);
         }
     }
 }

@@ -57,7 +57,9 @@ namespace Applicazione.Common.Enums
         AltriEdifici,
         EdificioForniSaturazione,
         VentilatoInDepressione,
-        VentilatoInSovrapressione
+        VentilatoInSovrapressione,
+        VentilazioneForzata,
+        AmbienteDaFactory
     }
 
     /// <summary>

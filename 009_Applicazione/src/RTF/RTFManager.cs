@@ -108,7 +108,7 @@ namespace Applicazione.RTF
 							allowEmptyString = true;
 							// Filled only for a natural person; for any other client the field is
 							// left empty, and that is allowed.
-							if (Documento.Committente.TipoPersona == TipoPersona.Fisica) buffer.Append(Documento.Committente.PartitaIVA);
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.FISICA) buffer.Append(Documento.Committente.PartitaIVA);
 							break;
 
 						case "{COMMITTENTE.INDIRIZZO}":
@@ -160,19 +160,19 @@ namespace Applicazione.RTF
 							allowEmptyString = true;
 							// Replaces buffer with the composed block, and only for a natural
 							// person.
-							if (Documento.Committente.TipoPersona == TipoPersona.Fisica) buffer = ComponiBlocco(variable);
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.FISICA) buffer = ComponiBlocco(variable);
 							break;
 
 						case "{COMMITTENTE.ANNOTAZIONI}":
-							if (Documento.Committente.TipoPersona == TipoPersona.Giuridica) buffer.Append(Documento.Committente.Ruolo);
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA) buffer.Append(Documento.Committente.Ruolo);
 							break;
 
 						case "{COMMITTENTE.RAGIONE_SOCIALE}":
-							if (Documento.Committente.TipoPersona == TipoPersona.Giuridica) buffer.Append(Documento.Committente.RagioneSociale);
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA) buffer.Append(Documento.Committente.RagioneSociale);
 							break;
 
 						case "{COMMITTENTE.INDIRIZZO_GIURIDICA}":
-							if (Documento.Committente.TipoPersona == TipoPersona.Giuridica) buffer.Append(Documento.Committente.RecapitoGiuridica.Indirizzo);
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA) buffer.Append(Documento.Committente.RecapitoGiuridica.Indirizzo);
 							break;
 
 						case "{COMMITTENTE.COMUNE}":
@@ -180,41 +180,41 @@ namespace Applicazione.RTF
 							break;
 
 						case "{COMMITTENTE.C.A.P._GIURIDICA}":
-							if (Documento.Committente.TipoPersona == TipoPersona.Giuridica) buffer.Append(Documento.Committente.RecapitoGiuridica.Cap);
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA) buffer.Append(Documento.Committente.RecapitoGiuridica.Cap);
 							break;
 
 						case "{COMMITTENTE.NOME_COMUNE_GIURIDICA}":
-							if (Documento.Committente.TipoPersona == TipoPersona.Giuridica) {
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA) {
 								comuneCorrente = DataStoreManager.Comuni.Find(item => item.Id == Documento.Committente.RecapitoGiuridica.CodiceComune);
 								if (comuneCorrente != null) buffer.Append(comuneCorrente.Nome);
 							}
 							break;
 
 						case "{COMMITTENTE.NOME_PROVINCIA_GIURIDICA}":
-							if (Documento.Committente.TipoPersona == TipoPersona.Giuridica) {
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA) {
 								comuneCorrente = DataStoreManager.Comuni.Find(item => item.Id == Documento.Committente.RecapitoGiuridica.CodiceComune);
 								if (comuneCorrente != null) buffer.Append(comuneCorrente.Provincia);
 							}
 							break;
 
 						case "{COMMITTENTE.TELEFONO_GIURIDICA}":
-							if (Documento.Committente.TipoPersona == TipoPersona.Giuridica) buffer.Append(Documento.Committente.ContattiGiuridica.NumeroTelefono);
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA) buffer.Append(Documento.Committente.ContattiGiuridica.NumeroTelefono);
 							break;
 
 						case "{COMMITTENTE.FAX_GIURIDICA}":
-							if (Documento.Committente.TipoPersona == TipoPersona.Giuridica) buffer.Append(Documento.Committente.ContattiGiuridica.NumeroFax);
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA) buffer.Append(Documento.Committente.ContattiGiuridica.NumeroFax);
 							break;
 
 						case "{COMMITTENTE.EMAIL_GIURIDICA}":
-							if (Documento.Committente.TipoPersona == TipoPersona.Giuridica) buffer.Append(Documento.Committente.ContattiGiuridica.Email);
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA) buffer.Append(Documento.Committente.ContattiGiuridica.Email);
 							break;
 
 						case "{COMMITTENTE.CODICE_FISCALE_GIURIDICA}":
-							if (Documento.Committente.TipoPersona == TipoPersona.Giuridica) buffer.Append(Documento.Committente.CodiceFiscaleGiuridica);
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA) buffer.Append(Documento.Committente.CodiceFiscaleGiuridica);
 							break;
 
 						case "{COMMITTENTE.PARTITA_IVA_GIURIDICA}":
-							if (Documento.Committente.TipoPersona == TipoPersona.Giuridica) buffer.Append(Documento.Committente.PartitaIVAGiuridica);
+							if (Documento.Committente.TipoPersona == Committente.TipiPersona.GIURIDICA) buffer.Append(Documento.Committente.PartitaIVAGiuridica);
 							break;
 
 						///////////////////////////////////////
@@ -731,7 +731,7 @@ namespace Applicazione.RTF
 						case "{SORGENTE_DI_EMISSIONE.NORMATIVA1/2.UNI}":
 							allowEmptyString = true;
 							// Any value other than UNI10640 prints the second standard.
-							if (sorgenteEmissioneCorrente.Normativa == TipoNormativa.UNI10640)
+							if (sorgenteEmissioneCorrente.Normativa == TipoNormativaCalcolo.UNI10640)
 								buffer.Append("UNI EN ISO 10640");
 							else
 								buffer.Append("UNI EN ISO 13443:2005");
@@ -896,7 +896,7 @@ namespace Applicazione.RTF
 							allowEmptyString = true;
 							// Shown when primary ventilation availability is anything but buona
 							// and the source has a residual ventilation.
-							if (zonaPericolosaCorrente.SorgenteEmissione.GetVentilazionePrimaria().DisponibilitaVentilazione != TipiDisponibilita.buona
+							if (zonaPericolosaCorrente.SorgenteEmissione.GetVentilazionePrimaria().DisponibilitaVentilazione != TipiDisponibilitaVentilazione.Buona
 								  && zonaPericolosaCorrente.SorgenteEmissione.GetVentilazioneResidua() != null)
 								Helper.AppendAnother(buffer, ComponiBlocco(variable));
 							break;
@@ -1054,7 +1054,7 @@ namespace Applicazione.RTF
 							allowEmptyString = true;
 							// The direct method prints "--"; every other method prints the
 							// approximated-method text.
-							if (aperturaCorrente.Metodo == TipoMetodoCalcolo.Diretto) buffer.Append("--");
+							if (aperturaCorrente.Metodo == TipoMetodo.Diretto) buffer.Append("--");
 							else buffer.Append(Testo.metodo_approssimato);
 							break;
 

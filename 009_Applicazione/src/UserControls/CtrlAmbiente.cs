@@ -107,11 +107,11 @@ namespace Applicazione.UserControls
             UpdateBindings(ba);
             // At most one of the three type-specific panels is visible, depending on the type.
             pnlAmbienteChiuso.Visible =
-            AmbienteClone.TipoAmbiente == TipoAmbiente.CHIUSO;
+            AmbienteClone.TipoAmbiente == TipoAmbiente.Chiuso;
             ctrlAmbienteAperto.Visible =
-            AmbienteClone.TipoAmbiente == TipoAmbiente.APERTO;
+            AmbienteClone.TipoAmbiente == TipoAmbiente.Aperto;
             ctrlVentilazione.Visible =
-            AmbienteClone.TipoAmbiente == TipoAmbiente.VENTILAZIONE_FORZATA;
+            AmbienteClone.TipoAmbiente == TipoAmbiente.VentilazioneForzata;
 
             ctrlVentilazione.SetData(AmbienteClone.Ventilazione);
             ctrlAmbienteAperto.SetData(AmbienteClone);
@@ -160,7 +160,7 @@ namespace Applicazione.UserControls
             bool isValid = true;
 
             // Only forced ventilation is checked. The other types are always accepted.
-            if (AmbienteClone.TipoAmbiente == TipoAmbiente.VENTILAZIONE_FORZATA)
+            if (AmbienteClone.TipoAmbiente == TipoAmbiente.VentilazioneForzata)
             {
                 string msg = "Verificare i campi seguenti\n";
 

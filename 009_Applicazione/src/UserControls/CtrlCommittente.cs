@@ -251,8 +251,8 @@ namespace Applicazione.UserControls
             // The company panel is enabled only for Giuridica, and the personal VAT field only for
             // Fisica. These two lines are repeated in cmbPersona_SelectedIndexChanged and must
             // stay in step with it.
-            pnlDatiAzienda.Enabled = committenteClone.TipoPersona == Applicazione.Common.Committente.TipiPersona.Giuridica;
-            txtPartitaIva.Enabled = committenteClone.TipoPersona == Applicazione.Common.Committente.TipiPersona.Fisica;
+            pnlDatiAzienda.Enabled = committenteClone.TipoPersona == Applicazione.Common.Committente.TipiPersona.GIURIDICA;
+            txtPartitaIva.Enabled = committenteClone.TipoPersona == Applicazione.Common.Committente.TipiPersona.FISICA;
 
             // Handlers are attached again only after every control holds its loaded value. Any
             // control assignment moved below this point would count as a user edit. Each -= here
@@ -336,8 +336,8 @@ namespace Applicazione.UserControls
         private void cmbPersona_SelectedIndexChanged(object sender, EventArgs e)
         {
             committenteClone.TipoPersona = (Applicazione.Common.Committente.TipiPersona)cmbPersona.SelectedIndex;
-            pnlDatiAzienda.Enabled = committenteClone.TipoPersona == Applicazione.Common.Committente.TipiPersona.Giuridica;
-            txtPartitaIva.Enabled = committenteClone.TipoPersona == Applicazione.Common.Committente.TipiPersona.Fisica;
+            pnlDatiAzienda.Enabled = committenteClone.TipoPersona == Applicazione.Common.Committente.TipiPersona.GIURIDICA;
+            txtPartitaIva.Enabled = committenteClone.TipoPersona == Applicazione.Common.Committente.TipiPersona.FISICA;
             OnModifiedData(new Solrozo.Base.Events.ModifiedDataEventArgs(true));
         }
 
