@@ -29,7 +29,7 @@ using Applicazione.Draw;
 using Applicazione.Files;
 using Applicazione.Global;
 using Applicazione.Global.Code;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.HwInfo;
 using Applicazione.Language;
 using Applicazione.Logic;

@@ -4,7 +4,7 @@ using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Exceptions;
 using Applicazione.Global;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.Interface;
 using Applicazione.Resources;
 using Applicazione.RTF;

@@ -10,7 +10,7 @@ using Solrozo.Stampa.Events;
 using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Forms;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.Global.Providers;
 using Applicazione.Language;
 using Applicazione.RTF;

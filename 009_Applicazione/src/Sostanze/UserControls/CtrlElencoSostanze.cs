@@ -4,7 +4,7 @@ namespace Applicazione.Sostanze.UserControls
     using Solrozo.Base.UI.UserControls;
     using Solrozo.Base.UI.Utility;
     using Applicazione.Biz;
-    using Applicazione.Global.Core;
+    using static Applicazione.Global.Core;
     using Applicazione.Sostanze.Common;
     using Applicazione.Sostanze.Language.UserControls;
     using Applicazione.UserControls;

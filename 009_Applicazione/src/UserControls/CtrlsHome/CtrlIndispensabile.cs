@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 
 #endregion
 
