@@ -1,6 +1,9 @@
 using System;
 using System.Data;
-using System.Data.SQLite;
+// System.Data.SQLite is handed on to Debian's Mono.Data.Sqlite.
+using SQLiteConnection = Mono.Data.Sqlite.SqliteConnection;
+using SQLiteCommand = Mono.Data.Sqlite.SqliteCommand;
+using SQLiteDataReader = Mono.Data.Sqlite.SqliteDataReader;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -58,7 +61,7 @@ namespace MoonBaseUI.Database
             GC.WaitForPendingFinalizers();
         }
 
-        public int nonQuery(string query)
+        public int nonQuery(string query, params object[] values)
         {
             int affectedRows = 0;
 
@@ -67,7 +70,7 @@ namespace MoonBaseUI.Database
             {
                 open();
 
-                SQLiteCommand cmd = new SQLiteCommand(query, _dbConnection);
+                SQLiteCommand cmd = newCommand(query, values);
                 affectedRows = cmd.ExecuteNonQuery();
 
             }
@@ -84,14 +87,14 @@ namespace MoonBaseUI.Database
             return affectedRows;
         }
 
-        public object getSingleResult(string query)
+        public object getSingleResult(string query, params object[] values)
         {
             object result = null;
             try
             {
                 open();
 
-                SQLiteCommand cmd = new SQLiteCommand(query, _dbConnection);
+                SQLiteCommand cmd = newCommand(query, values);
                 //only time ExecuteScalar will really work is if the query is returning only one value
                 result = cmd.ExecuteScalar();
 
@@ -109,9 +112,9 @@ namespace MoonBaseUI.Database
             return result;
         }
 
-        public int getCount(string query)
+        public int getCount(string query, params object[] values)
         {
-            object value = getSingleResult(query);
+            object value = getSingleResult(query, values);
 
             if (null == value) return 0;
 
@@ -130,7 +133,7 @@ namespace MoonBaseUI.Database
             return 0;
         }
 
-        public DataTable getResults(string sql)
+        public DataTable getResults(string sql, params object[] values)
         {
             DataTable dt = new DataTable();
             
@@ -138,7 +141,7 @@ namespace MoonBaseUI.Database
             {
                 open();
 
-                fillTable(sql, ref dt);
+                fillTable(sql, ref dt, values);
                 
             }            
             catch (Exception ex)
@@ -153,9 +156,9 @@ namespace MoonBaseUI.Database
             return dt;
         }
 
-        public DataRow getResult(string sql)
+        public DataRow getResult(string sql, params object[] values)
         {
-            DataTable dt = getResults(sql);
+            DataTable dt = getResults(sql, values);
 
             // Null covers both failure and zero rows. Only the first row is returned.
             if (null == dt || 1 > dt.Rows.Count) return null;
@@ -167,10 +170,10 @@ namespace MoonBaseUI.Database
         /// <summary>
         /// Expects an already open connection; the caller opens and closes it.
         /// </summary>
-        void fillTable(string sql, ref DataTable table)
+        void fillTable(string sql, ref DataTable table, object[] values)
         {
 
-            SQLiteCommand cmd = new SQLiteCommand(sql, _dbConnection);
+            SQLiteCommand cmd = newCommand(sql, values);
 
             //we will simply return a DataTable
             SQLiteDataReader reader = cmd.ExecuteReader();
@@ -182,6 +185,17 @@ namespace MoonBaseUI.Database
             }
 
 
+        }
+
+        /// <summary>
+        /// The values are bound in order to the parameters @p0, @p1, ... of the query.
+        /// </summary>
+        SQLiteCommand newCommand(string sql, object[] values)
+        {
+            SQLiteCommand cmd = new SQLiteCommand(sql, _dbConnection);
+            for (int i = 0; i < values.Length; i++)
+                cmd.Parameters.AddWithValue("@p" + i, values[i]);
+            return cmd;
         }
 
         private SQLiteConnection _dbConnection = null;

@@ -8,8 +8,6 @@ using System.Windows.Forms;
 
 using Newtonsoft.Json;
 
-using log4net;
-
 using MoonUI;
 using MoonUtils;
 using UtilsLibrary;
@@ -525,11 +523,17 @@ namespace MoonBaseUI.Forms
 
             int result;
 
-            // Polls once a second. It exits only when a check returns something other than 1. A
-            // database that is not ready is reopened and not counted as a result.
+            // Polls once a second. It exits when a check returns something other than 1, or ends
+            // without a result when the task is stopped. A database that is not ready is reopened
+            // and not counted as a result.
             while (true)
             {
                 Thread.Sleep(1000);
+
+                if (_loginProcessorThread.IsStopRequested())
+                {
+                    return;
+                }
 
                 if (dbAccess.isDatabaseReady() == false)
                 {
@@ -925,7 +929,7 @@ namespace MoonBaseUI.Forms
             }
             // The unmount request is a file in the folder named by the LocationVDM registry value.
             // WriteAllText replaces any earlier request and throws if that folder does not exist.
-            File.WriteAllText(locationVDM + "\\Unmount.vdm", "UNMOUNTALL");
+            File.WriteAllText(System.IO.Path.Combine(locationVDM, "Unmount.vdm"), "UNMOUNTALL");
         }
 
         private void onClickedExitSetting(object sender, EventArgs e)

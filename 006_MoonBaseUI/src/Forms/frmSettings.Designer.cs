@@ -202,6 +202,7 @@ namespace MoonBaseUI.Forms {
             this.txtConcurrency.Name = "txtConcurrency";
             this.txtConcurrency.Size = new System.Drawing.Size(100, 20);
             this.txtConcurrency.TabIndex = 6;
+            this.txtConcurrency.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtConcurrency_KeyDown);
             // 
             // lblVHDPath
             // 
@@ -221,6 +222,7 @@ namespace MoonBaseUI.Forms {
             this.txtVHDPath.Size = new System.Drawing.Size(210, 20);
             this.txtVHDPath.TabIndex = 15;
             this.txtVHDPath.TabStop = false;
+            this.txtVHDPath.TextChanged += new System.EventHandler(this.txtVHDPath_TextChanged);
             // 
             // btnBrowseVHDPath
             // 
@@ -231,6 +233,7 @@ namespace MoonBaseUI.Forms {
             this.btnBrowseVHDPath.TabStop = false;
             this.btnBrowseVHDPath.Text = "...";
             this.btnBrowseVHDPath.UseVisualStyleBackColor = true;
+            this.btnBrowseVHDPath.Click += new System.EventHandler(this.btnBrowse_Click);
             // 
             // chkDriveDesktopIcon
             // 

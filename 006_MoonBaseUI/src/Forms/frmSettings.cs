@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using System.Data.SQLite;
 using MoonUtils;
 using MoonUI;
 using MoonBaseUI.Database;
@@ -298,8 +297,8 @@ namespace MoonBaseUI.Forms {
                 return;
             }
 
-            for (int i = index; i < cmb.Items.Count; i++) {
-                cmb.Items.RemoveAt(i);
+            while (cmb.Items.Count > index) {
+                cmb.Items.RemoveAt(index);
             }
         }
 

@@ -60,6 +60,14 @@ namespace MoonBaseUI.Task
             _thread.Join();
         }
 
+        /// <summary>
+        /// True once Stop has been called: long work checks it to end in time.
+        /// </summary>
+        public bool IsStopRequested()
+        {
+            return _shutDownEvent.WaitOne( 0 );
+        }
+
         public void Pause()
         {
             _pauseEvent.Reset();
