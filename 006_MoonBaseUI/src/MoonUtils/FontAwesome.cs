@@ -1,12 +1,11 @@
 using System.Drawing;
-using System.Drawing.Text;
 using System.IO;
 
 namespace MoonUtils
 {
     /// <summary>
-    /// The icon font (Debian's fonts-font-awesome) and the glyphs the program shows. Without the
-    /// font file the default font is used.
+    /// The icon font (Debian's fonts-font-awesome, installed as "FontAwesome") and the glyphs the
+    /// program shows. Without the font the default font is used.
     /// </summary>
     public class FontAwesome
     {
@@ -25,9 +24,7 @@ namespace MoonUtils
         {
             if (File.Exists(FontFile))
             {
-                var fonts = new PrivateFontCollection();
-                fonts.AddFontFile(FontFile);
-                _family = fonts.Families[0];
+                _family = new FontFamily("FontAwesome");
             }
         }
 

@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using MoonBaseUI.Forms;
+using MoonUtils;
+using Path = System.IO.Path;
+using Registry = Microsoft.Win32.Registry;
+using Xunit;
+
+namespace Solrozo.Tests.MoonBaseUI
+{
+    public class LoginTests
+    {
+        private static Control Ctl(frmLogin form, string name) { return MoonSetup.Get<Control>(form, name); }
+
+        /// <summary>
+        /// Shows the form and waits until the credentials are loaded (the loader's last step shows
+        /// the "forgot password" link again).
+        /// </summary>
+        public static void Start(frmLogin form)
+        {
+            form.Show();
+            Assert.True(MoonSetup.WaitUntil(() => MoonSetup.Get<NotifyIcon>(form, "nfyIcon").Text.EndsWith("Not signed in") && Ctl(form, "lblForgotPassword").Visible));
+        }
+
+        /// <summary>
+        /// Signs in as demo/demo and waits until the drives are listed.
+        /// </summary>
+        public static void LogIn(frmLogin form)
+        {
+            Ctl(form, "txtUsername").Text = "demo";
+            Ctl(form, "txtPassword").Text = "demo";
+            ((Button)Ctl(form, "btnLogin")).PerformClick();
+            Assert.True(MoonSetup.WaitUntil(() => form.IsLoggedIn()));
+        }
+
+        [Fact]
+        public void StartUnmountsAllDrivesAndReadsTheSavedCredentials()
+        {
+            using (var setup = new MoonSetup())
+            {
+                CredManager.SaveQUASADEXCredentialsInVault("demo", new Cipher().Encrypt("demo"));
+                var form = new frmLogin(true, false, true);
+                try
+                {
+                    Start(form);
+                    Assert.True(Ctl(form, "btnLogin").Enabled);
+                    Assert.Equal("demo", Ctl(form, "txtPassword").Text);
+                    Assert.Equal("demo", Ctl(form, "txtUsername").Text);
+                    Assert.Equal("UNMOUNTALL", File.ReadAllText(Path.Combine(setup.VdmFolder, "Unmount.vdm")));
+                    Assert.EndsWith("Not signed in", MoonSetup.Get<NotifyIcon>(form, "nfyIcon").Text);
+                    Assert.False(form.IsLoggedIn());
+                }
+                finally { form.Dispose(); }
+            }
+        }
+
+        [Fact]
+        public void LoginWrongThenRightListsDrivesThenLogoutAndExit()
+        {
+            using (var setup = new MoonSetup())
+            {
+                var form = new frmLogin();
+                try
+                {
+                    Start(form);
+                    var login = (Button)Ctl(form, "btnLogin");
+                    Ctl(form, "txtUsername").Text = "demo";
+                    Ctl(form, "txtPassword").Text = "wrong";
+                    var refused = MoonSetup.Answer("OK");
+                    login.PerformClick();
+                    Assert.True(MoonSetup.WaitUntil(() => refused[0] != null));
+                    Assert.Contains("password is wrong", refused[0]);
+                    Assert.True(MoonSetup.WaitUntil(() => login.Visible));
+                    Assert.False(form.IsLoggedIn());
+                    Assert.Equal(0, GlobalVars.Instance.UserId);
+
+                    Ctl(form, "txtPassword").Text = "demo";
+                    var messages = new HashSet<string>();
+                    login.PerformClick();
+                    Assert.True(MoonSetup.WaitUntil(() => { messages.Add(Ctl(form, "lblLoginMsg").Text); return form.IsLoggedIn(); }));
+                    Assert.Contains("Signing in, please wait...", messages);
+                    Assert.Equal("Signed in as demo", Ctl(form, "lblLoginMsg").Text);
+                    Assert.Equal(7, GlobalVars.Instance.UserId);
+                    Assert.Equal("demo", CredManager.GetCurrentQUASADEXUser());
+                    var drives = MoonSetup.Get<ToolStripMenuItem>(form, "myDrivesContextMenu").DropDownItems;
+                    Assert.True(MoonSetup.WaitUntil(() => drives.Count == 2));
+                    Assert.Equal("Documents (E:)", drives[0].Text);
+
+                    // Signed in, the form hides in the tray; its Logout item runs this handler.
+                    File.Delete(Path.Combine(setup.VdmFolder, "Unmount.vdm"));
+                    form.onClickedLoginOrLogoutButton(null, EventArgs.Empty);
+                    Assert.True(MoonSetup.WaitUntil(() => login.Text == "Sign in"));
+                    Assert.False(form.IsLoggedIn());
+                    Assert.Equal(0L, setup.Scalar("SELECT COUNT(*) FROM Drive WHERE Mounted = 1"));
+                    Assert.True(File.Exists(Path.Combine(setup.VdmFolder, "Unmount.vdm")));
+
+                    File.Delete(Path.Combine(setup.VdmFolder, "Unmount.vdm"));
+                    MoonSetup.Get<ToolStripMenuItem>(form, "cmsSettingsExit").PerformClick();
+                    Assert.True(File.Exists(Path.Combine(setup.VdmFolder, "Unmount.vdm")));
+                    Assert.False(form.Visible);
+                }
+                finally { form.Dispose(); }
+            }
+        }
+
+        [Fact]
+        public void ClientThatCannotStartFailsTheLoginAndTheFormStillCloses()
+        {
+            using (var setup = new MoonSetup())
+            {
+                MoonSetup.SetMachine("ClientExeFileName", "missing.exe");
+                var form = new frmLogin();
+                Start(form);
+                var login = (Button)Ctl(form, "btnLogin");
+                Ctl(form, "txtUsername").Text = "demo";
+                Ctl(form, "txtPassword").Text = "demo";
+                var info = MoonSetup.Answer("OK");
+                login.PerformClick();
+                Assert.True(MoonSetup.WaitUntil(() => info[0] != null));
+                Assert.Equal("The sync client could not sign in", info[0]);
+                Assert.True(MoonSetup.WaitUntil(() => login.Visible));
+                Assert.False(form.IsLoggedIn());
+                // The poller started for this login is still waiting: disposing stops it.
+                var disposed = System.Threading.Tasks.Task.Run(() => form.Invoke(new Action(form.Dispose)));
+                Assert.True(MoonSetup.WaitUntil(() => disposed.IsCompleted, 10));
+            }
+        }
+    }
+}
