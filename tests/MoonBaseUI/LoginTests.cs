@@ -93,7 +93,7 @@ namespace Solrozo.Tests.MoonBaseUI
                     form.onClickedLoginOrLogoutButton(null, EventArgs.Empty);
                     Assert.True(MoonSetup.WaitUntil(() => login.Text == "Sign in"));
                     Assert.False(form.IsLoggedIn());
-                    Assert.Equal(0L, setup.Scalar("SELECT COUNT(*) FROM Drive WHERE Mounted = 1"));
+                    Assert.Equal("0", setup.Scalar("SELECT COUNT(*) FROM Drive WHERE Mounted = 1"));
                     Assert.True(File.Exists(Path.Combine(setup.VdmFolder, "Unmount.vdm")));
 
                     File.Delete(Path.Combine(setup.VdmFolder, "Unmount.vdm"));

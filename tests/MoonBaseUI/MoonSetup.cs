@@ -73,9 +73,9 @@ namespace Solrozo.Tests.MoonBaseUI
             return new Connection("Data Source=" + DatabaseFile).nonQuery(sql, values);
         }
 
-        public object Scalar(string sql, params object[] values)
+        public string Scalar(string sql, params object[] values)
         {
-            return new Connection("Data Source=" + DatabaseFile).getSingleResult(sql, values);
+            return Convert.ToString(new Connection("Data Source=" + DatabaseFile).getSingleResult(sql, values));
         }
 
         public void Dispose()
