@@ -34,6 +34,8 @@ namespace Solrozo.Tests.MoonBaseUI
         public MoonSetup(string moonType = "VHD", bool authBox = true)
         {
             Directory.CreateDirectory(VdmFolder);
+            // Keeps the machine's settings (HKLM) of the test run apart, if no registry was read yet.
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "moon-test-registry"));
             Registry.CurrentUser.DeleteSubKeyTree(Key, false);
             Registry.LocalMachine.DeleteSubKeyTree(Key, false);
             SetMachine("DatabaseLocation", DatabaseFile);
