@@ -1,3 +1,4 @@
+extern alias vdrive;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -5,7 +6,7 @@ using System.Reflection;
 using CallbackFS;
 using QUASADEXVirtualDrive;
 using SolFS;
-using UtilsLibrary;
+using EventLogger = vdrive::UtilsLibrary.EventLogger;
 using Xunit;
 
 namespace Solrozo.Tests.VirtualDrive
