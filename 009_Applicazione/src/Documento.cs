@@ -114,8 +114,8 @@ namespace Applicazione
             return result;
         }
 
-        public bool IsInternationalVersion => countryVersion == CountryVersion.International;
-        public bool IsItalianVersion => countryVersion == CountryVersion.Italy;
+        public bool IsInternationalVersion => countryVersion == CountryVersions.INT;
+        public bool IsItalianVersion => countryVersion == CountryVersions.IT;
 
         public string FilePathVersionInfo => Path.Combine(FolderPathBase, FileDoc.FileVersione);
         public string FilePathDocumentoXml => Path.Combine(FolderPathBase, FileDoc.FileDocumento);
@@ -322,6 +322,8 @@ namespace Applicazione
                     // Every opening shares this same list instance, not a copy, so later room
                     // changes are visible to it.
                     item.Ambienti = Ambienti;
+                    // As AggiungiApertura does, the zones of all rooms are the ones the upstream zone is found among.
+                    item.ZonePericolose.AddRange(Ambienti.SelectMany(x => x.ZonePericolose.Zone));
                     item.Load(nodeObject, fileVersion);
                     Aperture.Add(item);
                 }
@@ -340,7 +342,7 @@ namespace Applicazione
         {
             // The room is removed only when the user answers OK.
             DialogResult result2 = WinMsg.MsgQuestion(ResDocumento.QEliminaAmbiente);
-            if (result2 == DialogResult.OK)
+            if (result2 == DialogResult.Yes)
             {
                 var retVal = Ambienti.Remove(ambiente);
                 OnObjectRemoved(new ObjectSelectedEventArgs(ambiente));
@@ -356,7 +358,7 @@ namespace Applicazione
                 return;
             }
             DialogResult result2 = WinMsg.MsgQuestion(ResDocumento.QEliminaSostanzaPericolosa);
-            if (result2 == DialogResult.OK)
+            if (result2 == DialogResult.Yes)
             {
                 var retVal = sostanzaArchivio.Ambiente.SostanzePericolose.Sostanze.Remove(sostanzaArchivio);
                 OnObjectRemoved(new ObjectSelectedEventArgs(sostanzaArchivio));
@@ -372,7 +374,7 @@ namespace Applicazione
                 return;
             }
             DialogResult result2 = WinMsg.MsgQuestion(ResDocumento.QEliminaSostanzaPericolosa);
-            if (result2 == DialogResult.OK)
+            if (result2 == DialogResult.Yes)
             {
                 var retVal = sorgenteEmissione.Ambiente.SorgentiEmissione.Sorgenti.Remove(sorgenteEmissione);
                 OnObjectRemoved(new ObjectSelectedEventArgs(sorgenteEmissione));
@@ -381,7 +383,7 @@ namespace Applicazione
         internal void RimuoviZonaPericolosa(ZonaPericolosa zonaPericolosa)
         {
             DialogResult result2 = WinMsg.MsgQuestion(ResDocumento.QEliminaZonaPericolosa);
-            if (result2 == DialogResult.OK)
+            if (result2 == DialogResult.Yes)
             {
                 var retVal = zonaPericolosa.Ambiente.ZonePericolose.Zone.Remove(zonaPericolosa);
                 OnObjectRemoved(new ObjectSelectedEventArgs(zonaPericolosa));

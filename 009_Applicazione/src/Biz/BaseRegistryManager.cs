@@ -5,7 +5,8 @@ using Applicazione.Resources;
 using Microsoft.Win32;
 using Solrozo.Base.RecentFileCode;
 using Applicazione.Global.BaseCore;
-using Applicazione.Global;
+using Solrozo.Base.Global;
+using static Applicazione.Global.Core;
 using Solrozo.Base.RecentFolderCode;
 
 namespace Applicazione.Biz
@@ -29,12 +30,12 @@ namespace Applicazione.Biz
 
         protected static void LoadBaseApplicationData(BaseApplicationData baseApplicationData)
         {
-            baseApplicationData.DefaultFolder = (string)GetValue(ApplicationVersionKeyName, ResRegistry.DefaultFolderValue, String.Empty);
+            baseApplicationData.DirDefault = (string)GetValue(ApplicationVersionKeyName, ResRegistry.DefaultFolderValue, String.Empty);
         }
 
         protected static void SaveBaseApplicationData(BaseApplicationData baseApplicationData)
         {
-            SetValue(ApplicationVersionKeyName, ResRegistry.DefaultFolderValue, baseApplicationData.DefaultFolder);
+            SetValue(ApplicationVersionKeyName, ResRegistry.DefaultFolderValue, baseApplicationData.DirDefault);
         }
 
         protected static void LoadBaseApplicationOptions(BaseApplicationOptions baseApplicationOptions)
@@ -200,7 +201,7 @@ namespace Applicazione.Biz
                 {
                     // ok imposto i files usati di recente
                     string[] recentPath = path.Split(new char[] { '|' });
-                    for (int i = 0; i < recentPath.Length; i += 2)
+                    for (int i = 0; i < recentPath.Length; i++)
                     {
                         string recenFile = recentPath[i];
                         string[] arrayFile = recenFile.Split(new char[] { ';' });
@@ -245,9 +246,8 @@ namespace Applicazione.Biz
                     {
                         path += "|";
                     }
-                    // Each entry's text comes from RecentFile's ToString, and it has to match the
-                    // format read back in LoadRecentFiles.
-                    path += recentFile;
+                    // Each entry is written as LoadRecentFiles reads it: path;flag.
+                    path += recentFile.FilePath + ";" + recentFile.Pinned;
                 }
                 SetValue(ApplicationVersionKeyName, "UltimiFile", path);
 
@@ -278,7 +278,7 @@ namespace Applicazione.Biz
                 {
                     // ok imposto le cartelle usate di recente
                     string[] recentFolders = folders.Split(new char[] { '|' });
-                    for (int i = 0; i < recentFolders.Length; i += 2)
+                    for (int i = 0; i < recentFolders.Length; i++)
                     {
                         string recentFolder = recentFolders[i];
                         string[] arrayFolder = recentFolder.Split(new char[] { ';' });
@@ -322,9 +322,8 @@ namespace Applicazione.Biz
                     {
                         folders += "|";
                     }
-                    // The entry text comes from RecentFolder's ToString, and it has to match the
-                    // format LoadRecentFolders reads.
-                    folders += recentFolder;
+                    // Each entry is written as LoadRecentFolders reads it: path;flag.
+                    folders += recentFolder.FolderPath + ";" + recentFolder.Pinned;
                 }
                 SetValue(ApplicationVersionKeyName, "UltimeCartelle", folders);
             }
