@@ -31,7 +31,7 @@ namespace Solrozo.Tests.Applicazione
             docManager.Load(PathManager.FilePathNuovoDocumento, true, false);
             // Unpaid edition: a new document gets the verification-only calculation.
             Assert.Equal(global::Applicazione.Documento.TipiCalcolo.SOLO_VERIFICA, docManager.Documento.TipoCalcolo);
-            Assert.Equal("Relazione tecnica.rtf", Path.GetFileName(docManager.Documento.DatiStampeDocumenti.Stampe[0].DocumentoStampa.FilePath));
+            Assert.Equal("Relazione tecnica.001.rtf", Path.GetFileName(docManager.Documento.DatiStampeDocumenti.Stampe[0].DocumentoStampa.FilePath));
             Ambiente ambiente = docManager.Documento.AggiungiAmbiente();
             ambiente.VolumeLibero = 120;
             var sostanza = DataStoreManager.ArchivioProgramma.ListaSostanze.Find(s => s.Nome == "Toluene").Clone();

@@ -1,9 +1,14 @@
+using Solrozo.Stampa.Testate;
+
 namespace Solrozo.Stampa.Interfaces
 {
     /// <summary>
-    /// A report that can be composed from a print template (the report composer of issue 10 reads it).
+    /// A report that is composed from a print template: when it uses its letterhead, the composer
+    /// puts the letterhead's text in the page header of the report.
     /// </summary>
     public interface IStampa
     {
+        bool UsaTestata { get; }
+        Testata Testata { get; }
     }
 }

@@ -57,6 +57,9 @@ namespace Applicazione.Biz
         /// </summary>
         public static void Initialise()
         {
+            // The program archive is unpacked afresh, so no file of an older archive is listed.
+            if (Directory.Exists(TempPathManager.FolderPathArchivioProgramma))
+                Directory.Delete(TempPathManager.FolderPathArchivioProgramma, true);
             FSUtility.Esplodi(TempPathManager.FolderPathArchivioProgramma, PathManager.FilePathArchivioProgramma);
             ArchivioProgramma.Load(TempPathManager.FolderPathArchivioProgramma, true);
 
@@ -85,14 +88,17 @@ namespace Applicazione.Biz
         }
 
         /// <summary>
-        /// The report templates a report can be made from: those of the program archive, then those
-        /// of the user archive.
+        /// The report templates a report can be made from: those of the program archive, those of
+        /// the user archive, then the one kept with the document (the folder of the report's own
+        /// template, when it comes from the document archive).
         /// </summary>
         public static List<DocumentoStampa> GetDocumentiStampa(Stampa stampa)
         {
             List<DocumentoStampa> documenti = new List<DocumentoStampa>();
             AddDocumenti(documenti, DocumentoStampa.OriginiDocumento.ARCHIVIO_PROGRAMMA, Path.Combine(TempPathManager.FolderPathArchivioProgrammaDocumenti, FileArchivio.FolderRelazione));
             AddDocumenti(documenti, DocumentoStampa.OriginiDocumento.ARCHIVIO_UTENTE, Path.Combine(TempPathManager.FolderPathArchivioUtenteDocumenti, FileArchivio.FolderRelazione));
+            if (stampa?.DocumentoStampa != null && stampa.DocumentoStampa.Origine == DocumentoStampa.OriginiDocumento.ARCHIVIO_DOCUMENTO)
+                AddDocumenti(documenti, DocumentoStampa.OriginiDocumento.ARCHIVIO_DOCUMENTO, Path.GetDirectoryName(stampa.DocumentoStampa.FilePath));
             return documenti;
         }
 

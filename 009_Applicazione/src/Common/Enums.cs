@@ -84,7 +84,10 @@ namespace Applicazione.Common.Enums
         EmissioneForo,
         EmissioneBreak,
         [EnumConverter(typeof(ResEnum), nameof(ResEnum.NonValorizzato))] NonValorizzato,
-        Default
+        Default,
+        EmissioneLeakage,
+        EmissioneExplosione,
+        EmissioneSfiatoTubo
     }
 
     public enum TipoGradoEmissione

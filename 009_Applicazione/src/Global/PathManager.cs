@@ -41,4 +41,12 @@ namespace Applicazione.Global
         public static string FolderPathArchivioProgrammaTestateRelazione => Path.Combine(FolderPathArchivioProgrammaTestate, Resources.FileArchivio.FolderRelazione);
         public static string FolderPathArchivioUtenteTestateRelazione => Path.Combine(FolderPathArchivioUtenteTestate, Resources.FileArchivio.FolderRelazione);
     }
+
+    /// <summary>
+    /// Files of the report editor: the list of the placeholders a report template can hold.
+    /// </summary>
+    public static class AsysPathManager
+    {
+        public static string FilePathVariabiliTE => Path.Combine(PathManager.FolderPathDati, "VariabiliRelazione.txt");
+    }
 }

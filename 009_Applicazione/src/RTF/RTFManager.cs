@@ -12,14 +12,13 @@ using Applicazione.Biz;
 using Applicazione.Sostanze.Common;
 using SostanzeCommon = Applicazione.Sostanze.Common;
 using System.Linq;
-using Applicazione.Sostanze.Interface;
 using System.Drawing;
 using Applicazione.UserControls;
 
 namespace Applicazione.RTF
 {
 	// Gestisce la composizione dello strato semantico del documento di stampa.
-	public class RTFManager : Solrozo.TEControl.RTF.RTFManager
+	public partial class RTFManager : Solrozo.TEControl.RTF.RTFManager
 	{
 		static HorizontalAlignment CENTER = HorizontalAlignment.Center;
 		static HorizontalAlignment LEFT = HorizontalAlignment.Left;
@@ -348,7 +347,7 @@ namespace Applicazione.RTF
 							break;
 
 						case "{AMBIENTE.DESCRIZIONE}":
-							buffer.Append(ambienteCorrente.Descrizione);
+							buffer.Append(ambienteCorrente.DescrizioneAmbiente);
 							break;
 
 						case "{AMBIENTE.TABELLA_RISULTATI_VENTILAZIONE}":
@@ -359,7 +358,7 @@ namespace Applicazione.RTF
 							break;
 
 						case "{AMBIENTE.TIPO}":
-							buffer.Append(ambienteCorrente.TipoAmbienteTxt);
+							buffer.Append(EnumStringConverter.GetEnumDescription(ambienteCorrente.TipoAmbiente));
 							break;
 
 						case "{AMBIENTE.VOLUME_LIBERO}":
@@ -449,7 +448,7 @@ namespace Applicazione.RTF
 
 						case "{SOSTANZA_PERICOLOSA.COMPOSIZIONE}":
 							allowEmptyString = true;
-							buffer.Append(sostanzePericolosaCorrente.Composizione);
+							buffer.Append(sostanzePericolosaCorrente.Formula);
 							break;
 
 						case "{SOSTANZA_PERICOLOSA.LEL_LV}":
@@ -459,7 +458,7 @@ namespace Applicazione.RTF
 
 						case "{SOSTANZA_PERICOLOSA.UEL}":
 							allowEmptyString = true;
-							buffer.Append(sostanzePericolosaCorrente.Uel);
+							buffer.Append(sostanzePericolosaCorrente.UelPercentuale);
 							break;
 
 						case "{SOSTANZA_PERICOLOSA.DENSITA_RELATIVA}":
@@ -515,17 +514,17 @@ namespace Applicazione.RTF
 
 						case "{SOSTANZA_PERICOLOSA.GRUPPO}":
 							allowEmptyString = true;
-							buffer.Append(sostanzePericolosaCorrente.Gruppo);
+							buffer.Append(sostanzePericolosaCorrente.GruppoGas);
 							break;
 
 						case "{SOSTANZA_PERICOLOSA.CLASSE_TEMPERATURA}":
 							allowEmptyString = true;
-							buffer.Append(sostanzePericolosaCorrente.ClasseTemp);
+							buffer.Append(sostanzePericolosaCorrente.ClasseTemperatura);
 							break;
 
 						case "{SOSTANZA_PERICOLOSA.CAS}":
 							allowEmptyString = true;
-							buffer.Append(sostanzePericolosaCorrente.Cas);
+							buffer.Append(sostanzePericolosaCorrente.NumeroCas);
 							break;
 
 						case "{SOSTANZA_PERICOLOSA.CONSIDERAZIONI}":
@@ -982,11 +981,11 @@ namespace Applicazione.RTF
 							// Called on every chart placeholder, before GetZone3135 is queried.
 							zonaPericolosaCorrente.InitImageDictionary();
 
-							// The grades and availabilities come from sorgenteEmissioneCorrente
-							// and its environment, not from the zone's own SorgenteEmissione. The
-							// current source is the last one set by {SORGENTI_DI_EMISSIONE}. A
-							// null residual ventilation throws here and leaves the chart out.
-							var image = zonaPericolosaCorrente.GetZone3135(sorgenteEmissioneCorrente.GradoEmissione, sorgenteEmissioneCorrente.GradoDiluizionePrimaria, sorgenteEmissioneCorrente.GradoDiluizioneResidua, sorgenteEmissioneCorrente.Ambiente.Ventilazione.VentilazionePrimaria.DisponibilitaVentilazione, sorgenteEmissioneCorrente.Ambiente.Ventilazione.VentilazioneResidua.DisponibilitaVentilazione);
+							// The grades and availabilities come from the zone's own source and its
+							// environment. A null residual ventilation throws here and leaves the
+							// chart out.
+							var sorgenteZona = zonaPericolosaCorrente.SorgenteEmissione;
+							var image = zonaPericolosaCorrente.GetZone3135(sorgenteZona.GradoEmissione, sorgenteZona.GradoDiluizionePrimaria, sorgenteZona.GradoDiluizioneResidua, sorgenteZona.Ambiente.Ventilazione.VentilazionePrimaria.DisponibilitaVentilazione, sorgenteZona.Ambiente.Ventilazione.VentilazioneResidua.DisponibilitaVentilazione);
 
 							buffer.Append(RTFComposer.InserisciImmagine(image, 270, HorizontalAlignment.Left));
 							break;
@@ -1000,12 +999,12 @@ namespace Applicazione.RTF
 						case "{APERTURE}":
 							allowEmptyString = true;
 							separator = string.Empty;
-							// Composes the block once per opening of the document. Here
-							// aperturaCorrente is not set and no rule is written between
-							// repetitions. The per-opening values come from {APERTURA}, which sets
-							// both.
+							// Composes the block once per opening of the document, as {APERTURA}
+							// does.
 							foreach (Apertura apertura in Documento.Aperture)
 							{
+								aperturaCorrente = apertura;
+								buffer.Append(separator);
 								Helper.AppendAnother(buffer, ComponiBlocco(variable));
 								separator = Helper.RTF_HORIZONTAL_RULE;
 							}
@@ -1047,7 +1046,7 @@ namespace Applicazione.RTF
 						case "{APERTURA.AMBIENTE_VALLE}":
 							allowEmptyString = true;
 							if (aperturaCorrente.AmbienteAValle == null) break;
-							buffer.Append(aperturaCorrente.AmbienteAValle.Descrizione);
+							buffer.Append(aperturaCorrente.AmbienteAValle.DescrizioneAmbiente);
 							break;
 
 						case "{APERTURA.METODO}":
