@@ -120,5 +120,43 @@ namespace Solrozo.Tests.Applicazione.Report
             Assert.Equal(1 + 2, Regex.Matches(rtf, @"\{\\pict\\pngblip").Count);
             Assert.Contains("Milano, " + DateTime.Now.ToString("dd/MM/yyyy"), testo);
         }
+
+        [Fact]
+        public void PlaceholdersLeftEmptyStayVisibleAndBlocksRepeatPerItem()
+        {
+            Documento doc = DocumentoDueAmbienti();
+            doc.Committente.Nome = "Nicolò\nsecondo rigo";
+            doc.Committente.Cognome = string.Empty;
+            doc.Tecnico.Immagine = null;
+            Apertura seconda = doc.AggiungiApertura();
+            seconda.Descrizione = "Finestra";
+            string rtf = Componi(@"\{COMMITTENTE.NOME\}|\{COMMITTENTE.COGNOME\}|\{TECNICO.IMMAGINE\}|\{SCONOSCIUTA\}|"
+                + @"\{APERTURE\}[\{APERTURA.DESCRIZIONE\}]\{/APERTURE\}|\{AMBIENTI\}\{AMBIENTE.DESCRIZIONE\};\{/AMBIENTI\}", doc);
+
+            // A value is written as RTF; an empty one stays a placeholder unless empty is right;
+            // an unknown one is written as its own text.
+            Assert.Contains(@"Nicol\u242?\line secondo rigo|\{COMMITTENTE.COGNOME\}||{SCONOSCIUTA}|", rtf);
+            // A block is composed once for each item, each time on the item's values.
+            Assert.Contains("[Porta del deposito]" + Solrozo.Stampa.RTF.Helper.RTF_HORIZONTAL_RULE + "[Finestra]|", rtf);
+            Assert.Contains("Sala pompe;" + Solrozo.Stampa.RTF.Helper.RTF_HORIZONTAL_RULE + "Deposito solventi;", rtf);
+        }
+
+        [Fact]
+        public void LetterheadOfTheReportBecomesItsPageHeader()
+        {
+            Documento doc = DocumentoDueAmbienti();
+            doc.FolderPathBase = Path.Combine(Path.GetTempPath(), "doc-" + Guid.NewGuid());
+            var stampa = doc.DatiStampeDocumenti.Stampe[0];
+            global::Applicazione.Common.Stampa.SetTestataDefault(stampa, doc);
+            stampa.UsaTestata = true;
+            Assert.Equal("Testata", stampa.Testata.Nome);
+
+            string rtf = Componi(@"{\pard Corpo\par}", doc);
+            Assert.Contains(@"{\header {\pard\qc\fs18 Studio tecnico", rtf);
+            Assert.EndsWith(@"esplosione\par}" + "\n" + @"}{\pard Corpo\par}}", rtf);
+
+            stampa.UsaTestata = false;
+            Assert.DoesNotContain(@"\header", Componi("Corpo", doc));
+        }
     }
 }
