@@ -11,7 +11,6 @@ using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Forms;
 using static Applicazione.Global.Core;
-using Applicazione.Global.Providers;
 using Applicazione.Language;
 using Applicazione.RTF;
 using Applicazione.UserControls;
@@ -217,6 +216,7 @@ namespace Applicazione.UserControls
 
         private void Initialize()
         {
+            StyleManager.ListaStiliArchivioProgramma = DataStoreManager.ArchivioProgramma.ListaStili;
             StyleManager.ListaStiliArchivioUtente = DataStoreManager.ArchivioUtente.ListaStili;
 
             this.ctrlTextEditor.ShowBtnImporta = true;
@@ -270,7 +270,7 @@ namespace Applicazione.UserControls
                 string filePath = string.Empty;
                 DocumentoStampa docModello = cmbListaDocumenti.EditValue as DocumentoStampa;
                 filePath = Stampa.DocumentoStampa.FilePath;
-                if (docModello.Origine != OrigineDocumentoModello.ProprioDocumento)
+                if (docModello.Origine != DocumentoStampa.OriginiDocumento.ARCHIVIO_DOCUMENTO)
                 {
                     //Copiato Applica.RTF ultimo utilizzato nella directory archivio documento
                     filePath = System.IO.Path.Combine(Documento.FolderPathDocumentiRelazione, docModello.FileName);
@@ -323,7 +323,7 @@ namespace Applicazione.UserControls
             {
                 // In the educational version, the background image is inserted and turned into a
                 // page watermark.
-                int absOffset = ctrlTextEditor.TextEditor.TerInsertPictureFile(ZendaroPathManager.FilePathImmagineSfondoEDU, true, 0, true);
+                int absOffset = ctrlTextEditor.TextEditor.TerInsertPictureFile(PathManager.FilePathImmagineSfondoEDU, true, 0, true);
                 bool bSetWatermarkPictResult = ctrlTextEditor.TextEditor.TerSetWatermarkPict(absOffset, true, true);
             }
 
