@@ -389,7 +389,13 @@ namespace Applicazione.Common
 
             if (xmlNodeDocumentoStampa != null)
             {
-                documentoStampa = new DocumentoStampa((DocumentoStampa.OriginiDocumento)Applicazione.Utility.XmlUtility.GetInt(xmlNodeDocumentoStampa, "IntOrigine"), Applicazione.Utility.XmlUtility.GetString(xmlNodeDocumentoStampa, "FilePath"));
+                var origine = (DocumentoStampa.OriginiDocumento)Applicazione.Utility.XmlUtility.GetInt(xmlNodeDocumentoStampa, "IntOrigine");
+                string filePath = Applicazione.Utility.XmlUtility.GetString(xmlNodeDocumentoStampa, "FilePath");
+                // The document's own template travels with the document: it is found in the
+                // folder the document is opened into now.
+                if (origine == DocumentoStampa.OriginiDocumento.ARCHIVIO_DOCUMENTO)
+                    filePath = Path.Combine(documento.FolderPathDocumentiRelazione, Path.GetFileName(filePath));
+                documentoStampa = new DocumentoStampa(origine, filePath);
             }
 
             hashStatoDocumentoGenerato = Applicazione.Utility.XmlUtility.GetString(xmlNode, "HashStatoDocumentoGenerato");
