@@ -72,7 +72,8 @@ namespace Solrozo.Tests.Applicazione.Report
                 frm.Show();
                 frm.SetDataGestioneTestate(TempPathManager.FolderPathArchivioProgrammaTestateRelazione, TempPathManager.FolderPathArchivioUtenteTestateRelazione, CtrlGestioneModelli.Mode.SelectTestata, testata);
                 Assert.Equal(testata, frm.FilePathModelloSelezionato);
-                Assert.Equal(DialogResult.OK, frm.AcceptButton.DialogResult);
+                ((Button)frm.AcceptButton).PerformClick();
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
             }
         }
     }

@@ -12,7 +12,7 @@ namespace Solrozo.TEControl.Modelli.Forms
     public class FrmGestioneModelli : XtraForm
     {
         private readonly CtrlGestioneModelli ctrlGestioneModelli = new CtrlGestioneModelli { Dock = DockStyle.Fill };
-        private readonly Button btnOK = new Button { Text = "OK", DialogResult = DialogResult.OK };
+        private readonly Button btnOK = new Button { Text = "OK" };
 
         public FrmGestioneModelli(string filePathVariabili, string filePathHelp)
         {
@@ -26,7 +26,9 @@ namespace Solrozo.TEControl.Modelli.Forms
             Controls.Add(ctrlGestioneModelli);
             Controls.Add(pulsanti);
             CancelButton = btnChiudi;
-            ctrlGestioneModelli.ModelloScelto += (s, e) => { if (btnOK.Visible) { DialogResult = DialogResult.OK; Close(); } };
+            // A letterhead is chosen only when one is selected.
+            btnOK.Click += (s, e) => { if (FilePathModelloSelezionato != null) DialogResult = DialogResult.OK; };
+            ctrlGestioneModelli.ModelloScelto += (s, e) => { if (btnOK.Visible) DialogResult = DialogResult.OK; };
         }
 
         public CtrlGestioneModelli CtrlGestioneModelli => ctrlGestioneModelli;
