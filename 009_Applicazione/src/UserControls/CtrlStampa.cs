@@ -226,17 +226,17 @@ namespace Applicazione.UserControls
             this.ctrlTextEditor.ShowBtnSalva = true;
 
             // The educational version disables PDF and RTF export and report editing.
-            this.ctrlTextEditor.EnableEsportaPDFButton = ApplicationInfo.IsEducationalVersion == false;
-            this.ctrlTextEditor.EnableEsportaRTFButton = ApplicationInfo.IsEducationalVersion == false;
-            this.ctrlTextEditor.EnableModificaRelazioneButton = ApplicationInfo.IsEducationalVersion == false;
+            this.ctrlTextEditor.EnableEsportaPDFButton = Core.ApplicationInfo.IsEducationalVersion == false;
+            this.ctrlTextEditor.EnableEsportaRTFButton = Core.ApplicationInfo.IsEducationalVersion == false;
+            this.ctrlTextEditor.EnableModificaRelazioneButton = Core.ApplicationInfo.IsEducationalVersion == false;
 
             this.ctrlTextEditor.EliminaDocumento += new Solrozo.TEControl.EliminaDocumentoEventHandler(ctrlTextEditor_EliminaDocumento);
             this.ctrlTextEditor.PDFProgress += new ProgressHandler(ctrlTextEditor_PDFProgress);
             this.ctrlTextEditor.ApriEditorDocumento += new Solrozo.TEControl.ApriEditorDocumentoEventHandler(ctrlTextEditor_ApriEditorDocumento);
 
-            imageList.Images.Add(Resources.ResComuni.ArchivioProgramma);
-            imageList.Images.Add(Resources.ResComuni.ArchivioUtente);
-            imageList.Images.Add(Resources.ResComuni.ArchivioDocumento);
+            imageList.Images.Add(ResComuni.ArchivioProgramma);
+            imageList.Images.Add(ResComuni.ArchivioUtente);
+            imageList.Images.Add(ResComuni.ArchivioDocumento);
 
             // Created here, in the constructor, so the RTFManager property is never null once
             // construction ends.
@@ -319,7 +319,7 @@ namespace Applicazione.UserControls
                 new ProgressHandler(RTFManager_ProgressComposizione);
             ctrlTextEditor.Componi(Stampa.StileStampa);
 
-            if (ApplicationInfo.IsEducationalVersion)
+            if (Core.ApplicationInfo.IsEducationalVersion)
             {
                 // In the educational version, the background image is inserted and turned into a
                 // page watermark.
@@ -562,7 +562,7 @@ namespace Applicazione.UserControls
             var stampa = obj as Applicazione.Common.Stampa;
             if(stampa != null)
             {
-                RTFManager.Documento = baseDocument as Applicazione.Common.Documento;
+                RTFManager.Documento = baseDocument as Applicazione.Documento;
                 RTFManager.Stampa = stampa;
                 // The header folder is set before the header control receives the Testata.
                 Stampa.Testata.FolderTestata = Documento.FolderPathTestate;
@@ -837,7 +837,7 @@ namespace Applicazione.UserControls
             this.leLuogoDiStampa.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("leLuogoDiStampa.Properties.Columns"), resources.GetString("leLuogoDiStampa.Properties.Columns1"), ((int)(resources.GetObject("leLuogoDiStampa.Properties.Columns2"))), ((DevExpress.Utils.FormatType)(resources.GetObject("leLuogoDiStampa.Properties.Columns3"))), resources.GetString("leLuogoDiStampa.Properties.Columns4"), ((bool)(resources.GetObject("leLuogoDiStampa.Properties.Columns5"))), ((DevExpress.Utils.HorzAlignment)(resources.GetObject("leLuogoDiStampa.Properties.Columns6"))), ((DevExpress.Data.ColumnSortOrder)(resources.GetObject("leLuogoDiStampa.Properties.Columns7"))), ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("leLuogoDiStampa.Properties.Columns8")))),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo(resources.GetString("leLuogoDiStampa.Properties.Columns9"), resources.GetString("leLuogoDiStampa.Properties.Columns10"), ((int)(resources.GetObject("leLuogoDiStampa.Properties.Columns11"))), ((DevExpress.Utils.FormatType)(resources.GetObject("leLuogoDiStampa.Properties.Columns12"))), resources.GetString("leLuogoDiStampa.Properties.Columns13"), ((bool)(resources.GetObject("leLuogoDiStampa.Properties.Columns14"))), ((DevExpress.Utils.HorzAlignment)(resources.GetObject("leLuogoDiStampa.Properties.Columns15"))), ((DevExpress.Data.ColumnSortOrder)(resources.GetObject("leLuogoDiStampa.Properties.Columns16"))), ((DevExpress.Utils.DefaultBoolean)(resources.GetObject("leLuogoDiStampa.Properties.Columns17"))))});
-            this.leLuogoDiStampa.Properties.DisplayMember = "Denominazione";
+            this.leLuogoDiStampa.Properties.DisplayMember = "Nome";
             this.leLuogoDiStampa.Properties.DropDownRows = 10;
             this.leLuogoDiStampa.Properties.NullText = resources.GetString("leLuogoDiStampa.Properties.NullText");
             this.leLuogoDiStampa.Properties.PopupWidth = 350;
@@ -857,7 +857,7 @@ namespace Applicazione.UserControls
             // 
             // simpleButton1
             // 
-            this.simpleButton1.ImageOptions.Image = Resources.ResComuni.GeneraStampe;
+            this.simpleButton1.ImageOptions.Image = ResComuni.GeneraStampe;
             this.simpleButton1.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             resources.ApplyResources(this.simpleButton1, "simpleButton1");
             this.simpleButton1.Name = "simpleButton1";

@@ -28,7 +28,7 @@ namespace Solrozo.TEControl.Modelli.Forms
             CancelButton = btnChiudi;
             // A letterhead is chosen only when one is selected.
             btnOK.Click += (s, e) => { if (FilePathModelloSelezionato != null) DialogResult = DialogResult.OK; };
-            ctrlGestioneModelli.ModelloScelto += (s, e) => { if (btnOK.Visible) DialogResult = DialogResult.OK; };
+            ctrlGestioneModelli.ModelloScelto += (s, e) => { if (AcceptButton != null) DialogResult = DialogResult.OK; };
         }
 
         public CtrlGestioneModelli CtrlGestioneModelli => ctrlGestioneModelli;
@@ -49,8 +49,9 @@ namespace Solrozo.TEControl.Modelli.Forms
 
         private void SetData(string folderArchivioProgramma, string folderArchivioUtente, CtrlGestioneModelli.Mode mode, string filePathSelezionato)
         {
-            btnOK.Visible = mode == CtrlGestioneModelli.Mode.SelectTestata;
-            AcceptButton = btnOK.Visible ? btnOK : null;
+            bool scelta = mode == CtrlGestioneModelli.Mode.SelectTestata;
+            btnOK.Visible = scelta;
+            AcceptButton = scelta ? btnOK : null;
             ctrlGestioneModelli.SetData(folderArchivioProgramma, folderArchivioUtente, mode, filePathSelezionato);
         }
     }
