@@ -5,5 +5,9 @@ namespace DevExpress.LookAndFeel
     {
         public string SkinName { get; set; }
         public bool UseDefaultLookAndFeel { get; set; } = true;
+        public LookAndFeelStyle Style { get; set; }
+        public bool UseWindowsXPTheme { get; set; }
     }
+
+    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
 }

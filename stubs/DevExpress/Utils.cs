@@ -75,10 +75,118 @@ namespace DevExpress.Utils
             return fallback != null && use(fallback.Options) ? fallback : null;
         }
     }
+
+    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum ToolTipType { Default, Standard, SuperTip, Flyout }
+    public enum ToolTipAnchor { Default, Object, Cursor }
+    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
+    public enum ToolTipImageAlignment { Default, Left, Right }
+
+    public class FormatInfo
+    {
+        public FormatType FormatType { get; set; }
+        public string FormatString { get; set; }
+    }
+
+    public class SerializableAppearanceObject : AppearanceObject { }
+
+    public class KeyShortcut
+    {
+        public KeyShortcut(Keys key) { Key = key; }
+        public Keys Key { get; }
+    }
+
+    /// <summary>The tooltips' settings; the controls keep their tooltip texts as plain properties.</summary>
+    public class ToolTipController : System.ComponentModel.Component
+    {
+        public ToolTipController() { }
+        public ToolTipController(System.ComponentModel.IContainer container) { container.Add(this); }
+        public int AutoPopDelay { get; set; } = 5000;
+        public int InitialDelay { get; set; } = 500;
+        public bool KeepWhileHovered { get; set; }
+        public bool AllowHtmlText { get; set; }
+        public ToolTipType ToolTipType { get; set; }
+    }
+
+    public class ToolTipItemImageOptions
+    {
+        public Image Image { get; set; }
+        public int ImageToTextDistance { get; set; }
+        public ToolTipImageAlignment Alignment { get; set; }
+    }
+
+    public class ToolTipItem
+    {
+        public string Text { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public ToolTipItemImageOptions ImageOptions { get; } = new ToolTipItemImageOptions();
+    }
+
+    public class ToolTipTitleItem : ToolTipItem { }
+
+    public class SuperToolTip
+    {
+        public DevExpress.XtraEditors.Repository.ItemList<ToolTipItem> Items { get; } = new DevExpress.XtraEditors.Repository.ItemList<ToolTipItem>();
+    }
+
+    /// <summary>Images kept by index; an ImageStream read from resources adds nothing (the designer's streams are not shipped).</summary>
+    public class ImageCollection : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
+    {
+        public ImageCollection() { }
+        public ImageCollection(System.ComponentModel.IContainer container) { container.Add(this); }
+        public System.Collections.Generic.List<Image> Images { get; } = new System.Collections.Generic.List<Image>();
+        public ImageCollectionStreamer ImageStream { get; set; }
+        public Size ImageSize { get; set; } = new Size(16, 16);
+        public void AddImage(Image image) { Images.Add(image); }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    [Serializable]
+    public class ImageCollectionStreamer { }
+
+    /// <summary>SVG images by index and name; no SVG renderer stands in, so they show blank.</summary>
+    public class SvgImageCollection : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
+    {
+        public SvgImageCollection() { }
+        public SvgImageCollection(System.ComponentModel.IContainer container) { container.Add(this); }
+        private readonly System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>();
+        private readonly System.Collections.Generic.List<Svg.SvgImage> images = new System.Collections.Generic.List<Svg.SvgImage>();
+        public Svg.SvgImage this[int index] { get { return images[index]; } }
+        public Svg.SvgImage this[string name] { get { int i = names.IndexOf(name); return i >= 0 ? images[i] : null; } }
+        public int Count { get { return images.Count; } }
+
+        /// <summary>Adds an image by name; the index of each image is the order it was added in.</summary>
+        public void Add(string name, object image)
+        {
+            names.Add(name);
+            images.Add(image as Svg.SvgImage ?? new Svg.SvgImage());
+        }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
+
+namespace DevExpress.Utils.Svg
+{
+    /// <summary>An SVG picture: its bytes, from the resources that hold it.</summary>
+    [Serializable]
+    public class SvgImage
+    {
+        public byte[] Data { get; private set; }
+
+        public static implicit operator SvgImage(byte[] data)
+        {
+            return data == null ? null : new SvgImage { Data = data };
+        }
+    }
 }
 
 namespace DevExpress.Data
 {
+    public enum ColumnSortOrder { None, Ascending, Descending }
+
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
 }
 

@@ -42,6 +42,30 @@ namespace DevExpress.XtraGrid
             (mainView as GridView)?.LayOut();
             base.OnDataSourceChanged(e);
         }
+
+        /// <summary>Shows the rows of the data source again (a list changed behind the grid's back).</summary>
+        public void RefreshDataSource()
+        {
+            object source = DataSource;
+            int focused = CurrentCell != null ? CurrentCell.RowIndex : -1;
+            DataSource = null;
+            DataSource = source;
+            (mainView as GridView)?.Refocus(focused);
+        }
+
+        /// <summary>Writes the shown cells as a spreadsheet table of tab-separated text.</summary>
+        public void ExportToXlsx(string filePath)
+        {
+            var sb = new System.Text.StringBuilder();
+            foreach (DataGridViewColumn c in Columns) sb.Append(c.HeaderText).Append('\t');
+            sb.AppendLine();
+            foreach (DataGridViewRow r in Rows)
+            {
+                foreach (DataGridViewCell c in r.Cells) sb.Append(c.FormattedValue).Append('\t');
+                sb.AppendLine();
+            }
+            System.IO.File.WriteAllText(filePath, sb.ToString());
+        }
     }
 
     public class GridSummaryItem
@@ -71,9 +95,12 @@ namespace DevExpress.XtraGrid
 
 namespace DevExpress.XtraGrid.Columns
 {
+    public enum FixedStyle { None, Left, Right }
+
     public class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
+        public bool AllowMove { get; set; } = true;
     }
 
     public class GridColumn : Component
@@ -90,12 +117,33 @@ namespace DevExpress.XtraGrid.Columns
         public int MaxWidth { get; set; }
         public RepositoryItem ColumnEdit { get; set; }
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public FixedStyle Fixed { get; set; }
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
     }
 }
 
 namespace DevExpress.XtraGrid.Views.Base
 {
+    public enum ScrollVisibility { Never, Always, Auto }
+    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
+
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
+        {
+            PrevFocusedRowHandle = prevFocusedRowHandle;
+            FocusedRowHandle = focusedRowHandle;
+        }
+
+        public int PrevFocusedRowHandle { get; }
+        public int FocusedRowHandle { get; }
+    }
+
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
     public class BaseView : Component, ISupportInitialize
     {
         public string Name { get; set; }
@@ -108,7 +156,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum DrawFocusRectStyle { Default, None, CellFocus, RowFocus, RowFullFocus }
 
     public class RowClickEventArgs : MouseEventArgs
     {
@@ -168,10 +216,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject ViewCaption { get; } = new AppearanceObject();
     }
 
-    public class GridOptionsBehavior { public bool Editable { get; set; } = true; }
-    public class GridOptionsCustomization { public bool AllowQuickHideColumns { get; set; } = true; }
+    public class GridOptionsBehavior { public bool Editable { get; set; } = true; public bool FocusLeaveOnTab { get; set; } }
+    public class GridOptionsCustomization { public bool AllowQuickHideColumns { get; set; } = true; public bool AllowGroup { get; set; } = true; public bool AllowSort { get; set; } = true; public bool AllowFilter { get; set; } = true; }
     public class GridOptionsNavigation { public bool UseTabKey { get; set; } = true; }
-    public class GridOptionsSelection { public bool EnableAppearanceFocusedCell { get; set; } = true; }
+    public class GridOptionsSelection { public bool EnableAppearanceFocusedCell { get; set; } = true; public bool EnableAppearanceFocusedRow { get; set; } = true; }
 
     public class GridOptionsView
     {
@@ -179,6 +227,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowColumnHeaders { get; set; } = true;
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
+        public bool AllowHtmlDrawHeaders { get; set; }
+        public bool ColumnAutoWidth { get; set; } = true;
+        public DefaultBoolean ColumnHeaderAutoHeight { get; set; }
+        public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public DefaultBoolean ShowHorizontalLines { get; set; }
         public DefaultBoolean ShowVerticalLines { get; set; }
     }
@@ -197,6 +249,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
+        public ScrollVisibility VertScrollVisibility { get; set; }
+        public ScrollVisibility HorzScrollVisibility { get; set; }
+        public int BestFitMaxRowCount { get; set; } = -1;
+        public string ActiveFilterString { get; set; }
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event EventHandler DoubleClick;
 
         public event RowClickEventHandler RowClick;
         public event RowCellStyleEventHandler RowCellStyle;
@@ -216,6 +274,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.MouseMove += (s, e) => MouseMove?.Invoke(this, e);
                 grid.MouseEnter += (s, e) => MouseEnter?.Invoke(this, e);
                 grid.MouseLeave += (s, e) => MouseLeave?.Invoke(this, e);
+                grid.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
+                grid.CurrentCellChanged += (s, e) => OnFocusedRowChanged();
             }
         }
 
@@ -274,6 +334,48 @@ namespace DevExpress.XtraGrid.Views.Grid
             RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(e.RowIndex, column, appearance));
             if (appearance.Options.UseBackColor) e.CellStyle.BackColor = appearance.BackColor;
             if (appearance.Options.UseForeColor) e.CellStyle.ForeColor = appearance.ForeColor;
+        }
+
+        private int focusedRowHandle = -1;
+
+        /// <summary>The handle (shown index) of the focused row; -1 with no rows.</summary>
+        public int FocusedRowHandle
+        {
+            get { return grid == null || grid.CurrentCell == null ? -1 : grid.CurrentCell.RowIndex; }
+            set
+            {
+                if (grid == null || value < 0 || value >= grid.Rows.Count || grid.Columns.Count == 0) return;
+                DataGridViewColumn first = grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+                if (first != null) grid.CurrentCell = grid.Rows[value].Cells[first.Index];
+            }
+        }
+
+        public object GetFocusedRow()
+        {
+            return GetRow(FocusedRowHandle);
+        }
+
+        /// <summary>Raises FocusedRowChanged when the focused row is another than before.</summary>
+        private void OnFocusedRowChanged()
+        {
+            int now = FocusedRowHandle;
+            if (now == focusedRowHandle) return;
+            int prev = focusedRowHandle;
+            focusedRowHandle = now;
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, now));
+        }
+
+        /// <summary>After the rows are read again, focuses the row at the same place (or the last).</summary>
+        internal void Refocus(int rowHandle)
+        {
+            focusedRowHandle = -2;
+            if (grid.Rows.Count > 0) FocusedRowHandle = Math.Max(0, Math.Min(rowHandle, grid.Rows.Count - 1));
+            OnFocusedRowChanged();
+        }
+
+        public void BestFitColumns()
+        {
+            if (grid != null) grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
         }
 
         public int RowCount

@@ -9,6 +9,6 @@ namespace Solrozo.Base.Interfaces
     public interface IName
     {
         event EventHandler<NameChangedEventArgs> NameChanged;
-        string NameLabel { get; set; }
+        string NameLabel { get; }
     }
 }

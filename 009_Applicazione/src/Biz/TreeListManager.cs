@@ -32,6 +32,8 @@ namespace Applicazione.Biz
 			GettoSoloLiquido, GettoVaporeLiquido, Aperture, Parametri, Relazione
 		}
 		#endregion
+		/// <summary>Image of the document's node, which a dragged node shows.</summary>
+		public const int DocumentoImageIndex = (int) ImageIndexes.DatiGenerali;
 		#region Fields
         /// <summary>
         /// Set by SetNode when it meets the matching list node. A later call for the same list type

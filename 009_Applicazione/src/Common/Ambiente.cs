@@ -59,6 +59,12 @@ namespace Applicazione.Common
         public string CodiceComune { get; set; } = string.Empty;
         /// <summary>Atmospheric pressure, Pa.</summary>
         public double PressioneAtmosferica { get; set; } = 101325;
+
+        /// <summary>Atmospheric pressure at an altitude (m above sea level), Pa, by the standard atmosphere.</summary>
+        public double GetPressioneAtmosferica(int altitudine)
+        {
+            return 101325 * System.Math.Pow(1 - 2.25577E-5 * altitudine, 5.25588);
+        }
         /// <summary>Ambient temperature, °C.</summary>
         public double TemperaturaAmbiente { get; set; } = 20;
         /// <summary>Free volume of the room, m³.</summary>

@@ -61,6 +61,27 @@ namespace Applicazione.Common
         /// <summary>Dilution time, s, as last worked out.</summary>
         public double TempoDiluizione { get; set; }
 
+        /// <summary>
+        /// Dilution the room reaches with this ventilation: the poorest (Buona, Media, Scarsa) of its
+        /// emission sources, Null when it has none.
+        /// </summary>
+        public TipoDiluizione TipoDiluizione
+        {
+            get
+            {
+                TipoDiluizione peggiore = TipoDiluizione.Null;
+                foreach (SorgenteEmissione se in Ventilazione.Ambiente.SorgentiEmissione.Sorgenti)
+                {
+                    TipoDiluizione d = IsVentilazioneResidua ? se.GradoDiluizioneResidua : se.GradoDiluizionePrimaria;
+                    if (d > peggiore && d <= TipoDiluizione.Scarsa) peggiore = d;
+                }
+                return peggiore;
+            }
+        }
+
+        /// <summary>The residual ventilation applies when the primary one is not available well enough.</summary>
+        public bool ShowUserControl => !IsVentilazioneResidua && DisponibilitaVentilazione > TipiDisponibilitaVentilazione.Media;
+
         /// <summary>The calculator of the air flow can be used for a forced, primary ventilation only.</summary>
         public bool EnabledCalcolo => TipoVentilazione == E_TipoVentilazione.Forzata && !IsVentilazioneResidua;
 

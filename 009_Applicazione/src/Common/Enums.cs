@@ -243,3 +243,12 @@ namespace Applicazione.Common.Enums
         Forzata
     }
 }
+
+namespace Applicazione.Common.Enums
+{
+    /// <summary>Feed time of a pool: Infinito when it is not known (the feed does not stop).</summary>
+    public enum TempoAlimentazione
+    {
+        Infinito
+    }
+}

@@ -26,7 +26,8 @@ namespace Applicazione.Common
         }
 
         public string CodiceFiscale { get; set; } = string.Empty;
-        public DateTime DataDiNascita { get; set; }
+        /// <summary>Date of birth; null when not given.</summary>
+        public DateTime? DataDiNascita { get; set; }
         public string LuogoDiNascita { get; set; } = string.Empty;
         public Recapito Recapito { get; set; } = new Recapito();
         public Contatti Contatti { get; set; } = new Contatti();
@@ -48,7 +49,7 @@ namespace Applicazione.Common
             XmlUtility.AddNode(xmlNode, nameof(Nome), nome);
             XmlUtility.AddNode(xmlNode, nameof(Cognome), cognome);
             XmlUtility.AddNode(xmlNode, nameof(CodiceFiscale), CodiceFiscale);
-            XmlUtility.AddNode(xmlNode, nameof(DataDiNascita), DataDiNascita);
+            if (DataDiNascita.HasValue) XmlUtility.AddNode(xmlNode, nameof(DataDiNascita), DataDiNascita.Value);
             XmlUtility.AddNode(xmlNode, nameof(LuogoDiNascita), LuogoDiNascita);
             XmlNode recapitoNode = XmlUtility.CreateNode(xmlNode, nameof(Recapito));
             Recapito.Save(recapitoNode);
@@ -64,7 +65,7 @@ namespace Applicazione.Common
             nome = XmlUtility.GetString(xmlNode, nameof(Nome));
             cognome = XmlUtility.GetString(xmlNode, nameof(Cognome));
             CodiceFiscale = XmlUtility.GetString(xmlNode, nameof(CodiceFiscale));
-            DataDiNascita = XmlUtility.GetDateTime(xmlNode, nameof(DataDiNascita));
+            DataDiNascita = xmlNode[nameof(DataDiNascita)] != null ? XmlUtility.GetDateTime(xmlNode, nameof(DataDiNascita)) : (DateTime?)null;
             LuogoDiNascita = XmlUtility.GetString(xmlNode, nameof(LuogoDiNascita));
             if (xmlNode[nameof(Recapito)] != null)
             {

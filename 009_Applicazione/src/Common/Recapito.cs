@@ -5,7 +5,7 @@ using Applicazione.Utility;
 namespace Applicazione.Common
 {
     /// <summary>
-    /// Postal address: street, postcode and municipality (its code and its name).
+    /// Postal address: street, postcode, municipality (its code and its name) and province.
     /// </summary>
     public class Recapito : OggettoBase
     {
@@ -13,6 +13,7 @@ namespace Applicazione.Common
         public string Cap { get; set; } = string.Empty;
         public string CodiceComune { get; set; } = string.Empty;
         public string Comune { get; set; } = string.Empty;
+        public string Provincia { get; set; } = string.Empty;
 
         public void Copy(Recapito recapito)
         {
@@ -20,6 +21,7 @@ namespace Applicazione.Common
             Cap = recapito.Cap;
             CodiceComune = recapito.CodiceComune;
             Comune = recapito.Comune;
+            Provincia = recapito.Provincia;
         }
 
         public void Save(XmlNode xmlNode)
@@ -28,6 +30,7 @@ namespace Applicazione.Common
             XmlUtility.AddNode(xmlNode, nameof(Cap), Cap);
             XmlUtility.AddNode(xmlNode, nameof(CodiceComune), CodiceComune);
             XmlUtility.AddNode(xmlNode, nameof(Comune), Comune);
+            XmlUtility.AddNode(xmlNode, nameof(Provincia), Provincia);
         }
 
         public void Load(XmlNode xmlNode)
@@ -36,6 +39,7 @@ namespace Applicazione.Common
             Cap = XmlUtility.GetString(xmlNode, nameof(Cap));
             CodiceComune = XmlUtility.GetString(xmlNode, nameof(CodiceComune));
             Comune = XmlUtility.GetString(xmlNode, nameof(Comune));
+            Provincia = XmlUtility.GetString(xmlNode, nameof(Provincia));
         }
     }
 }

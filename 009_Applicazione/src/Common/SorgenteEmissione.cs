@@ -903,6 +903,9 @@ namespace Applicazione.Common
             set { uwAperto = value; }
         }
 
+        /// <summary>The substance's temperature is the one at which it overflows the container (else the one under pressure).</summary>
+        public bool TemperaturaSostanzaTracima { get; set; }
+
         /// <summary>
         /// A blank or whitespace-only NomeSostanza stops before the per-type checks, which read the
         /// substance. NonValorizzato and any unlisted type add nothing. Across all checks an exact

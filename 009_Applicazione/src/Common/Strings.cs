@@ -6,6 +6,7 @@ namespace Applicazione.Common
     internal static class Strings
     {
         public const string GenericFormatString = "{0} ";
+        public const string TooltipPortata = "Portata di emissione della sorgente (kg/s)";
     }
 
     /// <summary>

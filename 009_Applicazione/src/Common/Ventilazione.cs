@@ -20,6 +20,9 @@ namespace Applicazione.Common
             VentilazioneResidua = new DettaglioVentilazione(this, true);
         }
 
+        private TipoAperture aperture;
+        private int normativaCalcolo;
+
         public event PropertyChangedEventHandler PropertyChanged;
 
         protected void OnPropertyChanged(string propertyName)
@@ -27,13 +30,31 @@ namespace Applicazione.Common
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
 
-        public Ambiente Ambiente { get; }
+        public Ambiente Ambiente { get; set; }
         public DettaglioVentilazione VentilazionePrimaria { get; }
         public DettaglioVentilazione VentilazioneResidua { get; }
 
         /// <summary>Arrangement of the openings the air flow is worked out for.</summary>
-        public TipoAperture Aperture { get; set; }
-        public int NormativaCalcolo { get; set; }
+        public TipoAperture Aperture
+        {
+            get => aperture;
+            set
+            {
+                aperture = value;
+                OnPropertyChanged(nameof(Aperture));
+            }
+        }
+
+        /// <summary>Standard the openings are worked out by (TipoNormativaCalcolo as an int).</summary>
+        public int NormativaCalcolo
+        {
+            get => normativaCalcolo;
+            set
+            {
+                normativaCalcolo = value;
+                OnPropertyChanged(nameof(NormativaCalcolo));
+            }
+        }
         /// <summary>Wind speed, m/s.</summary>
         public double Uw { get; set; } = 0.5;
         /// <summary>Discharge coefficient of the openings.</summary>

@@ -31,5 +31,23 @@ namespace Applicazione.Language {
                 return ResourceManager.GetString("FileNonTrovatoFormat", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a I dati sono cambiati dopo l'ultimo calcolo della portata: confermare comunque?.
+        /// </summary>
+        internal static string RicalcoloNecessario {
+            get {
+                return ResourceManager.GetString("RicalcoloNecessario", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Attenzione.
+        /// </summary>
+        internal static string Attenzione {
+            get {
+                return ResourceManager.GetString("Attenzione", resourceCulture);
+            }
+        }
     }
 }

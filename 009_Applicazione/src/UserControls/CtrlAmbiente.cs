@@ -6,11 +6,12 @@ using Applicazione.Common;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using Applicazione.Helpers;
 using Applicazione.Biz;
 using Applicazione.Resources;
-using Applicazione.Abstract;
 using Solrozo.Base.UI.Utility;
+using Applicazione.Helpers;
+using Applicazione.Language.Common;
+using Applicazione.Common.Enums;
 
 namespace Applicazione.UserControls
 {
@@ -275,8 +276,8 @@ namespace Applicazione.UserControls
             {
                 AmbienteClone.Ventilazione.VentilazionePrimaria.VelocitaUw = 0;
                 AmbienteClone.Ventilazione.VentilazioneResidua.VelocitaUw = 0;
-                DevXtraMessageBoxRes dlgRes = Solrozo.Base.UI.Utility.WinMsg.MsgQuestion("La variazione della portata dell'aria nella ventilazione primaria si propaga anche alla ventilazione residua", true);
-                if (dlgRes == DevXtraMessageBoxRes.Yes)
+                DialogResult dlgRes = Solrozo.Base.UI.Utility.WinMsg.MsgQuestion("La variazione della portata dell'aria nella ventilazione primaria si propaga anche alla ventilazione residua", true);
+                if (dlgRes == DialogResult.Yes)
                 {
                     // Answering Yes makes the next Commit recompute UwAperto for all emission
                     // sources of the area.

@@ -1,13 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Applicazione.BasicForm;
 using Applicazione.Common;
 using Applicazione.Interface;
 using Solrozo.Base;
-using Solrozo.Base.Managers.BLManager;
-using Solrozo.Base.Managers.DALManager;
-using Solrozo.Base.Managers.FormManager;
-using Solrozo.Base.Patterns.Observer;
 using Solrozo.ControlStyles;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -15,9 +10,6 @@ using Solrozo.Base.UI.Biz;
 using Solrozo.Base.Events;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.Data;
-using Solrozo.Base.Objects;
-using Applicazione.Business;
 using DevExpress.XtraEditors;
 
 namespace Applicazione.UserControls

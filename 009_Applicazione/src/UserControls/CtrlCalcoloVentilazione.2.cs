@@ -2,7 +2,6 @@ using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Common.Enums;
 using DevExpress.XtraEditors;
-using SkinCEI;
 using System;
 using System.Windows.Forms;
 

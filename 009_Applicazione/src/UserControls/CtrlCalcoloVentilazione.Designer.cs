@@ -555,7 +555,8 @@ namespace Applicazione.UserControls
             this.leAperture.Properties.NullText = "";
             this.leAperture.Properties.PopupSizeable = false;
             this.leAperture.Properties.SelectFirstRowOnEnterKey = DevExpress.Utils.DefaultBoolean.True;
-            this.leAperture.Properties.ValueMember = "Descrizione";
+            this.leAperture.Properties.DisplayMember = "Descrizione";
+            this.leAperture.Properties.ValueMember = "Valore";
             this.leAperture.Size = new System.Drawing.Size(549, 32);
             this.leAperture.TabIndex = 4;
             this.leAperture.ToolTip = "Scegliere l\'apertura di ventilazione";

@@ -1,22 +1,15 @@
 #region
 
-using Solrozo.Base.Main;
-using Solrozo.ControlStyles.Entities;
 using Solrozo.Stampa;
 using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Common.Enums;
-using Applicazione.Options;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Commands;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraVerticalGrid;
-using DevExpress.XtraVerticalGrid.Events;
-using SkinCEI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -228,10 +221,10 @@ namespace Applicazione.UserControls
 
             // The comparison depends on enum order: any standard declared after UNI_EN_60079_10_1
             // shows the alert.
-            icoAlert.Visible = Ventilazione.NormativaCalcolo > CalcoloNormativa.UNI_EN_60079_10_1;
-            icoAlert.Visible = Ventilazione.NormativaCalcolo > CalcoloNormativa.UNI_EN_60079_10_1;
+            icoAlert.Visible = Ventilazione.NormativaCalcolo > (int)TipoNormativaCalcolo.Norma60079;
+            icoAlert.Visible = Ventilazione.NormativaCalcolo > (int)TipoNormativaCalcolo.Norma60079;
             // se valore CEI 31-35 essere segnalato si
-            lblInfo3135.Visible = Ventilazione.NormativaCalcolo == CalcoloNormativa.CEI_31_35;
+            lblInfo3135.Visible = Ventilazione.NormativaCalcolo == (int)TipoNormativaCalcolo.Norma3135;
 
             // Each binding is cleared before it is added. WinForms rejects a second binding to the
             // same control property when LoadData runs again.
@@ -267,9 +260,9 @@ namespace Applicazione.UserControls
             sePortataCamino.DataBindings.Add("EditValue", bindingSource, nameof(Ventilazione.PortataCamino), true, DataSourceUpdateMode.OnPropertyChanged);
 
             seTi.DataBindings.Clear();
-            seTi.DataBindings.Add("EditValue", bindingSource, nameof(Ventilazione.Ti), true, DataSourceUpdateMode.OnPropertyChanged);
+            seTi.DataBindings.Add("EditValue", bindingSource, nameof(Ventilazione.TempMedInterna), true, DataSourceUpdateMode.OnPropertyChanged);
             seTe.DataBindings.Clear();
-            seTe.DataBindings.Add("EditValue", bindingSource, nameof(Ventilazione.Te), true, DataSourceUpdateMode.OnPropertyChanged);
+            seTe.DataBindings.Add("EditValue", bindingSource, nameof(Ventilazione.TempMedEsterna), true, DataSourceUpdateMode.OnPropertyChanged);
             seCd.DataBindings.Clear();
             seCd.DataBindings.Add("EditValue", bindingSource, nameof(Ventilazione.Cd), true, DataSourceUpdateMode.OnPropertyChanged);
             seUw.DataBindings.Clear();
@@ -297,9 +290,9 @@ namespace Applicazione.UserControls
             {
                 // Changing the standard rebuilds the opening list but leaves Aperture unchanged.
                 // The stored type may therefore not appear in the new list.
-                icoAlert.Visible = Ventilazione.NormativaCalcolo > CalcoloNormativa.UNI_EN_60079_10_1;
+                icoAlert.Visible = Ventilazione.NormativaCalcolo > (int)TipoNormativaCalcolo.Norma60079;
                 // se valore CEI 31-35 essere segnalato si
-                lblInfo3135.Visible = Ventilazione.NormativaCalcolo == CalcoloNormativa.CEI_31_35;
+                lblInfo3135.Visible = Ventilazione.NormativaCalcolo == (int)TipoNormativaCalcolo.Norma3135;
                 LoadAperture();
             }
 

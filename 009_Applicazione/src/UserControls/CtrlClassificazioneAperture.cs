@@ -1,7 +1,6 @@
 using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Common.Enums;
-using Applicazione.Helpers;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -10,6 +9,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using Applicazione.Helpers;
+using Applicazione.Language.Common;
 
 namespace Applicazione.UserControls
 {
@@ -84,7 +85,7 @@ namespace Applicazione.UserControls
         /// </summary>
         private void UpDataCalcolo(Applicazione.Common.Apertura apertura)
         {
-            if (apertura.Metodo == Metodo.Progettuale && apertura.ZonaPericolosaAMonte != null)
+            if (apertura.Metodo == Common.Enums.TipoMetodo.Calcolato && apertura.ZonaPericolosaAMonte != null)
             {
                 if (apertura.AmbienteAValle != null)
                 {

@@ -8,31 +8,20 @@ using System.Text;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.Repository.Native;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraEditors.Filtering;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraRichEdit.Commands;
-using DevExpress.XtraRichEdit.Options;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
-using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.Utils;
 
-using SolFS5Net;
 
 using Comune = Applicazione.Common.Comune;
-using Applicazione.Common.DocumentiIntervento;
 using Applicazione.Resources;
-using Commessa = Applicazione.Common.Commessa;
-using Baumuster = Applicazione.Common.Baumuster;
 
 namespace Applicazione.UserControls
 {
@@ -200,7 +189,7 @@ namespace Applicazione.UserControls
 
             // In the Italian version the town comes from the lookup by code and the province is
             // derived from it. In other versions both are plain text taken from the stored record.
-            if (baseDocument.CountryVersion == A7CountryVersionID.Italy)
+            if (baseDocument.CountryVersion == Common.BaseDocument.CountryVersions.IT)
             {
                 this.leComune.EditValue = committenteClone.Recapito.CodiceComune;
                 // GetComune returns null when the stored code has no match, as with an empty code.

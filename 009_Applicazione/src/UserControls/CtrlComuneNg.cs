@@ -6,7 +6,6 @@ namespace Applicazione.UserControls
     using Solrozo.ControlStyles.Editors;
     using Applicazione.Biz;
     using Applicazione.Common;
-    using Applicazione.Language.UserControls;
     using DevExpress.Data;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
@@ -15,6 +14,7 @@ namespace Applicazione.UserControls
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+    using Applicazione.Language.UserControls;
 
     public class CtrlComuneNg : CtrlBase, ITitle
     {

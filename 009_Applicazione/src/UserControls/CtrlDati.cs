@@ -2,7 +2,6 @@ using Solrozo.Base.Events;
 using Solrozo.Base.Interfaces;
 using Applicazione.Biz;
 using Applicazione.Common;
-using Applicazione.Exceptions;
 using Applicazione.Global;
 using static Applicazione.Global.Core;
 using Applicazione.Interface;
@@ -10,7 +9,6 @@ using Applicazione.Resources;
 using Applicazione.RTF;
 using Applicazione.Sostanze.Common;
 using Applicazione.Sostanze.UserControls;
-using Applicazione.Stampa;
 using DevExpress.XtraBars;
 using System;
 using System.Drawing;
@@ -124,7 +122,7 @@ namespace Applicazione.UserControls
             bool focus = treeList.Focus();
             if (this.ValidateAndCommit())
             {
-                if (ApplicationInfo.IsInternalVersion)
+                if (Core.ApplicationInfo.IsInternalVersion)
                     ret = DocManager.Save(richiestaConferma, false);
                 else
                 {
@@ -242,7 +240,7 @@ namespace Applicazione.UserControls
             treeList.ExpandAll();
 
 
-            if (ApplicationInfo.IsVersioneFull)
+            if (Core.ApplicationInfo.IsVersioneFull)
             {
                 foreach (Ambiente ambiente in this.Documento.Ambienti)
                 {
@@ -343,8 +341,8 @@ namespace Applicazione.UserControls
                             modify.RisultatiModified += new EventHandler(CtrlModifyRisultati_RisultatiModified);
                     }
 
-                    // The last argument is true only for Documento_Automazione documents.
-                    ctrl.SetData(docManager.Documento, data, (docManager.Documento.TipoDocumento == TipoDocumento.Documento_Automazione));
+                    // No document of this program is read-only.
+                    ctrl.SetData(docManager.Documento, data, false);
                     OnModifiedData(new ModifiedDataEventArgs(false));
                     // -------
                     CtrlStampa ctrlStampa = ctrl as CtrlStampa;

@@ -1,6 +1,4 @@
-using Solrozo.CEI;
 using Applicazione.Resources;
-using SkinCEI;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -7,17 +7,14 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
-using Solrozo.Base.Editors;
 using Solrozo.Base.Events;
 using Solrozo.Base.Interfaces;
 
 using Applicazione.Language;
 using Applicazione.Utility;
 
-using Cantiere;
 using Solrozo.ControlStyles;
 using Solrozo.ControlStyles.Editors;
-using Solrozo.TEControl.Messages;
 
 namespace Applicazione.UserControls
 {

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using Applicazione.Common.Enums;
 
 namespace Applicazione.UserControls {
     public partial class CtrlDettaglioVentilazione : CtrlBaseDoc{
@@ -104,11 +105,11 @@ namespace Applicazione.UserControls {
 
             seNumeroRicambi.DataBindings.Clear();
             Binding ventRicambioBinding = this.seNumeroRicambi.
-                DataBindings.Add("EditValue", bindingSource, "NumeroRicambi", true, DataSourceUpdateMode.OnPropertyChanged);
+                DataBindings.Add("EditValue", bindingSource, "NumeroRicambiAria", true, DataSourceUpdateMode.OnPropertyChanged);
 
             seVelocitaMinima.DataBindings.Clear();
             Binding velocitaMinimaBinding = this.seVelocitaMinima.
-                DataBindings.Add("EditValue", bindingSource, "VelocitaMinima", true, DataSourceUpdateMode.OnPropertyChanged);
+                DataBindings.Add("EditValue", bindingSource, "VelocitaUw", true, DataSourceUpdateMode.OnPropertyChanged);
 
         }
 

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using Applicazione.Common.Enums;
 
 namespace Applicazione.UserControls
 {
@@ -49,7 +50,7 @@ namespace Applicazione.UserControls
 
             if (AmbienteCorrente != null)
             {
-                gcSelezionata.Visible = (AmbienteCorrente.TipoAmbiente == GlobalEnums.TipoAmbiente.Soccorso);
+                gcSelezionata.Visible = (AmbienteCorrente.TipoAmbiente == TipoAmbiente.Soccorso);
                 gridCtrlEmissioni.DataSource = AmbienteCorrente.SorgentiEmissione.Sorgenti;
                 gridCtrlEmissioni.RefreshDataSource();
             }
@@ -77,8 +78,8 @@ namespace Applicazione.UserControls
 
             // Each environment type gets one way to open the chart: Soccorso uses this button and
             // Lavorativo uses the grid column.
-            btnGraficoDiluizione.Visible = AmbienteCorrente.TipoAmbiente == GlobalEnums.TipoAmbiente.Soccorso;
-            gridColumn1.Visible = (AmbienteCorrente.TipoAmbiente == GlobalEnums.TipoAmbiente.Lavorativo);
+            btnGraficoDiluizione.Visible = AmbienteCorrente.TipoAmbiente == TipoAmbiente.Soccorso;
+            gridColumn1.Visible = (AmbienteCorrente.TipoAmbiente == TipoAmbiente.Lavorativo);
         }
 
         /// <summary>

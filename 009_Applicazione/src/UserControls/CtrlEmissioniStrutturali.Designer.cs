@@ -307,7 +307,7 @@ namespace Applicazione.UserControls
 			// btnEditEmissione
 			// 
 			this.btnEditEmissione.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.btnEditEmissione.ImageOptions.Image = global::Applicazione.Language.Common.ResVarie.VisualizzaDettagli;
+			this.btnEditEmissione.ImageOptions.Image = global::Applicazione.ResVarie.VisualizzaDettagli;
 			this.btnEditEmissione.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
 			this.btnEditEmissione.Location = new System.Drawing.Point(391, 88);
 			this.btnEditEmissione.Name = "btnEditEmissione";
@@ -320,7 +320,7 @@ namespace Applicazione.UserControls
 			// btnDuplicaEmissione
 			// 
 			this.btnDuplicaEmissione.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.btnDuplicaEmissione.ImageOptions.Image = global::Applicazione.Language.Common.ResVarie.DuplicaNodo;
+			this.btnDuplicaEmissione.ImageOptions.Image = global::Applicazione.ResVarie.DuplicaNodo;
 			this.btnDuplicaEmissione.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
 			this.btnDuplicaEmissione.Location = new System.Drawing.Point(391, 128);
 			this.btnDuplicaEmissione.Name = "btnDuplicaEmissione";
@@ -361,7 +361,7 @@ namespace Applicazione.UserControls
 			// btnHelp
 			// 
 			this.btnHelp.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.btnHelp.ImageOptions.Image = global::Applicazione.Language.Common.ResVarie.HelpSezione;
+			this.btnHelp.ImageOptions.Image = global::Applicazione.ResVarie.HelpSezione;
 			this.btnHelp.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
 			this.btnHelp.Location = new System.Drawing.Point(391, 168);
 			this.btnHelp.Name = "btnHelp";

@@ -2,10 +2,10 @@ using Solrozo.Base.UI.Utility;
 using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Forms;
-using Applicazione.Helpers;
 using Applicazione.Language.Common;
 using DevExpress.XtraGrid.Views.Base;
 using System;
+using Applicazione.Helpers;
 #pragma warning disable
 namespace Applicazione.UserControls
 {
@@ -92,7 +92,7 @@ namespace Applicazione.UserControls
                 ctrlEmissioneStrutturale.LoadData();
                 using (FrmBaseDialogCtrl frm = new FrmBaseDialogCtrl(ctrlEmissioneStrutturale, true, true, true))
                 {
-                    frm.Text = DefInterneGeneriche.TitoloEmissioniStrutturali;
+                    frm.Text = Language.ResStringhe.EmissioniStrutturali;
                     if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
                         // A new entry joins the list only when the dialog closes with OK, so a

@@ -1,6 +1,5 @@
 using Solrozo.Base;
 using Applicazione.Common;
-using Applicazione.Helpers;
 using Applicazione.Event;
 using Solrozo.ControlStyles;
 using System;
@@ -10,6 +9,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Applicazione.Biz;
 using Applicazione.Common.Enums;
+using Applicazione.Helpers;
 
 namespace Applicazione.UserControls
 {

@@ -1,16 +1,10 @@
 using Solrozo.Base;
 using Solrozo.Base.UI;
 using Solrozo.Base.UI.Utility;
-using Solrozo.CEI.Component.Activities;
-using Solrozo.CEI.Interfaces;
-using Applicazione.Applicative;
 using Applicazione.Biz;
 using Applicazione.Common;
-using Applicazione.Common.DataSet.V5;
 using Applicazione.Common.Enums;
 using Applicazione.Event;
-using Applicazione.Events;
-using Applicazione.Reports;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -27,7 +21,7 @@ namespace Applicazione.UserControls
     /// ventilation, and overlays its operating point on a log-log chart. The grades and the chart
     /// image it computes are written back onto SorgenteEmissione.
     /// </summary>
-    public class CtrlGradoDiluizioneItem : Applicazione.Applicative.CtrlBaseDoc
+    public class CtrlGradoDiluizioneItem : Applicazione.UserControls.CtrlBaseDoc
     {
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.SpinEdit seUw;
@@ -155,7 +149,7 @@ namespace Applicazione.UserControls
 
             // The residual panel appears only when primary availability ranks above B in the enum
             // order.
-            pnlVentilazioneResidua.Visible = ventilazionePrimaria.DisponibilitaVentilazione > DisponibilitaVentilazioneEnum.B;
+            pnlVentilazioneResidua.Visible = ventilazionePrimaria.DisponibilitaVentilazione > TipiDisponibilitaVentilazione.Media;
 
             TipoGradoEmissione = tipoGradoEmissione;
 
@@ -338,7 +332,7 @@ namespace Applicazione.UserControls
 
                 // The condition also sets the residual panel's visibility, using the same
                 // availability rule as SetGradoDiluizione.
-                if (pnlVentilazioneResidua.Visible = SorgenteEmissione.Ambiente.Ventilazione.VentilazionePrimaria.DisponibilitaVentilazione > DisponibilitaVentilazioneEnum.B)
+                if (pnlVentilazioneResidua.Visible = SorgenteEmissione.Ambiente.Ventilazione.VentilazionePrimaria.DisponibilitaVentilazione > TipiDisponibilitaVentilazione.Media)
                 {
                     double qcRes = HelperCalcoloEmissione.CalcolaQC(SorgenteEmissione);
                     double uwRes = SorgenteEmissione.Ambiente.Ventilazione.VentilazioneResidua.VelocitaUw;

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Solrozo.ControlStyles;
 using Applicazione.Common;
-using Applicazione.Localization;
 using Applicazione.Biz;
 using DevExpress.XtraEditors;
 

@@ -7,48 +7,18 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Data;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraCharts;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraVerticalGrid;
 
 using Solrozo.Base;
 using Solrozo.Base.UI;
-using Solrozo.CEI.Progetto;
 using Solrozo.ControlStyles;
-using Solrozo.Excel;
 using Solrozo.TEControl;
-using Solrozo.CEI;
 using Solrozo.Stampa;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking;
-using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraBars.Docking2010.Views;
-using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using DevExpress.XtraTab;
-using SkinCEI;
-using Solrozo.CEI.Generale;
-using Applicazione.BLL;
-using Applicazione.VO;
-using TERNService;
-using InpService;
-using Entity.Entity.Progetto;
-using Entity.Entity.Progetto.PH;
-using Entity.Entity.Generale;
-using Entity.Entity.Progetto.NEC;
-using Entity.Entity.Progetto.ATC;
-using Applicazione.ATEX;
-using DevExpress.XtraTreeList.Menu;
-using DevExpress.Utils.Menu;
-using DevExpress.XtraGrid.Menu;
-using Entity.Entity.Progetto.ATC.Polimerizzazione;
-using Entity.Entity.Progetto.ZonaEx;
-using Entity.Entity.GenericEntities;
 using System.Drawing.Text;
 using DevExpress.Utils;
 
@@ -194,7 +164,7 @@ namespace Applicazione.UserControls
             // pictureEdit1
             // 
             this.pictureEdit1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pictureEdit1.EditValue = global::Applicazione.Properties.ResVarie.TabB1;
+            this.pictureEdit1.EditValue = global::Applicazione.ResVarie.TabB1;
             this.pictureEdit1.Location = new System.Drawing.Point(0, 0);
             this.pictureEdit1.Name = "pictureEdit1";
             this.pictureEdit1.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
@@ -211,7 +181,7 @@ namespace Applicazione.UserControls
             // pictureEdit2
             // 
             this.pictureEdit2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pictureEdit2.EditValue = global::Applicazione.Properties.ResVarie.TabellaCEI3135;
+            this.pictureEdit2.EditValue = global::Applicazione.ResVarie.TabellaCEI3135;
             this.pictureEdit2.Location = new System.Drawing.Point(0, 0);
             this.pictureEdit2.Name = "pictureEdit2";
             this.pictureEdit2.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
@@ -228,7 +198,7 @@ namespace Applicazione.UserControls
             // pictureEdit3
             // 
             this.pictureEdit3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pictureEdit3.EditValue = global::Applicazione.Properties.ResVarie.TabellaComparativa;
+            this.pictureEdit3.EditValue = global::Applicazione.ResVarie.TabellaComparativa;
             this.pictureEdit3.Location = new System.Drawing.Point(0, 0);
             this.pictureEdit3.Name = "pictureEdit3";
             this.pictureEdit3.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;

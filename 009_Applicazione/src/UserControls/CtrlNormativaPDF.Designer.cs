@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using O2S.Components.PDFView4NET;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Utils;
 using Solrozo.Base.UI.UserControls;
 

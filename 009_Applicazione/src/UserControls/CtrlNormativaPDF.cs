@@ -1,5 +1,3 @@
-using Solrozo.Base.UI.APP;
-using Solrozo.CEI;
 using Applicazione.Common;
 using Applicazione.Global;
 using System;
@@ -8,7 +6,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
 using O2S.Components.PDFView4NET;
-using O2S.Components.PDFView4NET.Annotations;
 using DevExpress.XtraEditors.Mask;
 
 namespace Applicazione.UserControls {
@@ -86,7 +83,7 @@ namespace Applicazione.UserControls {
         /// Carica il documento della normativa
         /// </summary>
         private void LoadNormativa() {
-            string filePathHelp = Path.Combine(filePath, ZendaroPathManager.FilePathHelp);
+            string filePathHelp = Path.Combine(filePath, PathManager.FilePathHelp);
             if (File.Exists(filePathHelp)) {
                 pdfDocument.Load(filePathHelp);
                 pdfPageView1.Document = pdfDocument;

@@ -5,7 +5,6 @@ using Solrozo.ControlStyles.Editors;
 using DevExpress.XtraRichEdit;
 using Applicazione.Global;
 using Applicazione.Resources;
-using DevExpress.XtraPrinting;
 
 namespace Applicazione.UserControls
 {

@@ -2,9 +2,7 @@ using System;
 
 using Applicazione.Biz;
 using Applicazione.Resources;
-using Applicazione.UserControls.Base;
 
-using Database;
 using System.Drawing;
 
 namespace Applicazione.UserControls

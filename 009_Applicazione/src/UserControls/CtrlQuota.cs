@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Applicazione.Language;
+using Applicazione.Common;
 
 namespace Applicazione.UserControls
 {

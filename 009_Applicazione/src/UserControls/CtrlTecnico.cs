@@ -99,7 +99,7 @@ namespace Applicazione.UserControls
             // For Italy the commune is picked from the lookup by code and the province is derived
             // from it, so the province is read-only. Elsewhere both are free text and the register
             // panel is hidden.
-            if (baseDocument.CountryVersion == PaeseDiDestinazione.Italia)
+            if (baseDocument.CountryVersion == Common.BaseDocument.CountryVersions.IT)
             {
                 leComune.EditValue = tecnicoClone.Recapito.CodiceComune;
                 Comune comune = DataStoreManager.GetComune(tecnicoClone.Recapito.CodiceComune);
@@ -189,7 +189,7 @@ namespace Applicazione.UserControls
         {
             // The image is removed only after confirmation. Passing false is kept as the call's
             // default choice.
-            if (WinMsg.MsgQuestionWarning(ResQuestions.EliminareLogo, false) == OpzioniMsgBox.Si)
+            if (WinMsg.MsgQuestionWarning(ResQuestions.EliminareLogo, false) == DialogResult.Yes)
             {
                 tecnicoClone.Immagine = null;
                 LoadImage();
@@ -202,7 +202,7 @@ namespace Applicazione.UserControls
             if (tecnicoClone.Immagine != null)
             {
                 // Answering No keeps the current image and opens no file dialog.
-                if (WinMsg.MsgQuestionWarning(ResQuestions.SostituireLogo, false) == OpzioniMsgBox.No)
+                if (WinMsg.MsgQuestionWarning(ResQuestions.SostituireLogo, false) == DialogResult.No)
                 {
                     return;
                 }
@@ -395,7 +395,7 @@ namespace Applicazione.UserControls
         private void btnSalvaTecnico_Click(object sender, EventArgs e)
         {
             // The technician is stored as the default only after the user confirms.
-            if (WinMsg.MsgQuestion(ResQuestions.MessaggioSalvataggioTecnicoDefault, true) == OpzioniMsgBox.Si)
+            if (WinMsg.MsgQuestion(ResQuestions.MessaggioSalvataggioTecnicoDefault, true) == DialogResult.Yes)
             {
                 // Commit runs first so that tecnico holds the same values that are saved as the
                 // default.

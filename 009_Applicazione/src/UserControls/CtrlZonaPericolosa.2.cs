@@ -2,8 +2,6 @@ using Solrozo.Base;
 using Solrozo.Base.Interfaces;
 using Applicazione.Biz;
 using Applicazione.Common;
-using Applicazione.Common.ActiveRecords;
-using Applicazione.Common.Classi;
 using Applicazione.Common.Enums;
 using System;
 using System.ComponentModel;
@@ -87,9 +85,9 @@ namespace Applicazione.UserControls
       ZonaPericolosa zp = ZonaPericolosaClone;
       SorgenteEmissione se = zp.SorgenteEmissione;
       // A closed environment switches ArrotondaQuotaA to the closed-area rounding scheme.
-      bool tipoEmissioneDiluizioneSecondo3135 = se.Ambiente.TipoAmbiente == TipoAmbienteEnum.Chiuso;
+      bool tipoEmissioneDiluizioneSecondo3135 = se.Ambiente.TipoAmbiente == TipoAmbiente.Chiuso;
 
-      if (zp.NormativaCalcolo == NormativaCalcoloENUM.EN60079)
+      if (zp.NormativaCalcolo == TipoNormativaCalcolo.Norma60079)
       {
         btnGraficoDz.Visible = false;
         double dz60079 = HelperCalcoloEmissione.CalcolaDz60079(se);
@@ -121,11 +119,11 @@ namespace Applicazione.UserControls
         zp.Dz = zp.DzResidua = dz60079;
         btnGraficoDz.Enabled = enabledGraficoDZ;
       }
-      else if (zp.NormativaCalcolo == NormativaCalcoloENUM.EN3135)
+      else if (zp.NormativaCalcolo == TipoNormativaCalcolo.Norma3135)
       {
         btnGraficoDz.Visible = false;
-        VentilazioneAmbientale ventPrim = se.GetVentilazionePrimaria();
-        VentilazioneAmbientale ventResidua = se.GetVentilazioneResidua();
+        DettaglioVentilazione ventPrim = se.GetVentilazionePrimaria();
+        DettaglioVentilazione ventResidua = se.GetVentilazioneResidua();
 
         // Primary and residual distances use the same formula and differ only in the air velocity
         // of their ventilation.
@@ -168,7 +166,7 @@ namespace Applicazione.UserControls
     private void ResetFild(ZonaPericolosa zp)
     {
       // For this emission type the zone labels are left blank.
-      bool isPiuChePericolosa = zp.SorgenteEmissione.TipoEmissione == TipoEmissioneSorgenteENUM.PiuChePericolosa;
+      bool isPiuChePericolosa = zp.SorgenteEmissione.TipoEmissione == TipoEmissione.EmissioneGasVaporeLiquido;
       lblZonaPrimaria.Text = isPiuChePericolosa ? string.Empty : zp.TipoZonaPrimariaTxt;
       lblZonaResidua.Text = isPiuChePericolosa ? string.Empty : zp.TipoZonaResiduaTxt;
 
@@ -231,6 +229,19 @@ namespace Applicazione.UserControls
       }
     }
     #endregion
+    /// <summary>
+    /// Works out the zone's volume and its b and c extents, primary and residual, from its a and
+    /// its source.
+    /// </summary>
+    private void UpdateRisultatiZP()
+    {
+      ZonaPericolosa zp = ZonaPericolosaClone;
+      if (zp.SorgenteEmissione != null)
+      {
+        HelperCalcoloEmissione.CalcoloVzContenitore(zp.SorgenteEmissione, zp);
+      }
+    }
+
     #region SetTrascurabile
     private void SetRisultatiZona()
     {
@@ -296,12 +307,12 @@ namespace Applicazione.UserControls
         UpdateZonaPericolosa();
 
         // The alert icon is shown only under EN60079.
-        icoAlert.Visible = (ZonaPericolosaClone.NormativaCalcolo == NormativaCalcoloENUM.EN60079);
+        icoAlert.Visible = (ZonaPericolosaClone.NormativaCalcolo == TipoNormativaCalcolo.Norma60079);
       }
       else if (e.PropertyName == "SorgenteEmissione")
       {
         // The phase panel is shown only for this emission type.
-        pnlFase.Visible = (ZonaPericolosaClone.SorgenteEmissione.TipoEmissione == TipoEmissioneSorgenteENUM.PiuChePericolosa);
+        pnlFase.Visible = (ZonaPericolosaClone.SorgenteEmissione.TipoEmissione == TipoEmissione.EmissioneGasVaporeLiquido);
         LoadData();
       }
       else if (e.PropertyName == "EmissioneNota" || e.PropertyName == "GettoOstacolato")

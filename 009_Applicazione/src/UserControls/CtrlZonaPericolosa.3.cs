@@ -2,23 +2,18 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Solrozo.Base.Interfaces;
-using Solrozo.Base.Math;
 using Solrozo.Base.UI.Forms;
 using Solrozo.Base.UI.Utility;
-using Solrozo.CEI.Util;
 using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Forms;
-using Applicazione.Helpers;
-using Applicazione.Localization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Utils;
-using SkinCEI;
+using Applicazione.Helpers;
+using Applicazione.Language.Common;
 
 namespace Applicazione.UserControls
 {

@@ -6,7 +6,6 @@ using Solrozo.ControlStyles;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Impiantus_ATEX;
 using System;
 using System.ComponentModel;
 using System.Drawing;

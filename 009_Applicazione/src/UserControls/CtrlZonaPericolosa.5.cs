@@ -1,10 +1,7 @@
 using Solrozo.Base;
 using Solrozo.Base.Interfaces;
-using Applicazione.Devexpress;
-using Applicazione.Documenti;
 using Applicazione.UserControls;
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using System.Windows.Forms;

@@ -3,7 +3,6 @@ using Solrozo.Base.Interfaces;
 using Solrozo.Base.UI;
 using Solrozo.Base.UI.UserControls;
 using Solrozo.ControlStyles;
-using Applicazione.Business;
 using Applicazione.Common;
 using System;
 using DevExpress.XtraEditors;

@@ -5,26 +5,18 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraCharts;
 using Applicazione.Common;
 using Applicazione.Common.Enums;
 using Solrozo.Base.Interfaces;
 using DevExpress.XtraBars;
-using Applicazione.UserControls.WizardControls;
-using Applicazione.CEI;
 using DevExpress.XtraEditors.Controls;
 using Solrozo.ControlStyles;
 using Applicazione.Biz;
 using DevExpress.XtraRichEdit;
-using Document = O2S.Components.PDFView4NET.Document;
-using SolFS5Net.Enums;
 using System.Linq;
-using Solrozo.CEI;
 using Solrozo.Base.Events;
-using Applicazione.Common.Images;
 using DevExpress.Utils;
 using System.Threading;
-using Applicazione.Services;
 
 namespace Applicazione.UserControls
 {
@@ -233,7 +225,7 @@ namespace Applicazione.UserControls
                 return;
             // Dilution-time panels apply only to closed rooms.
             pnlTd.Visible = pnlTdR.Visible = (ZonaPericolosaClone.Ambiente.TipoAmbiente == TipoAmbiente.Chiuso) ? true : false;
-            icoAlert.Visible = (ZonaPericolosaClone.NormativaCalcolo == NormativaCalcolo.NormaIEC602792) ? true : false;
+            icoAlert.Visible = (ZonaPericolosaClone.NormativaCalcolo == TipoNormativaCalcolo.Norma60079) ? true : false;
             double nRicPrimaria = ZonaPericolosaClone.SorgenteEmissione.GetVentilazionePrimaria().CalcolaNumeroRicambiAria();
             double portataUfficiale;
             // Open rooms use a flow of 1; the flow is passed on only in the closed-room branch

@@ -5,13 +5,10 @@ using Solrozo.Base.UI.UserControls;
 using Solrozo.ControlStyles.Editors;
 using Solrozo.TEControl;
 using Applicazione.Biz;
-using Applicazione.Biz.ArchivioManager;
-using Applicazione.Biz.BusinessManager;
-using Applicazione.Biz.DataManager;
+using static Applicazione.Biz.ArchivioManager;
 using Applicazione.Forms;
 using Applicazione.Sostanze.Common;
 using Applicazione.Sostanze.UserControls;
-using Applicazione.Tabelle;
 using Applicazione.UserControls;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -139,7 +136,7 @@ namespace Applicazione.Sostanza.UserControls
         private void LoadSostanze()
         {
             ListaSostanze.Clear();
-            if (this.origine == ArchiviWizard.Utente || this.origine == ArchiviWizard.Tutti)
+            if (this.origine == ArchiviWizard.UTENTE || this.origine == ArchiviWizard.UTENTE_PROGRAMMA)
             {
                 foreach (SostanzaArchivio item in DataStoreManager.ArchivioUtente.ListaSostanze)
                 {
@@ -162,7 +159,7 @@ namespace Applicazione.Sostanza.UserControls
                 this.lblAlert.Visible = false;
                 this.lblTestoAlert.Visible = false;
             }
-            if (this.origine == ArchiviWizard.Programma || this.origine == ArchiviWizard.Tutti)
+            if (this.origine == ArchiviWizard.PROGRAMMA || this.origine == ArchiviWizard.UTENTE_PROGRAMMA)
             {
                 foreach (SostanzaArchivio item in DataStoreManager.ArchivioProgramma.ListaSostanze)
                 {

@@ -6,7 +6,6 @@ namespace Applicazione.Sostanze.UserControls
     using Applicazione.Biz;
     using static Applicazione.Global.Core;
     using Applicazione.Sostanze.Common;
-    using Applicazione.Sostanze.Language.UserControls;
     using Applicazione.UserControls;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
@@ -502,7 +501,7 @@ namespace Applicazione.Sostanze.UserControls
             // simpleButton1
             // 
             resources.ApplyResources(this.simpleButton1, "simpleButton1");
-            this.simpleButton1.ImageOptions.Image = global::Applicazione.Global.ResVarie.DuplicaNodo;
+            this.simpleButton1.ImageOptions.Image = global::Applicazione.ResVarie.DuplicaNodo;
             this.simpleButton1.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.simpleButton1.Name = "simpleButton1";
             this.simpleButton1.Click += new System.EventHandler(this.buttonEdit1_EditValueChanged);
@@ -510,7 +509,7 @@ namespace Applicazione.Sostanze.UserControls
             // btnDuplicaArchivioProgramma
             // 
             resources.ApplyResources(this.btnDuplicaArchivioProgramma, "btnDuplicaArchivioProgramma");
-            this.btnDuplicaArchivioProgramma.ImageOptions.Image = global::Applicazione.Global.ResVarie.DuplicaNodo;
+            this.btnDuplicaArchivioProgramma.ImageOptions.Image = global::Applicazione.ResVarie.DuplicaNodo;
             this.btnDuplicaArchivioProgramma.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnDuplicaArchivioProgramma.Name = "btnDuplicaArchivioProgramma";
             this.btnDuplicaArchivioProgramma.Click += new System.EventHandler(this.btnDuplicaArchivioProgramma_Click);
@@ -518,7 +517,7 @@ namespace Applicazione.Sostanze.UserControls
             // btnAggiungiArchivioProgramma
             // 
             resources.ApplyResources(this.btnAggiungiArchivioProgramma, "btnAggiungiArchivioProgramma");
-            this.btnAggiungiArchivioProgramma.ImageOptions.Image = global::Applicazione.Global.ResComuni.Plus;
+            this.btnAggiungiArchivioProgramma.ImageOptions.Image = global::Applicazione.ResComuni.Plus;
             this.btnAggiungiArchivioProgramma.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnAggiungiArchivioProgramma.Name = "btnAggiungiArchivioProgramma";
             this.btnAggiungiArchivioProgramma.Click += new System.EventHandler(this.btnAggiungiArchivioProgramma_Click);
@@ -526,7 +525,7 @@ namespace Applicazione.Sostanze.UserControls
             // btnEliminaArchivioProgramma
             // 
             resources.ApplyResources(this.btnEliminaArchivioProgramma, "btnEliminaArchivioProgramma");
-            this.btnEliminaArchivioProgramma.ImageOptions.Image = global::Applicazione.Global.ResComuni.Minus;
+            this.btnEliminaArchivioProgramma.ImageOptions.Image = global::Applicazione.ResComuni.Minus;
             this.btnEliminaArchivioProgramma.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnEliminaArchivioProgramma.Name = "btnEliminaArchivioProgramma";
             this.btnEliminaArchivioProgramma.Click += new System.EventHandler(this.btnEliminaArchivioProgramma_Click);
@@ -644,7 +643,7 @@ namespace Applicazione.Sostanze.UserControls
             // btnCopiaInArchivioUtente
             // 
             resources.ApplyResources(this.btnCopiaInArchivioUtente, "btnCopiaInArchivioUtente");
-            this.btnCopiaInArchivioUtente.ImageOptions.Image = global::Applicazione.Global.ResComuni.CopiaInArchivio;
+            this.btnCopiaInArchivioUtente.ImageOptions.Image = global::Applicazione.ResComuni.CopiaInArchivio;
             this.btnCopiaInArchivioUtente.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnCopiaInArchivioUtente.Name = "btnCopiaInArchivioUtente";
             this.btnCopiaInArchivioUtente.Click += new System.EventHandler(this.btnCopiaInArchivioUtente_Click);
@@ -776,7 +775,7 @@ namespace Applicazione.Sostanze.UserControls
             // btnDuplica
             // 
             resources.ApplyResources(this.btnDuplica, "btnDuplica");
-            this.btnDuplica.ImageOptions.Image = global::Applicazione.Global.ResVarie.DuplicaNodo;
+            this.btnDuplica.ImageOptions.Image = global::Applicazione.ResVarie.DuplicaNodo;
             this.btnDuplica.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnDuplica.Name = "btnDuplica";
             this.btnDuplica.Click += new System.EventHandler(this.btnDuplica_Click);
@@ -784,7 +783,7 @@ namespace Applicazione.Sostanze.UserControls
             // btnAggiungi
             // 
             resources.ApplyResources(this.btnAggiungi, "btnAggiungi");
-            this.btnAggiungi.ImageOptions.Image = global::Applicazione.Global.ResComuni.Plus;
+            this.btnAggiungi.ImageOptions.Image = global::Applicazione.ResComuni.Plus;
             this.btnAggiungi.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnAggiungi.Name = "btnAggiungi";
             this.btnAggiungi.Click += new System.EventHandler(this.btnAggiungi_Click);
@@ -792,7 +791,7 @@ namespace Applicazione.Sostanze.UserControls
             // btnElimina
             // 
             resources.ApplyResources(this.btnElimina, "btnElimina");
-            this.btnElimina.ImageOptions.Image = global::Applicazione.Global.ResComuni.Minus;
+            this.btnElimina.ImageOptions.Image = global::Applicazione.ResComuni.Minus;
             this.btnElimina.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnElimina.Name = "btnElimina";
             this.btnElimina.Click += new System.EventHandler(this.btnElimina_Click);
@@ -818,7 +817,7 @@ namespace Applicazione.Sostanze.UserControls
             // 
             // lblAlert
             // 
-            this.lblAlert.ImageOptions.Image = global::Applicazione.Global.ResVarie.Warning;
+            this.lblAlert.ImageOptions.Image = global::Applicazione.ResVarie.Warning;
             resources.ApplyResources(this.lblAlert, "lblAlert");
             this.lblAlert.Name = "lblAlert";
             // 

@@ -10,9 +10,10 @@ using Applicazione.Sostanza.UserControls;
 using Applicazione.Sostanze.Common;
 using Applicazione.Biz;
 using Applicazione.Forms;
-using Applicazione.Helpers;
 using Applicazione.UserControls;
 using System.Drawing;
+using Applicazione.Helpers;
+using Applicazione.Language.Common;
 
 namespace Applicazione.Sostanze.UserControls
 {
@@ -142,11 +143,11 @@ namespace Applicazione.Sostanze.UserControls
                 this.Sostanza = obj as SostanzaArchivio;
                 // Substances whose origin is the Programma or Catalogo archive are shown
                 // read-only. Only other origins can be edited.
-                this.isReadOnly = ((int)this.Sostanza.ArchivioOrigine == (int)Const.TipoArchivio.Programma) ||
-                    (int)this.Sostanza.ArchivioOrigine == (int)Const.TipoArchivio.Catalogo;
+                this.isReadOnly = ((int)this.Sostanza.ArchivioOrigine == (int)ArchivioManager.ArchivioOrigine.PROGRAMMA) ||
+                    (int)this.Sostanza.ArchivioOrigine == (int)ArchivioManager.ArchivioOrigine.DOCUMENTO;
                 // The free-text name box is shown only for the Diverso origin. For the other
                 // origins the name comes from the leSostanze lookup.
-                txtNome.Visible = (int)this.Sostanza.ArchivioOrigine == (int)Const.TipoArchivio.Diverso;
+                txtNome.Visible = (int)this.Sostanza.ArchivioOrigine == (int)ArchivioManager.ArchivioOrigine.UTENTE;
                 this.Sostanza = obj as SostanzaArchivio;
                 // The handler is attached before LoadData runs. Any PropertyChanged raised while
                 // loading therefore reaches Sostanza_PropertyChanged and marks the data as

@@ -4,10 +4,6 @@ namespace Applicazione.UserControls.CtrlEmissioni
 {
     partial class CtrlEmissione
     {
-        /// <summary> 
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
         private void InitializeComponentPart2() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlEmissione));

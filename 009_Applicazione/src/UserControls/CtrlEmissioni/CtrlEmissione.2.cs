@@ -1,17 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Applicazione.AppDataManager;
-using Applicazione.AppDataManager.ModelVo;
-using Applicazione.UserControls.CtrlPozzaAreaNota;
-using Applicazione.UserControls.CtrlPozzaLiquidoRefrigerato;
-using Applicazione.UserControls.CtrlEmissioneGasVapore;
-using Applicazione.UserControls.CtrlEmissioneGasLiquido;
-using Applicazione.Calcoli;
-using Applicazione.UserControls.CtrlEmissioneLiquido;
-using Applicazione.UserControls.CtrlPozzaAreaNonNota;
 using Applicazione.Resources;
-using ControlsCEI;
 using System.Drawing;
 
 namespace Applicazione.UserControls.CtrlEmissioni
@@ -35,7 +25,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             {
                 // When VentilazionePrivaOstacoli is false the floor is 2 m/s; otherwise it is 0.5
                 // m/s.
-                if (SorgenteEmissione.Ambiente.VentilazionePrivaOstacoli == false)
+                if (SorgenteEmissione.Ambiente.VentilazionePrivaOstacoli == 0)
                 {
                     // se l'ambiente è aperto senza ostacoli... e la velocita di uw è <2m/s... allora metto di default 2m/s
                     if (SorgenteEmissioneClone.Ambiente.Ventilazione.VentilazionePrimaria.VelocitaUw <= 2)
@@ -70,71 +60,71 @@ namespace Applicazione.UserControls.CtrlEmissioni
             leSostanza.DataBindings.Clear();
             // Every binding writes to the clone, never to SorgenteEmissione, and OnValidation
             // pushes a value only when its editor validates. The original changes only in Commit.
-            Binding leSostanzaBinding = leSostanza.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.Sostanza), true, DataSourceUpdateMode.OnValidation);
+            Binding leSostanzaBinding = leSostanza.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(SorgenteEmissione.Sostanza), true, DataSourceUpdateMode.OnValidation);
 
             seFattoreVentilazioneFSE.DataBindings.Clear();
-            seFattoreVentilazioneFSE.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.FattoreS), true, DataSourceUpdateMode.OnValidation);
+            seFattoreVentilazioneFSE.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(SorgenteEmissione.FSE), true, DataSourceUpdateMode.OnValidation);
 
             pnlAltezzaDalSuolo.Visible = (SorgenteEmissioneClone.Ambiente.TipoAmbiente == Common.Enums.TipoAmbiente.Esterno && !bHideAltezzaDalSuolo);
 
             pnlVelocitaUw.Visible = (SorgenteEmissioneClone.Ambiente.TipoAmbiente == Common.Enums.TipoAmbiente.Esterno && !bHideVelocitaUw);
 
             seTemperaturaSostanza.DataBindings.Clear();
-            Binding seTemperaturaSostanzaBinding = seTemperaturaSostanza.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.TempSostanza), true, DataSourceUpdateMode.OnValidation);
+            Binding seTemperaturaSostanzaBinding = seTemperaturaSostanza.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(SorgenteEmissione.TemperaturaSostanza), true, DataSourceUpdateMode.OnValidation);
 
             cmbGradoEmissione.DataBindings.Clear();
-            Binding cmbGradoEmissioneBinding = cmbGradoEmissione.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.GradoEmissione), true, DataSourceUpdateMode.OnValidation);
+            Binding cmbGradoEmissioneBinding = cmbGradoEmissione.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(SorgenteEmissione.GradoEmissione), true, DataSourceUpdateMode.OnValidation);
 
             cmbAltezzaDaSuolo.DataBindings.Clear();
-            Binding cmbAltezzaDaSuoloBinding = cmbAltezzaDaSuolo.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.AltezzaDalSuolo), true, DataSourceUpdateMode.OnValidation);
+            Binding cmbAltezzaDaSuoloBinding = cmbAltezzaDaSuolo.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(SorgenteEmissione.AltezzaDalSuolo), true, DataSourceUpdateMode.OnValidation);
 
             txtDescrizione.DataBindings.Clear();
-            Binding txtDescrizioneBinding = txtDescrizione.DataBindings.Add("Text", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.Descrizione), true, DataSourceUpdateMode.OnValidation);
+            Binding txtDescrizioneBinding = txtDescrizione.DataBindings.Add("Text", SorgenteEmissioneClone, nameof(SorgenteEmissione.Descrizione), true, DataSourceUpdateMode.OnValidation);
 
             seFaseLiquida.DataBindings.Clear();
-            Binding seFaseLiquidaBinding = seFaseLiquida.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.PrimaFaseLiquida), true, DataSourceUpdateMode.OnValidation);
+            Binding seFaseLiquidaBinding = seFaseLiquida.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(SorgenteEmissione.RisultatoFrazioneLiquida), true, DataSourceUpdateMode.OnValidation);
 
             seFaseAeriforme.DataBindings.Clear();
-            Binding seFaseAeriformeBinding = seFaseAeriforme.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.PrimaFaseAeriforme), true, DataSourceUpdateMode.OnValidation);
+            Binding seFaseAeriformeBinding = seFaseAeriforme.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(SorgenteEmissione.RisFrazioneGas), true, DataSourceUpdateMode.OnValidation);
 
             seVelocitaUw.DataBindings.Clear();
-            Binding seVelocitaUwBinding = seVelocitaUw.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.VelocitaUw), true, DataSourceUpdateMode.OnValidation);
+            Binding seVelocitaUwBinding = seVelocitaUw.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(SorgenteEmissione.VelocitaUw), true, DataSourceUpdateMode.OnValidation);
 
             seKw.DataBindings.Clear();
-            Binding seKwBinding = seKw.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.Kw), true, DataSourceUpdateMode.OnValidation);
+            Binding seKwBinding = seKw.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(SorgenteEmissione.CoefficienteKw), true, DataSourceUpdateMode.OnValidation);
 
             seTempoTe.DataBindings.Clear();
-            Binding seTempoTeBinding = seTempoTe.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.TempoEmissione), true, DataSourceUpdateMode.OnValidation);
+            Binding seTempoTeBinding = seTempoTe.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(SorgenteEmissione.TempoEmissione), true, DataSourceUpdateMode.OnValidation);
 
             chkTEPresente.DataBindings.Clear();
-            Binding chkTEPresenteBinding = chkTEPresente.DataBindings.Add("Checked", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.TEPresent), true, DataSourceUpdateMode.OnValidation);
+            Binding chkTEPresenteBinding = chkTEPresente.DataBindings.Add("Checked", SorgenteEmissioneClone, nameof(SorgenteEmissione.TempoEmissioneNoto), true, DataSourceUpdateMode.OnValidation);
 
             seTotaleWg.DataBindings.Clear();
-            Binding seTotaleWgBinding = seTotaleWg.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.TotaleWg), true, DataSourceUpdateMode.OnValidation);
+            Binding seTotaleWgBinding = seTotaleWg.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(SorgenteEmissione.RisWG), true, DataSourceUpdateMode.OnValidation);
 
             seTotaleWgLiquido.DataBindings.Clear();
             // This editor and seTotaleWg both bind TotaleWg, so whichever validates last sets the
             // value.
-            Binding seTotaleWgLiquidoBinding = seTotaleWgLiquido.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.TotaleWg), true, DataSourceUpdateMode.OnValidation);
+            Binding seTotaleWgLiquidoBinding = seTotaleWgLiquido.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(SorgenteEmissione.RisWG), true, DataSourceUpdateMode.OnValidation);
 
             seTotaleWl.DataBindings.Clear();
-            Binding seTotaleWlBinding = seTotaleWl.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.TotaleWl), true, DataSourceUpdateMode.OnValidation);
+            Binding seTotaleWlBinding = seTotaleWl.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(SorgenteEmissione.RisWGEmissioneLiquido), true, DataSourceUpdateMode.OnValidation);
 
             seTemperaturaPrimaFase.DataBindings.Clear();
-            Binding seTemepraturaPrimaFaseBinding = seTemperaturaPrimaFase.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.TemperaturaTe), true, DataSourceUpdateMode.OnValidation);
+            Binding seTemepraturaPrimaFaseBinding = seTemperaturaPrimaFase.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(SorgenteEmissione.TemperaturaSostanzaPrimaFase), true, DataSourceUpdateMode.OnValidation);
 
             chkIncludiCalcoli.DataBindings.Clear();
-            Binding chkIncludiCalcoliBinding = chkIncludiCalcoli.DataBindings.Add("Checked", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.IncludiCalcoli), true, DataSourceUpdateMode.OnValidation);
+            Binding chkIncludiCalcoliBinding = chkIncludiCalcoli.DataBindings.Add("Checked", SorgenteEmissioneClone, nameof(SorgenteEmissione.IncludiNeiCalcoli), true, DataSourceUpdateMode.OnValidation);
 
             seTemperaturaSuolo.DataBindings.Clear();
-            Binding seTempertauraSuoloBinding = seTemperaturaSuolo.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.TempSuolo), true, DataSourceUpdateMode.OnValidation);
+            Binding seTempertauraSuoloBinding = seTemperaturaSuolo.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(SorgenteEmissione.TemperaturaSuolo), true, DataSourceUpdateMode.OnValidation);
 
 
             txtNome.DataBindings.Clear();
-            Binding txtNomeBinding = txtNome.DataBindings.Add("Text", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.Nome), true, DataSourceUpdateMode.OnValidation);
+            Binding txtNomeBinding = txtNome.DataBindings.Add("Text", SorgenteEmissioneClone, nameof(SorgenteEmissione.Nome), true, DataSourceUpdateMode.OnValidation);
 
             seUwAperto.DataBindings.Clear();
-            Binding seUwApertoBinding = seUwAperto.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(Applicazione.AppDataManager.ModelVo.SorgenteEmissione.UwAperto), true, DataSourceUpdateMode.OnValidation);
+            Binding seUwApertoBinding = seUwAperto.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(SorgenteEmissione.UwAperto), true, DataSourceUpdateMode.OnValidation);
 
             if (SorgenteEmissioneClone.TipoEmissione == Common.Enums.TipoEmissione.ContenitoreAreaNotaLambita || SorgenteEmissioneClone.TipoEmissione == Common.Enums.TipoEmissione.ContenitoreAreaNotaSupNonCostante || SorgenteEmissioneClone.TipoEmissione == Common.Enums.TipoEmissione.ContenitoreAreaNotaNonLambita)
             {
@@ -191,7 +181,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             if (ricalcoloNecessario)
             {
                 // Cancel stops validation here, before the general checks run.
-                if (MessageBox.Show(Solrozo.Base.Nls.GetString(Applicazione.Common.Strings, "ricalcoloNecessario"), Solrozo.Base.Nls.GetString(Applicazione.Common.Strings, "attenzione"), MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Cancel)
+                if (MessageBox.Show(Language.ResMessages.RicalcoloNecessario, Language.ResMessages.Attenzione, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Cancel)
                     return false;
             }
 
@@ -220,7 +210,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
         {
             // The emission-time panel is hidden for the non-continuous grade and for the
             // non-lambita container. Its editor is enabled only when TempoEmissioneNoto is set.
-            pnlTempoEmissione.Visible = (this.SorgenteEmissioneClone.GradoEmissione != Common.Enums.GradoEmissione.NonContinua && this.SorgenteEmissioneClone.TipoEmissione != Common.Enums.TipoEmissione.ContenitoreAreaNotaNonLambita);
+            pnlTempoEmissione.Visible = (this.SorgenteEmissioneClone.GradoEmissione != Common.Enums.TipoGradoEmissione.Continuo && this.SorgenteEmissioneClone.TipoEmissione != Common.Enums.TipoEmissione.ContenitoreAreaNotaNonLambita);
             seTempoTe.Enabled = this.SorgenteEmissioneClone.TempoEmissioneNoto;
 
             // Outdoors the panel sits lower, at y 274, below pnlAmbienteAperto. Indoors that panel

@@ -2,7 +2,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
     using System;
     
     
-    public partial class CtrlEmissione : Applicazione.UserControls.CtrlEmissioni.CtrlBaseDocHeader, Solrozo.Base.Interfaces.IName {
+    public partial class CtrlEmissione : Applicazione.UserControls.CtrlBaseDocHeader, Solrozo.Base.Interfaces.IName {
         
         private void InitializeComponentPart3() {
             this.seTotaleWgGasLiquidoVapore.Properties.MaskSettings.Set("setEditValueTypeNullable", "");
@@ -72,7 +72,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.seTotaleFasi.TabIndex = 2;
             this.seTotaleFasi.ToolTip = "";
             this.icoAlert1.AllowHtmlTextInToolTip = DevExpress.Utils.DefaultBoolean.False;
-            this.icoAlert1.ImageOptions.Image = global::ResVarie.Warning;
+            this.icoAlert1.ImageOptions.Image = global::Applicazione.ResVarie.Warning;
             this.icoAlert1.Location = new System.Drawing.Point(154, 40);
             this.icoAlert1.Name = "icoAlert1";
             this.icoAlert1.Size = new System.Drawing.Size(22, 22);
@@ -84,7 +84,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.lblInfoFormula2.Appearance.Options.UseTextOptions = true;
             this.lblInfoFormula2.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.lblInfoFormula2.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.lblInfoFormula2.ImageOptions.Image = global::ResVarie.Help;
+            this.lblInfoFormula2.ImageOptions.Image = global::Applicazione.ResVarie.Help;
             this.lblInfoFormula2.Location = new System.Drawing.Point(179, 15);
             this.lblInfoFormula2.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
             this.lblInfoFormula2.Name = "lblInfoFormula2";
@@ -119,7 +119,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.pnlEmissioneSoloLiquido.Title = "Emissione Sorgente";
             this.pnlEmissioneSoloLiquido.TitleStyleController = null;
             this.pnlEmissioneSoloLiquido.UseDefaultStyle = false;
-            this.btnConsiderazioni1.ImageOptions.Image = global::ResVarie.DettagliDescrittivi;
+            this.btnConsiderazioni1.ImageOptions.Image = global::Applicazione.ResVarie.DettagliDescrittivi;
             this.btnConsiderazioni1.Location = new System.Drawing.Point(474, 46);
             this.btnConsiderazioni1.Name = "btnConsiderazioni1";
             this.btnConsiderazioni1.Size = new System.Drawing.Size(64, 24);
@@ -128,7 +128,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.btnConsiderazioni1.ToolTip = "Considerazioni sul\'emissione";
             this.btnConsiderazioni1.Click += new System.EventHandler(this.btnConsiderazioni_Click);
             this.icoAlert2.AllowHtmlTextInToolTip = DevExpress.Utils.DefaultBoolean.False;
-            this.icoAlert2.ImageOptions.Image = global::ResVarie.Warning;
+            this.icoAlert2.ImageOptions.Image = global::Applicazione.ResVarie.Warning;
             this.icoAlert2.Location = new System.Drawing.Point(185, 21);
             this.icoAlert2.Name = "icoAlert2";
             this.icoAlert2.Size = new System.Drawing.Size(22, 22);
@@ -140,7 +140,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.lblInfoFormula3.Appearance.Options.UseTextOptions = true;
             this.lblInfoFormula3.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.lblInfoFormula3.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.lblInfoFormula3.ImageOptions.Image = global::ResVarie.Help;
+            this.lblInfoFormula3.ImageOptions.Image = global::Applicazione.ResVarie.Help;
             this.lblInfoFormula3.Location = new System.Drawing.Point(209, 21);
             this.lblInfoFormula3.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
             this.lblInfoFormula3.Name = "lblInfoFormula3";
@@ -262,7 +262,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.pnlWg.Title = "Emissione Sorgente";
             this.pnlWg.TitleStyleController = null;
             this.pnlWg.UseDefaultStyle = false;
-            this.btnConsiderazioni2.ImageOptions.Image = global::ResVarie.DettagliDescrittivi;
+            this.btnConsiderazioni2.ImageOptions.Image = global::Applicazione.ResVarie.DettagliDescrittivi;
             this.btnConsiderazioni2.Location = new System.Drawing.Point(474, 46);
             this.btnConsiderazioni2.Name = "btnConsiderazioni2";
             this.btnConsiderazioni2.Size = new System.Drawing.Size(64, 24);
@@ -271,7 +271,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.btnConsiderazioni2.ToolTip = "Considerazioni sul\'emissione";
             this.btnConsiderazioni2.Click += new System.EventHandler(this.btnConsiderazioni_Click);
             this.icoAlert.AllowHtmlTextInToolTip = DevExpress.Utils.DefaultBoolean.False;
-            this.icoAlert.ImageOptions.Image = global::ResVarie.Warning;
+            this.icoAlert.ImageOptions.Image = global::Applicazione.ResVarie.Warning;
             this.icoAlert.Location = new System.Drawing.Point(185, 21);
             this.icoAlert.Name = "icoAlert";
             this.icoAlert.Size = new System.Drawing.Size(22, 22);
@@ -283,7 +283,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.lblInfoFormula.Appearance.Options.UseTextOptions = true;
             this.lblInfoFormula.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.lblInfoFormula.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.lblInfoFormula.ImageOptions.Image = global::ResVarie.Help;
+            this.lblInfoFormula.ImageOptions.Image = global::Applicazione.ResVarie.Help;
             this.lblInfoFormula.Location = new System.Drawing.Point(209, 21);
             this.lblInfoFormula.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
             this.lblInfoFormula.Name = "lblInfoFormula";

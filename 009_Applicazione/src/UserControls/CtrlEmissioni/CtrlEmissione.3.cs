@@ -14,12 +14,13 @@ using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Common.Enums;
 using Applicazione.Forms;
-using Applicazione.Helpers;
 using Applicazione.Event;
+using Applicazione.Helpers;
+using Applicazione.Language.Common;
 
 namespace Applicazione.UserControls.CtrlEmissioni
 {
-    public partial class CtrlEmissione : CtrlBaseDocHeader, IName
+    public partial class CtrlEmissione : CtrlBaseDocHeader, Solrozo.Base.Interfaces.IName
     {
         #region Eventi
 
@@ -362,25 +363,6 @@ namespace Applicazione.UserControls.CtrlEmissioni
         }
         #endregion
 
-        #region Overrides
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            // Owned components are released only on an explicit dispose. The base class is always
-            // called.
-            if (disposing)
-            {
-                if (components != null)
-                {
-                    components.Dispose();
-                }
-            }
-            base.Dispose(disposing);
-        }
-        #endregion
 
     }
 }

@@ -14,51 +14,27 @@ using System.Security.Permissions;
 using System.Windows.Forms;
 
 using Solrozo.Base;
-using Solrozo.Base.DAL;
-using Solrozo.Base.BO;
-using Solrozo.Base.BO.Documenti;
-using Solrozo.Base.BO.ValoriPropostiSingole;
 using Solrozo.Base.UI.Forms;
 using Solrozo.ControlStyles;
 using Solrozo.Base.UI;
 using Applicazione;
 using DevExpress.XtraGrid.Columns;
 using System.Data.OleDb;
-using DevExpress.XtraRichEdit.Model;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraSpellChecker.Forms;
 using System.Collections.Specialized;
-using Solrozo.Base.BO.Batch;
-using Solrozo.Base.BO.Password;
 using System.Security;
-using O2S.Components.PDFView4NET;
-using Solrozo.Base.BO.Protocolli;
 using DevExpress.XtraEditors;
-using Solrozo.Base.BO.DatiClienteStorico;
-using DevExpress.XtraCharts;
-using DevExpress.CodeParser;
-using Solrozo.Base.UI.ProprietaGridriga;
-using DevExpress.XtraPrinting;
-using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors.Controls;
-using Solrozo.CEI.BO.ModellazioneEmissioni;
-using Solrozo.Base.BO.CreazioniBO;
-using Solrozo.Base.BO.Documenti.Allegati;
 using Applicazione;
 using DevExpress.XtraEditors.Repository;
 using static System.Collections.Specialized.BitVector32;
-using System.Windows.Media.Media3D;
-using DevExpress.DataAccess.Native.Text.Markers;
-using Impiantus.Digit.Client.Models;
-using System.Threading.Channels;
 
 #endregion
 
 
 #region alias
 
-using dataIcons = Applicazione.Properties.Resources;
 
 #endregion
 
@@ -68,7 +44,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
 	#region "Implementazione"
 
 
-	public partial class CtrlEmissione : Solrozo.Base.UI.UserControl.CtrlBaseDocHeader, Solrozo.Base.Interfaces.IName {
+	public partial class CtrlEmissione : Applicazione.UserControls.CtrlBaseDocHeader, Solrozo.Base.Interfaces.IName {
 	#region "collection, variabili e proprietà"
 		/// <summary>
 		/// The velocity step decimal {1,0,0,65536} carries scale 1 (65536 = 1 &lt;&lt; 16), so it

@@ -40,7 +40,6 @@ namespace Applicazione.UserControls.CtrlEmissioni
 
         private bool ricalcoloNecessario = false;
 
-        private System.ComponentModel.IContainer components;
         private Solrozo.ControlStyles.Editors.PanelControlEx panelControlEx1;
         private DevExpress.XtraEditors.TextEdit txtDescrizione;
         private DevExpress.XtraEditors.LabelControl labelControl2;

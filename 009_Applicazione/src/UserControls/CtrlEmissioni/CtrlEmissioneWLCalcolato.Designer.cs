@@ -94,7 +94,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
         /// </summary>
         public void SetTempoEmissione()
         {
-            pnlTempoEmissione.Visible = sorgenteEmissione.GradoEmissione > Common.Enums.GradoEmissione.Nessun_grado;
+            pnlTempoEmissione.Visible = sorgenteEmissione.GradoEmissione > Common.Enums.TipoGradoEmissione.Continuo;
             seTempoTe.Enabled = sorgenteEmissione.TempoEmissioneNoto;
         }
 
@@ -685,7 +685,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             0});
             this.seTotaleWgWl.Size = new System.Drawing.Size(108, 20);
             this.seTotaleWgWl.TabIndex = 4;
-            this.seTotaleWgWl.ToolTip = global::Applicazione.Strings.TooltipPortata;
+            this.seTotaleWgWl.ToolTip = global::Applicazione.Common.Strings.TooltipPortata;
             // 
             // CtrlEmissioneWLCalcolato
             // 

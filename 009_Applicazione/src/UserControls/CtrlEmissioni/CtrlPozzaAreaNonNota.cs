@@ -1,5 +1,3 @@
-using Applicazione.Basi.ClassDB;
-using Applicazione.Basi.ClassDB.ImpiantoATEX;
 using Applicazione.Common;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -49,30 +47,30 @@ namespace Applicazione.UserControls.CtrlEmissioni
         public override void LoadData()
         {
             this.SetTempoAlimentazione();
-            this.icoAlertNormativa.Visible = this.sorgenteEmissione.Normativa == Normativa.JIS_K5305;
+            this.icoAlertNormativa.Visible = this.sorgenteEmissione.Normativa == Common.Enums.TipoNormativaCalcolo.Norma3135;
             // pnlQl and pnlVolume sit at the same spot, so at most one shows, chosen by
             // TipoEmissione. Both are hidden for any other type.
-            pnlQl.Visible = this.sorgenteEmissione.TipoEmissione == TipoEmissione.PortataDelLiquido;
-            pnlVolume.Visible = this.sorgenteEmissione.TipoEmissione == TipoEmissione.VolumedelLiquido;
+            pnlQl.Visible = this.sorgenteEmissione.TipoEmissione == Common.Enums.TipoEmissione.PozzaAreaNonNota;
+            pnlVolume.Visible = this.sorgenteEmissione.TipoEmissione == Common.Enums.TipoEmissione.PozzaAreaNonNotaLiquido;
 
             // Binding comuni
             this.cmbTipoPavimentazione.DataBindings.Clear();
             // Each binding is cleared before being added because LoadData can run more than once,
             // and WinForms throws if two bindings target the same property. OnValidation writes
             // back to the source only when the editor validates.
-            var bind = this.cmbTipoPavimentazione.DataBindings.Add("EditValue", sorgenteEmissione, "TipoPavimentazione", false, DataSourceUpdateMode.OnValidation);
+            var bind = this.cmbTipoPavimentazione.DataBindings.Add("EditValue", sorgenteEmissione, "TipoPavimento", false, DataSourceUpdateMode.OnValidation);
             this.seTempoAlimentazioneTp.DataBindings.Clear();
             this.seTempoAlimentazioneTp.DataBindings.Add("EditValue", sorgenteEmissione, "TempoAlimentazione", false, DataSourceUpdateMode.OnValidation);
             this.seTempoNeutralizzazioneTn.DataBindings.Clear();
             this.seTempoNeutralizzazioneTn.DataBindings.Add("EditValue", sorgenteEmissione, "TempoNeutralizzazione", false, DataSourceUpdateMode.OnValidation);
             this.seQl.DataBindings.Clear();
-            this.seQl.DataBindings.Add("EditValue", sorgenteEmissione, "PortataDiLiquidoQL", false, DataSourceUpdateMode.OnValidation);
+            this.seQl.DataBindings.Add("EditValue", sorgenteEmissione, "PortataLiquidoImmesso", false, DataSourceUpdateMode.OnValidation);
             this.cmbNormativa.DataBindings.Clear();
             this.cmbNormativa.DataBindings.Add("EditValue", sorgenteEmissione, "Normativa", false, DataSourceUpdateMode.OnValidation);
             this.seVolumeDiLiquido.DataBindings.Clear();
             this.seVolumeDiLiquido.DataBindings.Add("EditValue", sorgenteEmissione, "VolumeLiquido", false, DataSourceUpdateMode.OnValidation);
             this.chkTpTnPresente.DataBindings.Clear();
-            this.chkTpTnPresente.DataBindings.Add("Checked", sorgenteEmissione, "TpTnPresente", false, DataSourceUpdateMode.OnValidation);
+            this.chkTpTnPresente.DataBindings.Add("Checked", sorgenteEmissione, "TempoAlimentazioneNoto", false, DataSourceUpdateMode.OnValidation);
         }
 
         private void SorgenteEmissione_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
@@ -82,12 +80,12 @@ namespace Applicazione.UserControls.CtrlEmissioni
                 this.SetTempoAlimentazione();
                 // A change of emission grade resets both times to Infinito and marks them as not
                 // known.
-                this.sorgenteEmissione.TempoAlimentazione = (int)TempoAlimentazione.Infinito;
-                this.sorgenteEmissione.TempoNeutralizzazione = (int)TempoAlimentazione.Infinito;
+                this.sorgenteEmissione.TempoAlimentazione = (int)Common.Enums.TempoAlimentazione.Infinito;
+                this.sorgenteEmissione.TempoNeutralizzazione = (int)Common.Enums.TempoAlimentazione.Infinito;
                 this.sorgenteEmissione.TempoAlimentazioneNoto = false;
                 this.sorgenteEmissione.TempoEmissioneNoto = false;
             }
-            else if (e.PropertyName == "TpTnPresente")
+            else if (e.PropertyName == "TempoAlimentazioneNoto")
             {
                 this.SetTempoAlimentazione();
                 // Toggling TpTnPresente zeroes both time editors.
@@ -96,7 +94,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             }
             else if (e.PropertyName == "Normativa")
             {
-                this.icoAlertNormativa.Visible = this.sorgenteEmissione.Normativa == Normativa.JIS_K5305;
+                this.icoAlertNormativa.Visible = this.sorgenteEmissione.Normativa == Common.Enums.TipoNormativaCalcolo.Norma3135;
             }
             // Any change of the source, handled above or not, marks the data as modified.
             this.OnModifiedData(new ModifiedDataEventArgs(true));
@@ -106,9 +104,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
         {
             // The times panel shows only for non-continuous grades whose emission or vapour type
             // matches one of these two.
-            this.pnlTempoAlimentazione.Visible = this.sorgenteEmissione.GradoEmissione != GradoEmissione.Continuo && 
-                                                (this.sorgenteEmissione.TipoEmissione == TipoEmissione.DensitOrTemepraturaAutoinnescio || 
-                                                this.sorgenteEmissione.TipoEmissioneLiquidoVapore == TipoEmissioneVapore.Rovece);
+            this.pnlTempoAlimentazione.Visible = this.sorgenteEmissione.GradoEmissione != Common.Enums.TipoGradoEmissione.Continuo && 
+                                                (this.sorgenteEmissione.TipoEmissione == Common.Enums.TipoEmissione.PozzaAreaNonNota || 
+                                                this.sorgenteEmissione.TipoEmissioneLiquidoVapore == Common.Enums.TipoEmissione.PozzaAreaNonNota);
             this.seTempoAlimentazioneTp.Enabled = this.sorgenteEmissione.TempoAlimentazioneNoto;
             this.seTempoNeutralizzazioneTn.Enabled = this.sorgenteEmissione.TempoAlimentazioneNoto;
             // Listeners are told whether the feed time is known on every call.

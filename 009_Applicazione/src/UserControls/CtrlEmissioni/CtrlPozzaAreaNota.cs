@@ -63,10 +63,10 @@ namespace Applicazione.UserControls.CtrlEmissioni
 
             // The liquid-vapour type takes precedence, and the plain release type decides only
             // when it is Off.
-            Enums.TipoEmissione tipoEmissione = sorgenteEmissione.TipoEmissioneLiquidoVapore == Enums.TipoEmissioneLiquidoVapore.Off ? sorgenteEmissione.TipoEmissione : sorgenteEmissione.TipoEmissioneLiquidoVapore;
-            pnlAltezzaContenitore.Visible = tipoEmissione == Enums.TipoEmissione.Diffusa || tipoEmissione == Enums.TipoEmissione.Ribollimento;
-            pnlAltezzaBordo.Visible = tipoEmissione == Enums.TipoEmissione.Ribollimento || tipoEmissione == Enums.TipoEmissione.FlashFire;
-            pnlAreaB.Visible = tipoEmissione == Enums.TipoEmissione.LiquidoVapore;
+            Common.Enums.TipoEmissione tipoEmissione = sorgenteEmissione.TipoEmissioneLiquidoVapore == Common.Enums.TipoEmissione.Default ? sorgenteEmissione.TipoEmissione : sorgenteEmissione.TipoEmissioneLiquidoVapore;
+            pnlAltezzaContenitore.Visible = tipoEmissione == Common.Enums.TipoEmissione.ContenitoreAreaNotaLambita || tipoEmissione == Common.Enums.TipoEmissione.ContenitoreAreaNotaNonLambita;
+            pnlAltezzaBordo.Visible = tipoEmissione == Common.Enums.TipoEmissione.ContenitoreAreaNotaNonLambita || tipoEmissione == Common.Enums.TipoEmissione.ContenitoreAreaNotaSupNonCostante;
+            pnlAreaB.Visible = tipoEmissione == Common.Enums.TipoEmissione.ContenitoreAreaNotaSupNonCostante;
 
             // Clearing first lets LoadData run again, because binding EditValue a second time
             // would throw.

@@ -13,7 +13,6 @@ using Solrozo.Base;
 using Solrozo.Base.UI;
 using Solrozo.ControlStyles;
 using Solrozo.ControlStyles.Editors;
-using Solrozo.CEI;
 
 using Applicazione.Common;
 
@@ -62,18 +61,18 @@ namespace Applicazione.UserControls.CtrlEmissioni
             {
                 // Data binding
                 seAreaSuperficie.DataBindings.Clear();
-                seAreaSuperficie.DataBindings.Add(StaticResourceManager.GetString(ListaStr.NumericFormatArea), sorgenteEmissione, CeiProperty.S_VALORE, true, DataSourceUpdateMode.OnPropertyChanged);
+                seAreaSuperficie.DataBindings.Add("EditValue", sorgenteEmissione, CeiProperty.S_VALORE, true, DataSourceUpdateMode.OnPropertyChanged);
                 seAltezzaRettangolo.DataBindings.Clear();
-                Binding baltezzaRettangolo = seAltezzaRettangolo.DataBindings.Add(StaticResourceManager.GetString(ListaStr.NumericFormatArea), sorgenteEmissione, CeiProperty.TINA_ALTEZZAMURI, true, DataSourceUpdateMode.OnPropertyChanged);
+                Binding baltezzaRettangolo = seAltezzaRettangolo.DataBindings.Add("EditValue", sorgenteEmissione, CeiProperty.TINA_ALTEZZAMURI, true, DataSourceUpdateMode.OnPropertyChanged);
                 
                 cmbFormaPozza.DataBindings.Clear();
                 // With update mode Never, picking an item in either combo does not write back to
                 // the source. The combos only show its values.
-                cmbFormaPozza.DataBindings.Add(StaticResourceManager.GetString(ListaStr.NumericFormatArea), sorgenteEmissione, CeiProperty.FORMA_CONTENITORE, true, DataSourceUpdateMode.Never);
+                cmbFormaPozza.DataBindings.Add("EditValue", sorgenteEmissione, CeiProperty.FORMA_CONTENITORE, true, DataSourceUpdateMode.Never);
                 cmbTipoPavimentazione.DataBindings.Clear();
-                var dataBindingAltezzaArginatura = cmbTipoPavimentazione.DataBindings.Add(StaticResourceManager.GetString(ListaStr.NumericFormatArea), sorgenteEmissione, CeiProperty.TIPO_PAVIMENTAZIONE, true, DataSourceUpdateMode.Never);
+                var dataBindingAltezzaArginatura = cmbTipoPavimentazione.DataBindings.Add("EditValue", sorgenteEmissione, CeiProperty.TIPO_PAVIMENTAZIONE, true, DataSourceUpdateMode.Never);
                 seTe.DataBindings.Clear();
-                Binding btermometro = seTe.DataBindings.Add(StaticResourceManager.GetString(ListaStr.NumericFormatArea), sorgenteEmissione, CeiProperty.TE, true, DataSourceUpdateMode.OnPropertyChanged);
+                Binding btermometro = seTe.DataBindings.Add("EditValue", sorgenteEmissione, CeiProperty.TE, true, DataSourceUpdateMode.OnPropertyChanged);
 
                 if (sorgenteEmissione.Sostanza != null)
                 {
@@ -111,7 +110,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // Compared as int, so the values of FormaContenitore must match TipoContenitoreLiquido
             // numerically. It is reached only once a source is set, from LoadData or from that
             // source's own event.
-            if ((int)sorgenteEmissione.FormaContenitore == (int)TipoContenitoreLiquido.Rettangolo)
+            if ((int)sorgenteEmissione.FormaContenitore == (int)Common.Enums.TipoPozza.Rettangolo)
             {
                 pnlAltezzaRettangolo.Visible = true;
                 // The data panel moves down 12 px (63 to 75) while the height panel is visible.
