@@ -143,8 +143,17 @@ namespace DevExpress.Utils
         public void EndInit() { }
     }
 
+    /// <summary>The designer's stream of a collection's images; the resources write it as text, which gives an empty stream.</summary>
     [Serializable]
+    [System.ComponentModel.TypeConverter(typeof(FromTextConverter<ImageCollectionStreamer>))]
     public class ImageCollectionStreamer { }
+
+    /// <summary>Makes a new empty T from the text the resources hold.</summary>
+    public class FromTextConverter<T> : System.ComponentModel.TypeConverter where T : new()
+    {
+        public override bool CanConvertFrom(System.ComponentModel.ITypeDescriptorContext context, Type sourceType) { return sourceType == typeof(string); }
+        public override object ConvertFrom(System.ComponentModel.ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value) { return new T(); }
+    }
 
     /// <summary>SVG images by index and name; no SVG renderer stands in, so they show blank.</summary>
     public class SvgImageCollection : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
@@ -172,6 +181,7 @@ namespace DevExpress.Utils.Svg
 {
     /// <summary>An SVG picture: its bytes, from the resources that hold it.</summary>
     [Serializable]
+    [System.ComponentModel.TypeConverter(typeof(FromTextConverter<SvgImage>))]
     public class SvgImage
     {
         public byte[] Data { get; private set; }

@@ -231,7 +231,7 @@ namespace Applicazione.UserControls
             Binding vB = this.seVolumeLibero.DataBindings.Add("EditValue", bindingSource, "VolumeLibero", false, DataSourceUpdateMode.OnPropertyChanged);
 
             this.seFattoreVentilazioneFSE.DataBindings.Clear();
-            Binding vlB = this.seFattoreVentilazioneFSE.DataBindings.Add("EditValue", bindingSource, "FattoreVentilazioneFSE", false, DataSourceUpdateMode.OnPropertyChanged);
+            Binding vlB = this.seFattoreVentilazioneFSE.DataBindings.Add("EditValue", bindingSource, "FattoreEfficacia", false, DataSourceUpdateMode.OnPropertyChanged);
 
 
             this.leComune.DataBindings.Clear();

@@ -74,7 +74,7 @@ namespace Applicazione.UserControls
 
             // OnPropertyChanged writes LivelloSorveglianza back as soon as the combo value
             // changes, without waiting for validation.
-            cmbSorveglianza.DataBindings.Add("EditValue", AmbienteCorrente.SorgentiEmissione, "LivelloSorveglianza", true, DataSourceUpdateMode.OnPropertyChanged);
+            cmbSorveglianza.DataBindings.Add("EditValue", AmbienteCorrente.SorgentiEmissione, "Sorveglianza", true, DataSourceUpdateMode.OnPropertyChanged);
 
             // Each environment type gets one way to open the chart: Soccorso uses this button and
             // Lavorativo uses the grid column.

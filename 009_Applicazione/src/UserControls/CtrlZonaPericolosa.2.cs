@@ -26,7 +26,7 @@ namespace Applicazione.UserControls
       Binding bindTxtNameZona = txtDescrizione.DataBindings.Add("EditValue", ZonaPericolosaClone, "Descrizione");
 
       chkEmissioneNota.DataBindings.Clear();
-      Binding bindChkEmissioneNota = chkEmissioneNota.DataBindings.Add("EditValue", ZonaPericolosaClone, "EmissioneNota");
+      Binding bindChkEmissioneNota = chkEmissioneNota.DataBindings.Add("EditValue", ZonaPericolosaClone, "DirezioneNota");
 
       chkGettoOstacolato.DataBindings.Clear();
       Binding bindChkGettoOstacolato = chkGettoOstacolato.DataBindings.Add("EditValue", ZonaPericolosaClone, "GettoOstacolato");
@@ -44,7 +44,7 @@ namespace Applicazione.UserControls
       Binding bindSeDzResidua = seDzResidua.DataBindings.Add("EditValue", ZonaPericolosaClone, "DzResidua");
 
       seVolumeResidua.DataBindings.Clear();
-      Binding bindVolumeResidua = seVolumeResidua.DataBindings.Add("EditValue", ZonaPericolosaClone, "volumeResidua");
+      Binding bindVolumeResidua = seVolumeResidua.DataBindings.Add("EditValue", ZonaPericolosaClone, "VzResidua");
 
       seaResidua.DataBindings.Clear();
       Binding bindaResidua = seaResidua.DataBindings.Add("EditValue", ZonaPericolosaClone, "aResidua");
@@ -315,7 +315,7 @@ namespace Applicazione.UserControls
         pnlFase.Visible = (ZonaPericolosaClone.SorgenteEmissione.TipoEmissione == TipoEmissione.EmissioneGasVaporeLiquido);
         LoadData();
       }
-      else if (e.PropertyName == "EmissioneNota" || e.PropertyName == "GettoOstacolato")
+      else if (e.PropertyName == "DirezioneNota" || e.PropertyName == "GettoOstacolato")
       {
         // These inputs invalidate the b and c extents, so both are zeroed before the
         // recalculation.

@@ -128,6 +128,9 @@ namespace Applicazione.Sostanze.Common
         /// <summary>The room of the document that holds the substance.</summary>
         public Ambiente Ambiente { get; set; }
 
+        /// <summary>Temperature the vapour pressure is worked out at without a source: the room's (20 °C, a room's default, in an archive).</summary>
+        public double TempSostanza => Ambiente != null ? Ambiente.TemperaturaAmbiente : 20;
+
         /// <summary>
         /// Vapour pressure (Pa) at the source's temperature, or at the room's temperature without a
         /// source, from the boiling point and the latent heat (Clausius-Clapeyron):

@@ -281,15 +281,15 @@ public override void LoadData()
 
             txtCas.DataBindings.Clear();
             txtCas.DataBindings.Add("Text", bindingSource,
-             "Cas", true, DataSourceUpdateMode.OnPropertyChanged);
+             "NumeroCas", true, DataSourceUpdateMode.OnPropertyChanged);
 
             txtComposizione.DataBindings.Clear();
             Binding bind3 = txtComposizione.DataBindings.Add("Text", bindingSource,
-             "Composizione", true, DataSourceUpdateMode.OnPropertyChanged);
+             "Formula", true, DataSourceUpdateMode.OnPropertyChanged);
 
             seTi.DataBindings.Clear();
             seTi.DataBindings.Add("EditValue", bindingSource,
-             "Ti", true, DataSourceUpdateMode.OnPropertyChanged);
+             "TempInfiammabilita", true, DataSourceUpdateMode.OnPropertyChanged);
 
             seDensita.DataBindings.Clear();
             Binding bind4 = seDensita.DataBindings.Add("EditValue", bindingSource, "DensitaRelativa", true,
@@ -327,20 +327,20 @@ public override void LoadData()
             Binding bind12 = seLeL.DataBindings.Add("EditValue", bindingSource, "LeLv", true, DataSourceUpdateMode.OnPropertyChanged);
 
             seUel.DataBindings.Clear();
-            seUel.DataBindings.Add("Text", bindingSource, "UeLv", true, DataSourceUpdateMode.OnPropertyChanged);
+            seUel.DataBindings.Add("Text", bindingSource, "UelPercentuale", true, DataSourceUpdateMode.OnPropertyChanged);
 
             seTempoEbollizione.DataBindings.Clear();
-            seTempoEbollizione.DataBindings.Add("EditValue", bindingSource, "TempoEbollizione", true, DataSourceUpdateMode.OnPropertyChanged);
+            seTempoEbollizione.DataBindings.Add("EditValue", bindingSource, "TempEbollizione", true, DataSourceUpdateMode.OnPropertyChanged);
 
             seTensioneVapore.DataBindings.Clear();
             seTensioneVapore.DataBindings.Add("EditValue", bindingSource, "TensioneDiVapore", true, DataSourceUpdateMode.OnPropertyChanged);
 
             txtGruppo.DataBindings.Clear();
-            Binding bind18 = txtGruppo.DataBindings.Add("Text", bindingSource, "Gruppo", true, DataSourceUpdateMode.OnPropertyChanged);
+            Binding bind18 = txtGruppo.DataBindings.Add("Text", bindingSource, "GruppoGas", true, DataSourceUpdateMode.OnPropertyChanged);
 
 
             txtClasse.DataBindings.Clear();
-            txtClasse.DataBindings.Add("Text", bindingSource, "Classe", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtClasse.DataBindings.Add("Text", bindingSource, "ClasseTemperatura", true, DataSourceUpdateMode.OnPropertyChanged);
 
         }
 

@@ -78,7 +78,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             SetTempoEmissione();
 
             seTemperaturaSostanza.DataBindings.Clear();
-            seTemperaturaSostanza.DataBindings.Add("Value", sorgenteEmissione, "TemperaturaEbollizioneSostanza");
+            seTemperaturaSostanza.DataBindings.Add("Value", sorgenteEmissione, "TemperaturaSostanza");
 
             seTempoTe.DataBindings.Clear();
             var bindigTempTE = seTempoTe.DataBindings.Add("Value", sorgenteEmissione, "TempoEmissione");
