@@ -378,6 +378,7 @@ namespace DevExpress.XtraEditors
             Inner.DoubleClick += (s, e) => OnDoubleClick(e);
             Inner.MouseUp += (s, e) => OnMouseUp(e);
             Inner.Validating += (s, e) => OnValidating(e);
+            Inner.TextChanged += (s, e) => OnTextChanged(e);
             Size = new Size(100, 20);
         }
 

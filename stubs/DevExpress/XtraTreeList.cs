@@ -168,13 +168,30 @@ namespace DevExpress.XtraTreeList
             }
         }
 
-        /// <summary>A click or key on the tree focuses the node through FocusedNode, which may refuse it.</summary>
+        /// <summary>A click or key on the tree focuses the node through FocusedNode, which may refuse it; the TreeView's own moves of the selection (on expanding, on getting the focus) are not focus changes.</summary>
         protected override void OnBeforeSelect(TreeViewCancelEventArgs e)
         {
             base.OnBeforeSelect(e);
             if (focusing) return;
             e.Cancel = true;
-            if (e.Node is Item) FocusedNode = ((Item)e.Node).Node;
+            if (!interno && e.Node is Item) FocusedNode = ((Item)e.Node).Node;
+        }
+
+        private bool interno;
+
+        internal void Interno(Action action)
+        {
+            bool prima = interno;
+            interno = true;
+            try { action(); }
+            finally { interno = prima; }
+        }
+
+        public new void ExpandAll() { Interno(base.ExpandAll); }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            Interno(() => base.OnGotFocus(e));
         }
 
         protected override void OnItemDrag(ItemDragEventArgs e)
@@ -270,10 +287,10 @@ namespace DevExpress.XtraTreeList.Nodes
         public object Tag { get; set; }
         public int ImageIndex { get { return Item.ImageIndex; } set { Item.ImageIndex = value; } }
         public int SelectImageIndex { get { return Item.SelectedImageIndex; } set { Item.SelectedImageIndex = value; } }
-        public bool Expanded { get { return Item.IsExpanded; } set { if (value) Item.Expand(); else Item.Collapse(); } }
+        public bool Expanded { get { return Item.IsExpanded; } set { TreeList.Interno(() => { if (value) Item.Expand(); else Item.Collapse(); }); } }
         public bool HasChildren { get { return Nodes.Count > 0; } }
         public int Level { get { return ParentNode == null ? 0 : ParentNode.Level + 1; } }
-        public void ExpandAll() { Item.ExpandAll(); }
+        public void ExpandAll() { TreeList.Interno(Item.ExpandAll); }
 
         public object GetValue(object column)
         {
