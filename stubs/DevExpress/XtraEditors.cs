@@ -584,6 +584,7 @@ namespace DevExpress.XtraEditors
         protected ComboBox Combo { get { return (ComboBox)Inner; } }
         public event EventHandler SelectedIndexChanged;
         public event EventHandler SelectedValueChanged;
+        public event EventHandler SelectedItemChanged;
         public event CancelEventHandler QueryPopUp;
 
         public int SelectedIndex
@@ -618,6 +619,7 @@ namespace DevExpress.XtraEditors
             base.OnEditValueChanged();
             SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
             SelectedValueChanged?.Invoke(this, EventArgs.Empty);
+            SelectedItemChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public void ShowPopup()

@@ -16,6 +16,9 @@ namespace Applicazione.Common
     {
         private string nome = string.Empty;
         private TipoAmbiente tipoAmbiente;
+        private string codiceComune = string.Empty;
+        private double pressioneAtmosferica = 101325;
+        private double volumeLibero;
 
         public Ambiente()
         {
@@ -55,10 +58,33 @@ namespace Applicazione.Common
             }
         }
 
+        /// <summary>The type as its index in the editor's list.</summary>
+        public int TipoAmbienteInt
+        {
+            get => (int)TipoAmbiente;
+            set => TipoAmbiente = (TipoAmbiente)value;
+        }
+
         /// <summary>Code of the municipality (DataStoreManager.Comuni).</summary>
-        public string CodiceComune { get; set; } = string.Empty;
+        public string CodiceComune
+        {
+            get => codiceComune;
+            set
+            {
+                codiceComune = value;
+                OnPropertyChanged(nameof(CodiceComune));
+            }
+        }
         /// <summary>Atmospheric pressure, Pa.</summary>
-        public double PressioneAtmosferica { get; set; } = 101325;
+        public double PressioneAtmosferica
+        {
+            get => pressioneAtmosferica;
+            set
+            {
+                pressioneAtmosferica = value;
+                OnPropertyChanged(nameof(PressioneAtmosferica));
+            }
+        }
 
         /// <summary>Atmospheric pressure at an altitude (m above sea level), Pa, by the standard atmosphere.</summary>
         public double GetPressioneAtmosferica(int altitudine)
@@ -68,7 +94,15 @@ namespace Applicazione.Common
         /// <summary>Ambient temperature, °C.</summary>
         public double TemperaturaAmbiente { get; set; } = 20;
         /// <summary>Free volume of the room, m³.</summary>
-        public double VolumeLibero { get; set; }
+        public double VolumeLibero
+        {
+            get => volumeLibero;
+            set
+            {
+                volumeLibero = value;
+                OnPropertyChanged(nameof(VolumeLibero));
+            }
+        }
         /// <summary>Efficiency factor of the ventilation (fSE), 1 for an ideal mixing.</summary>
         public double FattoreEfficacia { get; set; } = 1;
         /// <summary>Open area without obstacles to the ventilation: 0 means obstructed is not said.</summary>

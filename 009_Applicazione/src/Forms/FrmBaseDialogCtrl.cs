@@ -43,6 +43,7 @@ namespace Applicazione.Forms
                 btnConferma.Location = new Point(btnAnnulla.Visible ? bottom.Width - 220 : bottom.Width - 110, 7);
             };
             btnConferma.Click += BtnConferma_Click;
+            AcceptButton = btnConferma;
             CancelButton = btnAnnulla;
             control.Dock = DockStyle.Fill;
             Controls.Add(control);

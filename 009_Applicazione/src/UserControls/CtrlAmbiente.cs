@@ -216,7 +216,7 @@ namespace Applicazione.UserControls
             cmbTipoAmbiente.DataBindings.Clear();
             // The enum's numeric value is used as the item index, so the combo item order must
             // follow the enum order.
-            Binding tpB = this.cmbTipoAmbiente.DataBindings.Add("SelectedIndex", bindingSource, "TipoAmbiente", false, DataSourceUpdateMode.OnPropertyChanged);
+            Binding tpB = this.cmbTipoAmbiente.DataBindings.Add("SelectedIndex", bindingSource, "TipoAmbienteInt", false, DataSourceUpdateMode.OnPropertyChanged);
 
             this.txtDescrizione.DataBindings.Clear();
             Binding dB = this.txtDescrizione.DataBindings.Add("Text", bindingSource, "DescrizioneAmbiente", false, DataSourceUpdateMode.OnPropertyChanged);
