@@ -6,11 +6,12 @@ using Applicazione.Common;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using Applicazione.Helpers;
 using Applicazione.Biz;
 using Applicazione.Resources;
-using Applicazione.Abstract;
 using Solrozo.Base.UI.Utility;
+using Applicazione.Helpers;
+using Applicazione.Language.Common;
+using Applicazione.Common.Enums;
 
 namespace Applicazione.UserControls
 {
@@ -215,7 +216,7 @@ namespace Applicazione.UserControls
             cmbTipoAmbiente.DataBindings.Clear();
             // The enum's numeric value is used as the item index, so the combo item order must
             // follow the enum order.
-            Binding tpB = this.cmbTipoAmbiente.DataBindings.Add("SelectedIndex", bindingSource, "TipoAmbiente", false, DataSourceUpdateMode.OnPropertyChanged);
+            Binding tpB = this.cmbTipoAmbiente.DataBindings.Add("SelectedIndex", bindingSource, "TipoAmbienteInt", false, DataSourceUpdateMode.OnPropertyChanged);
 
             this.txtDescrizione.DataBindings.Clear();
             Binding dB = this.txtDescrizione.DataBindings.Add("Text", bindingSource, "DescrizioneAmbiente", false, DataSourceUpdateMode.OnPropertyChanged);
@@ -230,7 +231,7 @@ namespace Applicazione.UserControls
             Binding vB = this.seVolumeLibero.DataBindings.Add("EditValue", bindingSource, "VolumeLibero", false, DataSourceUpdateMode.OnPropertyChanged);
 
             this.seFattoreVentilazioneFSE.DataBindings.Clear();
-            Binding vlB = this.seFattoreVentilazioneFSE.DataBindings.Add("EditValue", bindingSource, "FattoreVentilazioneFSE", false, DataSourceUpdateMode.OnPropertyChanged);
+            Binding vlB = this.seFattoreVentilazioneFSE.DataBindings.Add("EditValue", bindingSource, "FattoreEfficacia", false, DataSourceUpdateMode.OnPropertyChanged);
 
 
             this.leComune.DataBindings.Clear();
@@ -275,8 +276,8 @@ namespace Applicazione.UserControls
             {
                 AmbienteClone.Ventilazione.VentilazionePrimaria.VelocitaUw = 0;
                 AmbienteClone.Ventilazione.VentilazioneResidua.VelocitaUw = 0;
-                DevXtraMessageBoxRes dlgRes = Solrozo.Base.UI.Utility.WinMsg.MsgQuestion("La variazione della portata dell'aria nella ventilazione primaria si propaga anche alla ventilazione residua", true);
-                if (dlgRes == DevXtraMessageBoxRes.Yes)
+                DialogResult dlgRes = Solrozo.Base.UI.Utility.WinMsg.MsgQuestion("La variazione della portata dell'aria nella ventilazione primaria si propaga anche alla ventilazione residua", true);
+                if (dlgRes == DialogResult.Yes)
                 {
                     // Answering Yes makes the next Commit recompute UwAperto for all emission
                     // sources of the area.

@@ -55,6 +55,7 @@ namespace Solrozo.Tests.Applicazione.Report
             Ambiente secondo = doc.AggiungiAmbiente();
             secondo.DescrizioneAmbiente = "Deposito solventi";
             secondo.CodiceComune = "015146";
+            secondo.Ventilazione.VentilazionePrimaria.VelocitaUw = 0.5;
             var metano = DataStoreManager.ArchivioProgramma.ListaSostanze.Single(s => s.Nome == "Metano").Clone();
             metano.Ambiente = secondo;
             secondo.SostanzePericolose.Sostanze.Add(metano);
@@ -62,7 +63,7 @@ namespace Solrozo.Tests.Applicazione.Report
             pozza.Ambiente = secondo;
             pozza.NomeSostanza = metano.Nome;
             pozza.Descrizione = "Pozza di travaso";
-            pozza.RisWG = 0.0042;
+            pozza.RisWG = 0.05;
             secondo.SorgentiEmissione.Sorgenti.Add(pozza);
             ZonaPericolosa zona = doc.AggiungiZonaPericolosa();
             zona.Ambiente = secondo;
