@@ -48,6 +48,7 @@ namespace DevExpress.XtraGrid
         {
             object source = DataSource;
             int focused = CurrentCell != null ? CurrentCell.RowIndex : -1;
+            (mainView as GridView)?.BeginRefresh();
             DataSource = null;
             DataSource = source;
             (mainView as GridView)?.Refocus(focused);
@@ -304,8 +305,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 col.DataPropertyName = c.FieldName;
                 col.HeaderText = c.Caption;
                 col.Tag = c;
-                col.Width = c.MaxWidth > 0 ? Math.Min(c.Width, c.MaxWidth) : c.Width;
                 col.MinimumWidth = Math.Max(2, c.MinWidth);
+                col.Width = Math.Max(col.MinimumWidth, c.MaxWidth > 0 ? Math.Min(c.Width, c.MaxWidth) : c.Width);
                 col.ReadOnly = !c.OptionsColumn.AllowEdit;
                 col.AutoSizeMode = c == visible[visible.Count - 1] ? DataGridViewAutoSizeColumnMode.Fill : DataGridViewAutoSizeColumnMode.None;
                 grid.Columns.Add(col);
@@ -345,8 +346,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             set
             {
                 if (grid == null || value < 0 || value >= grid.Rows.Count || grid.Columns.Count == 0) return;
-                DataGridViewColumn first = grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-                if (first != null) grid.CurrentCell = grid.Rows[value].Cells[first.Index];
+                foreach (DataGridViewColumn c in grid.Columns)
+                {
+                    if (!c.Visible) continue;
+                    grid.CurrentCell = grid.Rows[value].Cells[c.Index];
+                    break;
+                }
             }
         }
 
@@ -355,9 +360,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             return GetRow(FocusedRowHandle);
         }
 
-        /// <summary>Raises FocusedRowChanged when the focused row is another than before.</summary>
+        private bool refreshing;
+
+        /// <summary>Raises FocusedRowChanged when the focused row is another than before (not while the rows are read again).</summary>
         private void OnFocusedRowChanged()
         {
+            if (refreshing) return;
             int now = FocusedRowHandle;
             if (now == focusedRowHandle) return;
             int prev = focusedRowHandle;
@@ -368,10 +376,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>After the rows are read again, focuses the row at the same place (or the last).</summary>
         internal void Refocus(int rowHandle)
         {
-            focusedRowHandle = -2;
-            if (grid.Rows.Count > 0) FocusedRowHandle = Math.Max(0, Math.Min(rowHandle, grid.Rows.Count - 1));
+            refreshing = true;
+            try { if (grid.Rows.Count > 0) FocusedRowHandle = Math.Max(0, Math.Min(rowHandle, grid.Rows.Count - 1)); }
+            finally { refreshing = false; }
             OnFocusedRowChanged();
         }
+
+        internal void BeginRefresh() { refreshing = true; }
 
         public void BestFitColumns()
         {

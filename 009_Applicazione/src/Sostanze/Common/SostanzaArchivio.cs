@@ -68,7 +68,18 @@ namespace Applicazione.Sostanze.Common
         #endregion
 
         /// <summary>Identifier of the substance in the program archive it was taken from.</summary>
-        public string IdSostanza { get; set; } = string.Empty;
+        public string IdSostanza
+        {
+            get => idSostanza;
+            set
+            {
+                if (idSostanza == value) return;
+                idSostanza = value;
+                OnPropertyChanged(nameof(IdSostanza));
+            }
+        }
+
+        private string idSostanza = string.Empty;
 
         [ShowInGrid, DisplayCaption("Nome"), ColumnSettings(200)]
         public string Nome
@@ -138,7 +149,7 @@ namespace Applicazione.Sostanze.Common
         /// </summary>
         public double CalcolaTensioneDiVapore(SorgenteEmissione sorgenteEmissione)
         {
-            double temperatura = sorgenteEmissione != null ? sorgenteEmissione.TemperaturaSostanza : Ambiente.TemperaturaAmbiente;
+            double temperatura = sorgenteEmissione != null ? sorgenteEmissione.TemperaturaSostanza : TempSostanza;
             double tEbollizione = TempEbollizione + 273.15;
             double t = temperatura + 273.15;
             return PressioneNormale * Math.Exp(CaloreLatente * MassaMolare / R * (1.0 / tEbollizione - 1.0 / t));

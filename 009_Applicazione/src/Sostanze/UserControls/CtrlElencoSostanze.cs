@@ -200,7 +200,7 @@ namespace Applicazione.Sostanze.UserControls
 
         private void btnElimina_Click(object sender, EventArgs e)
         {
-            if ((int)WinMsg.MsgQuestionWarning(ResCtrlElencoSPD.QEliminare) == 1)
+            if (WinMsg.MsgQuestionWarning(ResCtrlElencoSPD.QEliminare) == System.Windows.Forms.DialogResult.Yes)
             {
                 DataFactory.RimuoviSostanzaUtente(this.sostanzaCorrente);
                 this.gridCtrlArchivioUtente.RefreshDataSource();
@@ -252,7 +252,7 @@ namespace Applicazione.Sostanze.UserControls
 
         private void btnEliminaArchivioProgramma_Click(object sender, EventArgs e)
         {
-            if ((int)WinMsg.MsgQuestionWarning(ResCtrlElencoSPD.QEliminare) == 1)
+            if (WinMsg.MsgQuestionWarning(ResCtrlElencoSPD.QEliminare) == System.Windows.Forms.DialogResult.Yes)
             {
                 DataFactory.RimuoviSostanzaProgramma(this.sostanzaCorrente);
                 this.gridCtrlArchivioProgramma.RefreshDataSource();

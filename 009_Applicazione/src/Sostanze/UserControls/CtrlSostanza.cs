@@ -395,12 +395,13 @@ public override void LoadData()
                     {
                         if (ctrlSostanza.SostanzaArchivioSelezionato != null)
                         {
-                            // The values are copied first and IdSostanza is set afterwards, so the
-                            // current object keeps its identity while taking on the archive
-                            // values.
+                            // The lookup shows the chosen substance first, so the change of
+                            // IdSostanza takes the values of that row; the values are copied and
+                            // IdSostanza is set afterwards, so the current object keeps its
+                            // identity while taking on the archive values.
+                            leSostanze.EditValue = ctrlSostanza.SostanzaArchivioSelezionato.IdSostanza;
                             this.sostanza.Copy(ctrlSostanza.SostanzaArchivioSelezionato);
                             this.sostanza.IdSostanza = ctrlSostanza.SostanzaArchivioSelezionato.IdSostanza;
-                            leSostanze.EditValue = this.sostanza.IdSostanza;
                             // Reloading rebinds the editors and recomputes the vapour pressure
                             // from the copied data.
                             this.LoadData();
