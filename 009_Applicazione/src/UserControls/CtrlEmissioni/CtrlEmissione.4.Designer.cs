@@ -63,7 +63,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.btnContenitoreSezCostante.Caption = "Contenitore a sezione costante";
             this.btnContenitoreSezCostante.Id = 135;
             this.btnContenitoreSezCostante.Name = "btnContenitoreSezCostante";
-            this.btnContenitoreSezCostante.Tag = 1000;
+            this.btnContenitoreSezCostante.Tag = Applicazione.Common.Enums.TipoEmissione.ContenitoreAreaNotaLambita;
             this.btnContenitoreSezCostante.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnCalcoloWg_ItemClick);
             // 
             // btnContenitoreSezNonCostante
@@ -71,7 +71,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.btnContenitoreSezNonCostante.Caption = "Contenitore a sezione non costante";
             this.btnContenitoreSezNonCostante.Id = 136;
             this.btnContenitoreSezNonCostante.Name = "btnContenitoreSezNonCostante";
-            this.btnContenitoreSezNonCostante.Tag = 1001;
+            this.btnContenitoreSezNonCostante.Tag = Applicazione.Common.Enums.TipoEmissione.ContenitoreAreaNotaSupNonCostante;
             this.btnContenitoreSezNonCostante.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnCalcoloWg_ItemClick);
             // 
             // btnPozzaAreaNota
@@ -79,7 +79,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.btnPozzaAreaNota.Caption = "Pozza a area nota";
             this.btnPozzaAreaNota.Id = 137;
             this.btnPozzaAreaNota.Name = "btnPozzaAreaNota";
-            this.btnPozzaAreaNota.Tag = 1002;
+            this.btnPozzaAreaNota.Tag = Applicazione.Common.Enums.TipoEmissione.PozzaAreaNota;
             this.btnPozzaAreaNota.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnCalcoloWg_ItemClick);
             // 
             // btnPozzaAreaNonNota
@@ -87,7 +87,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.btnPozzaAreaNonNota.Caption = "Pozza a area non nota";
             this.btnPozzaAreaNonNota.Id = 138;
             this.btnPozzaAreaNonNota.Name = "btnPozzaAreaNonNota";
-            this.btnPozzaAreaNonNota.Tag = 1003;
+            this.btnPozzaAreaNonNota.Tag = Applicazione.Common.Enums.TipoEmissione.PozzaAreaNonNota;
             this.btnPozzaAreaNonNota.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnCalcoloWg_ItemClick);
             // 
             // barManager1

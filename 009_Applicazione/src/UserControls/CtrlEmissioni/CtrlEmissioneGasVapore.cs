@@ -25,6 +25,8 @@ namespace Applicazione.UserControls.CtrlEmissioni
             seCd.Properties.Increment = seZ.Properties.Increment = 0.01m;
             foreach (BaseEdit e in new BaseEdit[] { sePressione, seAreaForo, seCd, seZ, seLunghezza })
                 e.EditValueChanged += (s, a) => OnModifiedData(new ModifiedDataEventArgs(true));
+            // The source keeps the pressure in bar too, which the calculation checks.
+            sePressione.EditValueChanged += (s, a) => { if (sorgenteEmissione != null) sorgenteEmissione.PressioneBar = (double)sePressione.Value / 100000; };
         }
 
         protected virtual bool ConFattoreCompressione => true;
