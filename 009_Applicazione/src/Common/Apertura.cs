@@ -86,7 +86,16 @@ namespace Applicazione.Common
         /// </summary>
         public Ambiente AmbienteAValle;
         public Ambiente AmbienteAMonte;
-        public ZonaPericolosa ZonaPericolosaAMonte;
+        private ZonaPericolosa zonaPericolosaAMonte;
+        public ZonaPericolosa ZonaPericolosaAMonte
+        {
+            get { return zonaPericolosaAMonte; }
+            set
+            {
+                zonaPericolosaAMonte = value;
+                OnPropertyChanged(nameof(ZonaPericolosaAMonte));
+            }
+        }
 
         private Enums.TipoMetodo metodo;
         public Enums.TipoMetodo Metodo

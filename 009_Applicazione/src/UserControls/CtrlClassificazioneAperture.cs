@@ -85,7 +85,7 @@ namespace Applicazione.UserControls
         /// </summary>
         private void UpDataCalcolo(Applicazione.Common.Apertura apertura)
         {
-            if (apertura.Metodo == Common.Enums.TipoMetodo.Calcolato && apertura.ZonaPericolosaAMonte != null)
+            if (apertura.Metodo == Common.Enums.TipoMetodo.Diretto && apertura.ZonaPericolosaAMonte != null)
             {
                 if (apertura.AmbienteAValle != null)
                 {
@@ -127,10 +127,10 @@ namespace Applicazione.UserControls
             Binding bindingDescrizione=txtDescrizione.DataBindings.Add(nameof(TextBox.Text), apertura, nameof(Apertura.Descrizione), true, DataSourceUpdateMode.OnPropertyChanged);
             Binding bindingTipoApertura= cmbTipoApertura.DataBindings.Add(nameof(ComboBoxEdit.EditValue), apertura, nameof(Apertura.Tipo), true, DataSourceUpdateMode.OnPropertyChanged);
             Binding bindingAmbienti= leAmbienti.DataBindings.Add(nameof(LookUpEdit.EditValue), apertura, nameof(Apertura.AmbienteAValleId), true, DataSourceUpdateMode.OnPropertyChanged);
-            Binding bindingZonaPericolosa = leZonePericolose.DataBindings.Add(nameof(LookUpEdit.EditValue), apertura, nameof(Apertura.ZonaPericolosaAMonte), true, DataSourceUpdateMode.OnPropertyChanged);
+            Binding bindingZonaPericolosa = leZonePericolose.DataBindings.Add(nameof(LookUpEdit.EditValue), apertura, nameof(Apertura.ZonaId), true, DataSourceUpdateMode.OnPropertyChanged);
             // SelectedIndex carries the Metodo value, so the combo items must stay in the same
             // order as the enum values: Progettuale first, Semplificato second.
-            Binding bindingMetodo = cmbMetodo.DataBindings.Add(nameof(ComboBoxEdit.SelectedIndex), apertura, nameof(Apertura.Metodo), true, DataSourceUpdateMode.OnPropertyChanged);
+            Binding bindingMetodo = cmbMetodo.DataBindings.Add(nameof(ComboBoxEdit.SelectedIndex), apertura, nameof(Apertura.MetodoInt), true, DataSourceUpdateMode.OnPropertyChanged);
             Binding bindingAltaFrequenza = chkFrequenzaAperture.DataBindings.Add(nameof(CheckEdit.Checked), apertura, nameof(Apertura.AltaFrequenza), true, DataSourceUpdateMode.OnPropertyChanged);
            
             // Runs after the bindings are rebuilt so the labels reflect the record just loaded.
