@@ -27,6 +27,7 @@ namespace Applicazione.UserControls
         public CtrlDatiLinea()
         {
             InitializeComponent();
+            InitializeComboBoxItems();
         } 
 
         public string NameLabel
