@@ -41,8 +41,6 @@ namespace DevExpress.XtraEditors.Repository
         public string Name { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public bool AutoHeight { get; set; } = true;
         public bool AllowFocused { get; set; } = true;
         public bool UseReadOnlyAppearance { get; set; } = true;
@@ -50,7 +48,6 @@ namespace DevExpress.XtraEditors.Repository
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         public string NullText { get; set; } = string.Empty;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
-        public FormatInfo EditFormat { get; } = new FormatInfo();
         public MaskProperties Mask { get; } = new MaskProperties();
         public MaskSettings MaskSettings { get; } = new MaskSettings();
         public bool UseMaskAsDisplayFormat { get { return Mask.UseMaskAsDisplayFormat; } set { Mask.UseMaskAsDisplayFormat = value; } }
@@ -80,7 +77,6 @@ namespace DevExpress.XtraEditors.Repository
         private int maxLength;
 
         public char PasswordChar { get; set; }
-        public CharacterCasing CharacterCasing { get; set; }
         public int MaxLength { get { return maxLength; } set { maxLength = value; OnChanged(); } }
     }
 
@@ -122,7 +118,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public bool PopupSizeable { get; set; }
         public int PopupWidth { get; set; }
-        public bool ShowPopupShadow { get; set; }
     }
 
     public class RepositoryItemPopupBaseAutoSearchEdit : RepositoryItemPopupBase
@@ -133,7 +128,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public ItemList<object> Items { get; } = new ItemList<object>();
         public int DropDownRows { get; set; } = 7;
-        public bool Sorted { get; set; }
 
         /// <summary>The list the editor offers.</summary>
         internal virtual IList ListItems { get { return Items; } }
@@ -158,7 +152,6 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get; set; } = string.Empty;
         public string ValueMember { get; set; } = string.Empty;
         public bool ShowHeader { get; set; } = true;
-        public bool ShowFooter { get; set; } = true;
         public DefaultBoolean SelectFirstRowOnEnterKey { get; set; }
         public object DataSource { get { return dataSource; } set { dataSource = value; OnChanged(); } }
 
@@ -212,15 +205,12 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get { return caption; } set { caption = value; OnChanged(); } }
         public CheckStyles CheckStyle { get; set; }
         public CheckImageOptions ImageOptions { get; } = new CheckImageOptions();
-        public HorzAlignment GlyphAlignment { get; set; }
     }
 
     public class RepositoryItemPictureEdit : RepositoryItem
     {
         public bool ShowMenu { get; set; } = true;
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-        public PictureSizeMode SizeMode { get; set; }
-        public DefaultBoolean ShowZoomSubMenu { get; set; }
     }
 
     public class RepositoryItemRichTextEdit : RepositoryItem
@@ -242,10 +232,6 @@ namespace DevExpress.XtraEditors.Mask
         public string EditMask { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
         public bool BeepOnError { get; set; }
-        public bool ShowPlaceHolders { get; set; } = true;
-        public bool SaveLiteral { get; set; } = true;
-        public char PlaceHolder { get; set; } = '_';
-        public bool AutoComplete { get; set; }
         internal string NumericFormat { get { return MaskType == MaskType.Numeric && !string.IsNullOrEmpty(EditMask) ? EditMask : null; } }
     }
 

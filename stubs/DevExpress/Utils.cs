@@ -102,7 +102,6 @@ namespace DevExpress.Utils
         public ToolTipController() { }
         public ToolTipController(System.ComponentModel.IContainer container) { container.Add(this); }
         public int AutoPopDelay { get; set; } = 5000;
-        public int InitialDelay { get; set; } = 500;
         public bool KeepWhileHovered { get; set; }
         public bool AllowHtmlText { get; set; }
         public ToolTipType ToolTipType { get; set; }

@@ -178,7 +178,6 @@ namespace DevExpress.XtraEditors
         public ImageLocation Location { get; set; }
         public int ImageIndex { get; set; } = -1;
         public int LargeImageIndex { get; set; } = -1;
-        public object ImageList { get; set; }
     }
 
     public class SimpleButton : Button
@@ -248,7 +247,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum EditValueChangedFiringMode { Default, Buffered }
     public enum CameraMenuItemVisibility { Auto, Always, Never }
     public enum CheckStyles { Standard, Radio, UserDefined }
-    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
 
     public class EditorButton
     {
@@ -389,7 +387,6 @@ namespace DevExpress.XtraEditors
         public ToolTipController ToolTipController { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }
-        public string ToolTipTitle { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
         public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
         public BorderStyles BorderStyle { get; set; }
@@ -472,7 +469,6 @@ namespace DevExpress.XtraEditors
         }
 
         public virtual void SelectAll() { (Inner as TextBoxBase)?.SelectAll(); }
-        public void DoValidate() { }
         public void BeginInit() { }
         public void EndInit() { OnPropertiesChanged(); }
         public new bool Focus() { return Inner.Focus(); }
@@ -487,8 +483,6 @@ namespace DevExpress.XtraEditors
         }
 
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
-        public int SelectionStart { get { return ((TextBox)Inner).SelectionStart; } set { ((TextBox)Inner).SelectionStart = value; } }
-        public int SelectionLength { get { return ((TextBox)Inner).SelectionLength; } set { ((TextBox)Inner).SelectionLength = value; } }
         protected override RepositoryItem CreateProperties() { return new RepositoryItemTextEdit(); }
 
         public override string Text
@@ -629,7 +623,6 @@ namespace DevExpress.XtraEditors
             if (!e.Cancel) Combo.DroppedDown = true;
         }
 
-        public void ClosePopup() { Combo.DroppedDown = false; }
 
         private void FillList()
         {
@@ -685,10 +678,6 @@ namespace DevExpress.XtraEditors
             return i >= 0 ? Properties.ListItems[i] : null;
         }
 
-        public object GetColumnValue(string fieldName)
-        {
-            return RepositoryItemLookUpEdit.Member(GetSelectedDataRow(), fieldName);
-        }
     }
 
     /// <summary>A DateTimePicker; EditValue and DateTime are its date.</summary>

@@ -47,7 +47,6 @@ namespace DevExpress.XtraTab
 
         public PageAppearance Appearance { get; } = new PageAppearance();
         public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
-        public bool PageVisible { get; set; } = true;
     }
 
     /// <summary>A TabControl of XtraTabPages; a disabled page or one refused by SelectedPageChanging is not shown.</summary>
@@ -73,12 +72,6 @@ namespace DevExpress.XtraTab
         {
             get { return SelectedTab as XtraTabPage; }
             set { SelectedTab = value; }
-        }
-
-        public int SelectedTabPageIndex
-        {
-            get { return SelectedIndex; }
-            set { SelectedIndex = value; }
         }
 
         protected override void OnSelecting(TabControlCancelEventArgs e)
@@ -120,8 +113,5 @@ namespace DevExpress.XtraTab
         public XtraTabPage this[int index] { get { return (XtraTabPage)((TabControl)owner).TabPages[index]; } }
         public void Add(XtraTabPage page) { ((TabControl)owner).TabPages.Add(page); }
         public void AddRange(XtraTabPage[] pages) { foreach (XtraTabPage p in pages) Add(p); }
-        public void Remove(XtraTabPage page) { ((TabControl)owner).TabPages.Remove(page); }
-        public bool Contains(XtraTabPage page) { return ((TabControl)owner).TabPages.Contains(page); }
-        public int IndexOf(XtraTabPage page) { return ((TabControl)owner).TabPages.IndexOf(page); }
     }
 }

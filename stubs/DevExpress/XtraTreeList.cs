@@ -90,7 +90,6 @@ namespace DevExpress.XtraTreeList
         public bool Editable { get; set; } = true;
         public bool ResizeNodes { get; set; }
         public bool SmartMouseHover { get; set; }
-        public bool PopulateServiceColumns { get; set; }
     }
 
     public class TreeListOptionsDragAndDrop
@@ -102,7 +101,6 @@ namespace DevExpress.XtraTreeList
     public class TreeListOptionsMenu
     {
         public bool EnableFooterMenu { get; set; }
-        public bool EnableColumnMenu { get; set; }
         public bool ShowExpandCollapseItems { get; set; }
     }
 
@@ -116,7 +114,6 @@ namespace DevExpress.XtraTreeList
         public bool ShowHorzLines { get; set; }
         public bool ShowIndicator { get; set; }
         public bool ShowVertLines { get; set; }
-        public bool ShowRoot { get; set; } = true;
     }
 
     /// <summary>A TreeView of TreeListNodes. Focusing a node asks BeforeFocusNode first; a dragged node travels as its TreeListNode.</summary>
@@ -141,7 +138,6 @@ namespace DevExpress.XtraTreeList
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
         public new BorderStyles BorderStyle { get; set; }
         public object SelectImageList { get; set; }
-        public object StateImageList { get; set; }
 
         public event BeforeFocusNodeEventHandler BeforeFocusNode;
         public event FocusedNodeChangedEventHandler FocusedNodeChanged;
@@ -249,8 +245,6 @@ namespace DevExpress.XtraTreeList
 
 namespace DevExpress.XtraTreeList.Columns
 {
-    public class TreeListOptionsColumn { public bool AllowEdit { get; set; } = true; public bool AllowSort { get; set; } = true; }
-
     public class TreeListColumn : Component
     {
         public string Name { get; set; }
@@ -259,9 +253,6 @@ namespace DevExpress.XtraTreeList.Columns
         public bool Visible { get; set; }
         public int VisibleIndex { get; set; } = -1;
         public int Width { get; set; }
-        public int MinWidth { get; set; }
-        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
     }
 }
 
@@ -288,8 +279,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public int ImageIndex { get { return Item.ImageIndex; } set { Item.ImageIndex = value; } }
         public int SelectImageIndex { get { return Item.SelectedImageIndex; } set { Item.SelectedImageIndex = value; } }
         public bool Expanded { get { return Item.IsExpanded; } set { TreeList.Interno(() => { if (value) Item.Expand(); else Item.Collapse(); }); } }
-        public bool HasChildren { get { return Nodes.Count > 0; } }
-        public int Level { get { return ParentNode == null ? 0 : ParentNode.Level + 1; } }
         public void ExpandAll() { TreeList.Interno(Item.ExpandAll); }
 
         public object GetValue(object column)
@@ -303,11 +292,6 @@ namespace DevExpress.XtraTreeList.Nodes
             object key = Key(column);
             values[key] = value;
             if (Equals(key, Key(0))) Item.Text = value?.ToString() ?? string.Empty;
-        }
-
-        public string GetDisplayText(object column)
-        {
-            return GetValue(column)?.ToString() ?? string.Empty;
         }
 
         /// <summary>A column index, column or field name, taken to one key: the field name where the tree has that column.</summary>
@@ -341,9 +325,6 @@ namespace DevExpress.XtraTreeList.Nodes
 
         public int Count { get { return list.Count; } }
         public TreeListNode this[int index] { get { return list[index]; } }
-        public TreeListNode FirstNode { get { return list.Count > 0 ? list[0] : null; } }
-        public TreeListNode LastNode { get { return list.Count > 0 ? list[list.Count - 1] : null; } }
-        public int IndexOf(TreeListNode node) { return list.IndexOf(node); }
 
         internal void Add(TreeListNode node) { Insert(list.Count, node); }
 
