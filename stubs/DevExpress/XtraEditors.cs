@@ -377,6 +377,7 @@ namespace DevExpress.XtraEditors
             Inner.MouseUp += (s, e) => OnMouseUp(e);
             Inner.Validating += (s, e) => OnValidating(e);
             Inner.TextChanged += (s, e) => OnTextChanged(e);
+            DataBindings.CollectionChanged += (s, e) => Segui(e.Element as Binding);
             Size = new Size(100, 20);
         }
 
@@ -466,6 +467,19 @@ namespace DevExpress.XtraEditors
             TextBoxBase box = Inner as TextBoxBase;
             if (box != null) box.ReadOnly = Properties.ReadOnly;
             else Inner.Enabled = !Properties.ReadOnly;
+        }
+
+        /// <summary>Shows again the bound member when its object tells of its change (a BindingSource of one object does not, under Mono).</summary>
+        private void Segui(Binding binding)
+        {
+            if (binding == null) return;
+            object data = binding.DataSource is BindingSource ? ((BindingSource)binding.DataSource).DataSource : binding.DataSource;
+            INotifyPropertyChanged notifica = data as INotifyPropertyChanged;
+            if (notifica == null) return;
+            notifica.PropertyChanged += (s, e) =>
+            {
+                if (binding.Control == this && e.PropertyName == binding.BindingMemberInfo.BindingField && !Showing) binding.ReadValue();
+            };
         }
 
         public virtual void SelectAll() { (Inner as TextBoxBase)?.SelectAll(); }

@@ -25,6 +25,7 @@ namespace Solrozo.Tests.Applicazione.Editors
                 Controls.Field<SpinEdit>(editor, "seVolumeLibero").EditValue = 180m;
                 // L'Aquila, 714 m: 101325 * (1 - 2.25577e-5 * 714)^5.25588 = 93036 Pa.
                 Controls.Field<LookUpEdit>(editor, "leComune").EditValue = "066049";
+                Assert.Equal(93036, (double)Controls.Field<SpinEdit>(editor, "sePressioneAtmosferica").Value, 0);
                 Controls.Field<ComboBoxEdit>(editor, "cmbTipoAmbiente").SelectedIndex = 1;
                 Assert.True(Controls.Field<CtrlAmbienteAperto>(editor, "ctrlAmbienteAperto").Visible);
                 Assert.False(Controls.Field<Control>(editor, "pnlAmbienteChiuso").Visible);
