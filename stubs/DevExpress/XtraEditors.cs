@@ -446,9 +446,13 @@ namespace DevExpress.XtraEditors
             return true;
         }
 
+        /// <summary>While a bound member is shown again, its change is not an edit to write back.</summary>
+        private bool rilettura;
+        protected bool Rilettura { get { return rilettura; } }
+
         protected virtual void OnEditValueChanged()
         {
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            if (!rilettura) EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>True while the control shows a value it was given, so that the inner control's change is no edit.</summary>
@@ -478,7 +482,10 @@ namespace DevExpress.XtraEditors
             if (notifica == null) return;
             notifica.PropertyChanged += (s, e) =>
             {
-                if (binding.Control == this && e.PropertyName == binding.BindingMemberInfo.BindingField && !Showing) binding.ReadValue();
+                if (binding.Control != this || e.PropertyName != binding.BindingMemberInfo.BindingField || Showing || rilettura) return;
+                rilettura = true;
+                try { binding.ReadValue(); }
+                finally { rilettura = false; }
             };
         }
 
@@ -625,6 +632,7 @@ namespace DevExpress.XtraEditors
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
+            if (Rilettura) return;
             SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
             SelectedValueChanged?.Invoke(this, EventArgs.Empty);
             SelectedItemChanged?.Invoke(this, EventArgs.Empty);
