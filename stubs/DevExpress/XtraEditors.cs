@@ -178,7 +178,6 @@ namespace DevExpress.XtraEditors
         public ImageLocation Location { get; set; }
         public int ImageIndex { get; set; } = -1;
         public int LargeImageIndex { get; set; } = -1;
-        public object ImageList { get; set; }
     }
 
     public class SimpleButton : Button
@@ -248,7 +247,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum EditValueChangedFiringMode { Default, Buffered }
     public enum CameraMenuItemVisibility { Auto, Always, Never }
     public enum CheckStyles { Standard, Radio, UserDefined }
-    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
 
     public class EditorButton
     {
@@ -379,6 +377,7 @@ namespace DevExpress.XtraEditors
             Inner.MouseUp += (s, e) => OnMouseUp(e);
             Inner.Validating += (s, e) => OnValidating(e);
             Inner.TextChanged += (s, e) => OnTextChanged(e);
+            DataBindings.CollectionChanged += (s, e) => Segui(e.Element as Binding);
             Size = new Size(100, 20);
         }
 
@@ -389,7 +388,6 @@ namespace DevExpress.XtraEditors
         public ToolTipController ToolTipController { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }
-        public string ToolTipTitle { get; set; }
         public ToolTipIconType ToolTipIconType { get; set; }
         public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
         public BorderStyles BorderStyle { get; set; }
@@ -448,9 +446,13 @@ namespace DevExpress.XtraEditors
             return true;
         }
 
+        /// <summary>While a bound member is shown again, its change is not an edit to write back.</summary>
+        private bool rilettura;
+        protected bool Rilettura { get { return rilettura; } }
+
         protected virtual void OnEditValueChanged()
         {
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            if (!rilettura) EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>True while the control shows a value it was given, so that the inner control's change is no edit.</summary>
@@ -471,8 +473,23 @@ namespace DevExpress.XtraEditors
             else Inner.Enabled = !Properties.ReadOnly;
         }
 
+        /// <summary>Shows again the bound member when its object tells of its change (a BindingSource of one object does not, under Mono).</summary>
+        private void Segui(Binding binding)
+        {
+            if (binding == null) return;
+            object data = binding.DataSource is BindingSource ? ((BindingSource)binding.DataSource).DataSource : binding.DataSource;
+            INotifyPropertyChanged notifica = data as INotifyPropertyChanged;
+            if (notifica == null) return;
+            notifica.PropertyChanged += (s, e) =>
+            {
+                if (binding.Control != this || e.PropertyName != binding.BindingMemberInfo.BindingField || Showing || rilettura) return;
+                rilettura = true;
+                try { binding.ReadValue(); }
+                finally { rilettura = false; }
+            };
+        }
+
         public virtual void SelectAll() { (Inner as TextBoxBase)?.SelectAll(); }
-        public void DoValidate() { }
         public void BeginInit() { }
         public void EndInit() { OnPropertiesChanged(); }
         public new bool Focus() { return Inner.Focus(); }
@@ -487,8 +504,6 @@ namespace DevExpress.XtraEditors
         }
 
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
-        public int SelectionStart { get { return ((TextBox)Inner).SelectionStart; } set { ((TextBox)Inner).SelectionStart = value; } }
-        public int SelectionLength { get { return ((TextBox)Inner).SelectionLength; } set { ((TextBox)Inner).SelectionLength = value; } }
         protected override RepositoryItem CreateProperties() { return new RepositoryItemTextEdit(); }
 
         public override string Text
@@ -617,6 +632,7 @@ namespace DevExpress.XtraEditors
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
+            if (Rilettura) return;
             SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
             SelectedValueChanged?.Invoke(this, EventArgs.Empty);
             SelectedItemChanged?.Invoke(this, EventArgs.Empty);
@@ -629,7 +645,6 @@ namespace DevExpress.XtraEditors
             if (!e.Cancel) Combo.DroppedDown = true;
         }
 
-        public void ClosePopup() { Combo.DroppedDown = false; }
 
         private void FillList()
         {
@@ -685,10 +700,6 @@ namespace DevExpress.XtraEditors
             return i >= 0 ? Properties.ListItems[i] : null;
         }
 
-        public object GetColumnValue(string fieldName)
-        {
-            return RepositoryItemLookUpEdit.Member(GetSelectedDataRow(), fieldName);
-        }
     }
 
     /// <summary>A DateTimePicker; EditValue and DateTime are its date.</summary>
