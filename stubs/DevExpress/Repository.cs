@@ -187,11 +187,14 @@ namespace DevExpress.XtraEditors.Repository
         {
             foreach (object o in rows) yield return o;
         }
+
+        public SearchMode SearchMode { get; set; }
     }
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
         public RepositoryItemDateEdit CalendarTimeProperties { get { return this; } }
+        public DefaultBoolean AllowNullInput { get; set; }
     }
 
     public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit

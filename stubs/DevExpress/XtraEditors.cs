@@ -244,6 +244,7 @@ namespace DevExpress.XtraEditors.Controls
     public enum ButtonPredefines { Glyph, Ellipsis, Combo, DropDown, Close, Delete, OK, Plus, Minus, Redo, Undo, Right, Left, Up, Down, Search, Clear }
 
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter, AutoSearch }
     public enum EditValueChangedFiringMode { Default, Buffered }
     public enum CameraMenuItemVisibility { Auto, Always, Never }
     public enum CheckStyles { Standard, Radio, UserDefined }
@@ -774,6 +775,17 @@ namespace DevExpress.XtraEditors
         protected override Control CreateInner() { return new PictureBox { SizeMode = PictureBoxSizeMode.Zoom }; }
         public Image Image { get { return EditValue as Image; } set { EditValue = value; } }
         protected override void ShowValue(object value) { ((PictureBox)Inner).Image = value as Image; }
+
+        private bool painting;
+
+        /// <summary>A paint within a paint of the same control (a picture of it taken while it paints) raises no Paint again.</summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (painting) return;
+            painting = true;
+            try { base.OnPaint(e); }
+            finally { painting = false; }
+        }
     }
 
     /// <summary>Shows an SVG picture: here a blank box, as no SVG renderer stands in.</summary>

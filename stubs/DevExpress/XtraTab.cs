@@ -47,6 +47,19 @@ namespace DevExpress.XtraTab
 
         public PageAppearance Appearance { get; } = new PageAppearance();
         public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
+
+        private TabControl hiddenFrom;
+
+        /// <summary>A page not visible is taken out of its tab control, and put back at its end when visible again.</summary>
+        public bool PageVisible
+        {
+            get { return hiddenFrom == null; }
+            set
+            {
+                if (!value && hiddenFrom == null && Parent is TabControl tabs) { hiddenFrom = tabs; tabs.TabPages.Remove(this); }
+                else if (value && hiddenFrom != null) { hiddenFrom.TabPages.Add(this); hiddenFrom = null; }
+            }
+        }
     }
 
     /// <summary>A TabControl of XtraTabPages; a disabled page or one refused by SelectedPageChanging is not shown.</summary>
