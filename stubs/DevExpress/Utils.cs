@@ -74,6 +74,8 @@ namespace DevExpress.Utils
             if (own != null && use(own.Options)) return own;
             return fallback != null && use(fallback.Options) ? fallback : null;
         }
+
+        public static Font DefaultFont { get; set; }
     }
 }
 

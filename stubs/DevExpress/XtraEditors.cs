@@ -33,7 +33,13 @@ namespace DevExpress.XtraEditors
         public XtraScrollableControl()
         {
             AutoScroll = true;
+            Appearance.Changed += (s, e) => AppearanceObject.Apply(this, Appearance, null);
         }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public bool AllowTouchScroll { get; set; }
+        public bool AlwaysScrollActiveControlIntoView { get; set; }
+        public bool FireScrollEventOnMouseWheel { get; set; }
     }
 
     public class PanelControl : Panel, ISupportInitialize

@@ -8,7 +8,7 @@ namespace AppLauncher {
         [System.STAThread]
         internal static void Main(
             string[] args) {
-            RuntimeBootstrap.Initialise();
+            EmbeddedAssemblyLoader.Initialise();
 
             System.Windows.Forms.Application.EnableVisualStyles();
             DevExpress.Skins.SkinManager.EnableFormSkins();
