@@ -14,8 +14,8 @@ namespace Solrozo.CEI.Licenses.Status
 namespace Solrozo.CEI.Licenses
 {
     /// <summary>
-    /// The web licence of the program: Start asks the licence server for it. The stand-in server
-    /// always refuses.
+    /// The web licence of the program: Start asks the licence server for it and tells the user
+    /// what it answered. The stand-in server always refuses.
     /// </summary>
     public class LicenseWeb
     {
@@ -35,6 +35,7 @@ namespace Solrozo.CEI.Licenses
         {
             Status = global::Solrozo.CEI.Licenses.Status.LicenseStatus.Rifiutata;
             DescrizioneLicenza = string.Format("{0} {1}: {2}", applicationName, applicationVersion, License.Rifiuto);
+            Solrozo.Base.UI.Utility.WinMsg.MsgError(DescrizioneLicenza);
         }
     }
 }

@@ -12,8 +12,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using Solrozo.Base;
 using Solrozo.Base.RecentFileCode;
-using DevExpress.XtraRichEdit.Import.Doc;
-using O2S.Components.PDFView4NET.PDFProperties;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 using Solrozo.Stampa;
