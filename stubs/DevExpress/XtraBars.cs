@@ -91,8 +91,15 @@ namespace DevExpress.XtraBars
         {
             ToolStripItem t = CreateToolStripItem(link);
             shown.Add(t);
+            t.Disposed += (s, e) => shown.Remove(t);
             Update();
             return t;
+        }
+
+        /// <summary>Takes shown items away from a strip; each stops following its command.</summary>
+        internal static void Clear(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem t in items.Cast<ToolStripItem>().ToList()) t.Dispose();
         }
 
         protected virtual ToolStripItem CreateToolStripItem(BarItemLink link)
@@ -136,18 +143,13 @@ namespace DevExpress.XtraBars
         protected override ToolStripItem CreateToolStripItem(BarItemLink link)
         {
             ToolStripDropDownButton d = new ToolStripDropDownButton();
-            d.DropDownOpening += (s, e) =>
-            {
-                d.DropDownItems.Clear();
-                foreach (LinkPersistInfo info in LinksPersistInfo)
-                    d.DropDownItems.Add(info.Item.Show(new BarItemLink(info.Item, info.BeginGroup)));
-            };
-            d.DropDownItems.Add(new ToolStripSeparator());
+            foreach (LinkPersistInfo info in LinksPersistInfo)
+                d.DropDownItems.Add(info.Item.Show(new BarItemLink(info.Item, info.BeginGroup)));
             return d;
         }
     }
 
-    /// <summary>A drop-down listing the open MDI windows of its form; a click passes the window's caption as the link's.</summary>
+    /// <summary>A drop-down listing the open MDI windows of its form as "number title"; a click passes that caption as the link's.</summary>
     public class BarMdiChildrenListItem : BarItem
     {
         protected override ToolStripItem CreateToolStripItem(BarItemLink link)
@@ -157,10 +159,12 @@ namespace DevExpress.XtraBars
             {
                 d.DropDownItems.Clear();
                 Form form = d.Owner?.FindForm();
-                foreach (Form child in form?.MdiChildren ?? new Form[0])
+                Form[] children = form?.MdiChildren ?? new Form[0];
+                for (int i = 0; i < children.Length; i++)
                 {
-                    BarItemLink childLink = new BarItemLink(this, false) { Caption = child.Text };
-                    d.DropDownItems.Add(child.Text, null, (s2, e2) => OnClick(childLink));
+                    Form child = children[i];
+                    BarItemLink childLink = new BarItemLink(this, false) { Caption = (i + 1) + " " + child.Text };
+                    d.DropDownItems.Add(childLink.Caption, null, (s2, e2) => OnClick(childLink));
                 }
             };
             d.DropDownItems.Add(new ToolStripSeparator());
@@ -362,7 +366,7 @@ namespace DevExpress.XtraBars.Ribbon
 
         private void Build()
         {
-            pageStrip.Items.Clear();
+            BarItem.Clear(pageStrip.Items);
             pageStrip.Items.Add("File", null, (s, e) => ShowApplicationButtonContentControl());
             foreach (BarItemLink link in QuickToolbarItemLinks) pageStrip.Items.Add(link.Item.Show(link));
             pageStrip.Items.Add(new ToolStripSeparator());
@@ -373,7 +377,7 @@ namespace DevExpress.XtraBars.Ribbon
                 tab.Click += (s, e) => SelectedPage = p;
                 pageStrip.Items.Add(tab);
             }
-            itemStrip.Items.Clear();
+            BarItem.Clear(itemStrip.Items);
             if (SelectedPage == null) return;
             foreach (RibbonPageGroup group in SelectedPage.Groups)
             {
