@@ -9,7 +9,11 @@ namespace DevExpress.LookAndFeel
     {
         public string SkinName { get; set; }
         public bool UseDefaultLookAndFeel { get; set; } = true;
+        public LookAndFeelStyle Style { get; set; }
+        public bool UseWindowsXPTheme { get; set; }
     }
+
+    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, WindowsXP, Skin }
 
     /// <summary>The look and feel that every control of the program takes by default.</summary>
     public class DefaultLookAndFeel : Component

@@ -570,8 +570,6 @@ namespace DevExpress.XtraBars.Ribbon.Internal
 
 namespace DevExpress.Utils
 {
-    public enum ToolTipType { Default, Standard, SuperTip, Flyout }
-
     /// <summary>Tooltips of a form: plain properties.</summary>
     public class DefaultToolTipController : Component
     {
@@ -587,26 +585,48 @@ namespace DevExpress.Utils
             public ToolTipType ToolTipType { get; set; }
         }
     }
+}
 
-    /// <summary>SVG images by key; the stand-in keeps their bytes and draws none.</summary>
-    public class SvgImageCollection : Component, ISupportInitialize
+namespace DevExpress.XtraBars
+{
+    /// <summary>Holds the bar items of a form; its dock controls are empty strips.</summary>
+    public class BarManager : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
     {
-        private readonly List<KeyValuePair<string, byte[]>> images = new List<KeyValuePair<string, byte[]>>();
-
-        public SvgImageCollection() { }
-        public SvgImageCollection(IContainer container) { container?.Add(this); }
-
-        public Size ImageSize { get; set; }
-        public int Count => images.Count;
-        public byte[] this[int index] => images[index].Value;
-        public byte[] this[string key] => images.FirstOrDefault(i => i.Key == key).Value;
-
-        public void Add(string key, byte[] svg)
-        {
-            images.Add(new KeyValuePair<string, byte[]>(key, svg));
-        }
-
+        public BarManager() { }
+        public BarManager(System.ComponentModel.IContainer container) { container.Add(this); }
+        public Control Form { get; set; }
+        public int MaxItemId { get; set; }
+        public System.Collections.Generic.List<BarItem> Items { get; } = new System.Collections.Generic.List<BarItem>();
+        public System.Collections.Generic.List<BarDockControl> DockControls { get; } = new System.Collections.Generic.List<BarDockControl>();
         public void BeginInit() { }
         public void EndInit() { }
+    }
+
+    public class BarDockControl : Control
+    {
+        public BarManager Manager { get; set; }
+    }
+
+    /// <summary>A ContextMenuStrip of its links' items.</summary>
+    public class PopupMenu : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
+    {
+        public PopupMenu() { }
+        public PopupMenu(System.ComponentModel.IContainer container) { container.Add(this); }
+        public string Name { get; set; }
+        public BarManager Manager { get; set; }
+        public System.Collections.Generic.List<LinkPersistInfo> LinksPersistInfo { get; } = new System.Collections.Generic.List<LinkPersistInfo>();
+        public void BeginInit() { }
+        public void EndInit() { }
+
+        public void ShowPopup(System.Drawing.Point screenPoint)
+        {
+            ContextMenuStrip menu = new ContextMenuStrip();
+            foreach (LinkPersistInfo link in LinksPersistInfo)
+            {
+                BarItem item = link.Item;
+                menu.Items.Add(item.Caption, item.ImageOptions.Image, (s, e) => item.PerformClick()).Enabled = item.Enabled;
+            }
+            menu.Show(screenPoint);
+        }
     }
 }

@@ -10,9 +10,10 @@ using Applicazione.Sostanza.UserControls;
 using Applicazione.Sostanze.Common;
 using Applicazione.Biz;
 using Applicazione.Forms;
-using Applicazione.Helpers;
 using Applicazione.UserControls;
 using System.Drawing;
+using Applicazione.Helpers;
+using Applicazione.Language.Common;
 
 namespace Applicazione.Sostanze.UserControls
 {
@@ -142,11 +143,11 @@ namespace Applicazione.Sostanze.UserControls
                 this.Sostanza = obj as SostanzaArchivio;
                 // Substances whose origin is the Programma or Catalogo archive are shown
                 // read-only. Only other origins can be edited.
-                this.isReadOnly = ((int)this.Sostanza.ArchivioOrigine == (int)Const.TipoArchivio.Programma) ||
-                    (int)this.Sostanza.ArchivioOrigine == (int)Const.TipoArchivio.Catalogo;
+                this.isReadOnly = ((int)this.Sostanza.ArchivioOrigine == (int)ArchivioManager.ArchivioOrigine.PROGRAMMA) ||
+                    (int)this.Sostanza.ArchivioOrigine == (int)ArchivioManager.ArchivioOrigine.DOCUMENTO;
                 // The free-text name box is shown only for the Diverso origin. For the other
                 // origins the name comes from the leSostanze lookup.
-                txtNome.Visible = (int)this.Sostanza.ArchivioOrigine == (int)Const.TipoArchivio.Diverso;
+                txtNome.Visible = (int)this.Sostanza.ArchivioOrigine == (int)ArchivioManager.ArchivioOrigine.UTENTE;
                 this.Sostanza = obj as SostanzaArchivio;
                 // The handler is attached before LoadData runs. Any PropertyChanged raised while
                 // loading therefore reaches Sostanza_PropertyChanged and marks the data as
@@ -280,15 +281,15 @@ public override void LoadData()
 
             txtCas.DataBindings.Clear();
             txtCas.DataBindings.Add("Text", bindingSource,
-             "Cas", true, DataSourceUpdateMode.OnPropertyChanged);
+             "NumeroCas", true, DataSourceUpdateMode.OnPropertyChanged);
 
             txtComposizione.DataBindings.Clear();
             Binding bind3 = txtComposizione.DataBindings.Add("Text", bindingSource,
-             "Composizione", true, DataSourceUpdateMode.OnPropertyChanged);
+             "Formula", true, DataSourceUpdateMode.OnPropertyChanged);
 
             seTi.DataBindings.Clear();
             seTi.DataBindings.Add("EditValue", bindingSource,
-             "Ti", true, DataSourceUpdateMode.OnPropertyChanged);
+             "TempInfiammabilita", true, DataSourceUpdateMode.OnPropertyChanged);
 
             seDensita.DataBindings.Clear();
             Binding bind4 = seDensita.DataBindings.Add("EditValue", bindingSource, "DensitaRelativa", true,
@@ -326,20 +327,20 @@ public override void LoadData()
             Binding bind12 = seLeL.DataBindings.Add("EditValue", bindingSource, "LeLv", true, DataSourceUpdateMode.OnPropertyChanged);
 
             seUel.DataBindings.Clear();
-            seUel.DataBindings.Add("Text", bindingSource, "UeLv", true, DataSourceUpdateMode.OnPropertyChanged);
+            seUel.DataBindings.Add("Text", bindingSource, "UelPercentuale", true, DataSourceUpdateMode.OnPropertyChanged);
 
             seTempoEbollizione.DataBindings.Clear();
-            seTempoEbollizione.DataBindings.Add("EditValue", bindingSource, "TempoEbollizione", true, DataSourceUpdateMode.OnPropertyChanged);
+            seTempoEbollizione.DataBindings.Add("EditValue", bindingSource, "TempEbollizione", true, DataSourceUpdateMode.OnPropertyChanged);
 
             seTensioneVapore.DataBindings.Clear();
             seTensioneVapore.DataBindings.Add("EditValue", bindingSource, "TensioneDiVapore", true, DataSourceUpdateMode.OnPropertyChanged);
 
             txtGruppo.DataBindings.Clear();
-            Binding bind18 = txtGruppo.DataBindings.Add("Text", bindingSource, "Gruppo", true, DataSourceUpdateMode.OnPropertyChanged);
+            Binding bind18 = txtGruppo.DataBindings.Add("Text", bindingSource, "GruppoGas", true, DataSourceUpdateMode.OnPropertyChanged);
 
 
             txtClasse.DataBindings.Clear();
-            txtClasse.DataBindings.Add("Text", bindingSource, "Classe", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtClasse.DataBindings.Add("Text", bindingSource, "ClasseTemperatura", true, DataSourceUpdateMode.OnPropertyChanged);
 
         }
 
