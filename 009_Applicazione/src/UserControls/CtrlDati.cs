@@ -156,12 +156,13 @@ namespace Applicazione.UserControls
         }
 
         /// <summary>
-        /// The document is closed only after a successful save. If validation fails or
-        /// SaveBeforeClose returns false, it stays open and false is returned.
+        /// The document is closed at once when SaveBeforeClose finds nothing to save, else only
+        /// after a successful save. If validation or the save fails, it stays open and false is
+        /// returned.
         /// </summary>
         public bool Closedown()
         {
-            bool ret = false;
+            bool ret = true;
             bool focus = treeList.Focus();
             if (this.ValidateAndCommit())
             {
