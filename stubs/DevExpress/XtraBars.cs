@@ -18,6 +18,8 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
+        public ItemClickEventArgs(BarItem item) : this(item, null) { }
+
         public ItemClickEventArgs(BarItem item, BarItemLink link)
         {
             Item = item;
