@@ -1,3 +1,4 @@
+using Applicazione.MainMenu;
 
 namespace Applicazione
 {

@@ -1,13 +1,17 @@
 namespace Applicazione {
     /// <summary>
-    ///   Classe di risorse fortemente tipizzata per la ricerca di stringhe localizzate e immagini.
+    ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class ResIcone {
+    internal sealed class ResIcone {
+
         private static global::System.Resources.ResourceManager resourceMan;
+
         private static global::System.Globalization.CultureInfo resourceCulture;
+
+        internal ResIcone() {
+        }
 
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
@@ -23,14 +27,8 @@ namespace Applicazione {
             set { resourceCulture = value; }
         }
 
-        /// <summary>
-        ///   Cerca una risorsa localizzata di tipo System.Drawing.Icon.
-        /// </summary>
-        internal static global::System.Drawing.Icon Applicazione {
-            get {
-                object obj = ResourceManager.GetObject("Applicazione", resourceCulture);
-                return ((global::System.Drawing.Icon)(obj));
-            }
+        internal static System.Drawing.Icon Applicazione {
+            get { return (System.Drawing.Icon)ResourceManager.GetObject("Applicazione", resourceCulture); }
         }
     }
 }

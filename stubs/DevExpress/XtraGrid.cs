@@ -17,8 +17,6 @@ namespace DevExpress.XtraGrid
 {
     public class GridControl : DataGridView
     {
-        /// <summary>The record navigator under the grid; not shown.</summary>
-        public Control EmbeddedNavigator { get; } = new Control();
         private BaseView mainView;
 
         public GridControl()
@@ -419,9 +417,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             return new ViewInfo.GridHitInfo(hit.Type == DataGridViewHitTestType.Cell, hit.RowIndex);
         }
 
-        public bool Focus()
+        public void Focus()
         {
-            return grid.Focus();
+            grid.Focus();
         }
     }
 }

@@ -8,7 +8,7 @@ namespace AppLauncher {
         [System.STAThread]
         internal static void Main(
             string[] args) {
-            EmbeddedAssemblyLoader.Initialise();
+            RuntimeBootstrap.Initialise();
 
             System.Windows.Forms.Application.EnableVisualStyles();
             DevExpress.Skins.SkinManager.EnableFormSkins();
@@ -46,19 +46,17 @@ namespace AppLauncher {
                 using (var runtimeInstance = Applicazione.Utility.FileUtility.RunningInstance()) {
                     if (runtimeInstance != null) {
                         using (var channelFinestra = new Solrozo.Base.UI.Common.CopyData()) {
-                            // The running FrmMain listens on "ExistingAppCall" for "Focus" and on
-                            // "SolrozoCall" for the paths of the files to open.
-                            channelFinestra.Channels.Add("ExistingAppCall");
-                            int value = channelFinestra.Channels["ExistingAppCall"].Send("Focus");
+                            channelFinestra.Channels.Add("CanaleFinestra");
+                            int value = channelFinestra.Channels["CanaleFinestra"].Send("MAXIMIZE");
 
                             // ora invio la stringa con il path del file (oppure i files)
                             if (args != null && args.Length > 0) {
-                                channelFinestra.Channels.Add("SolrozoCall");
 
                                 for (int h = 0; h < args.Length; h++) {
 
                                     if (System.IO.File.Exists(args[h])) {
-                                        int result = channelFinestra.Channels["SolrozoCall"]
+                                        channelFinestra.Channels.Add("CanaleDati");
+                                        int result = channelFinestra.Channels["CanaleDati"]
                                             .Send(Applicazione.Utility.FileUtility
                                             .ConvertToLongPathName(args[h]));
                                     }

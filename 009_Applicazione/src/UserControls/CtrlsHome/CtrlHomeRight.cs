@@ -10,6 +10,7 @@ using System.IO;
 
 using Applicazione.Global;
 using Applicazione.Utility;
+using Applicazione.UserControls.CtrlsBase;
 
 namespace Applicazione.UserControls.CtrlsHome
 {
