@@ -1,4 +1,3 @@
-using Applicazione.MainMenu;
 
 namespace Applicazione
 {

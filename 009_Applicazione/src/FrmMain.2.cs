@@ -106,7 +106,7 @@ namespace Applicazione {
             FrmDoc doc = this.ActiveMdiChild as FrmDoc;
 			if (doc != null) {
 				this.Cursor = Cursors.WaitCursor;
-				bool salvato = doc.Salva();
+				bool salvato = doc.Salva(false);
 				this.Cursor = Cursors.Default;
 			}
 		}
@@ -118,6 +118,14 @@ namespace Applicazione {
 				bool salvato = doc.SalvaConNome();
 				this.Cursor = Cursors.Default;
 			}
+		}
+
+		/// <summary>
+		/// A new document is the program's template, loaded as new so that its first save asks
+		/// for a name.
+		/// </summary>
+		private void NuovoDocumento() {
+			LoadDocumento(Global.PathManager.FilePathNuovoDocumento, true, false);
 		}
 
 		private void Esci() {
@@ -278,7 +286,8 @@ namespace Applicazione {
 				return;
 			}
 			if (e.Item == tabInfoSistema) {
-				ctrlHardwareInfo.LoadData(Global.Core.ApplicationInfo.ApplicationName, Global.Core.ApplicationInfo.ApplicationFullVersion);
+				ctrlHardwareInfo.SetData(Global.Core.ApplicationInfo.ApplicationName, Global.Core.ApplicationInfo.ApplicationFullVersion, System.Globalization.CultureInfo.CurrentUICulture.Name);
+				ctrlHardwareInfo.LoadData();
 				SpostaHomeRight(pnlInfoSistemaHomeRight);
 				return;
 			}

@@ -1,8 +1,5 @@
 using Solrozo.Base.UI.Biz;
-using Solrozo.Base.UI.ClassiBase;
-using Solrozo.Base.UI.Fluent;
 using Solrozo.Base.UI.Utility;
-using Solrozo.Biz.Tools;
 using Solrozo.CEI.Forms;
 using Solrozo.ControlStyles;
 using Solrozo.Stampa;
@@ -11,27 +8,20 @@ using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Common.Enums;
 using Applicazione.Global;
-using Applicazione.Globals;
-using Applicazione.Globals.PictureManager;
 using Applicazione.Helpers;
 using Applicazione.Language;
 using Applicazione.Resources;
-using Applicazione.Scripting.ScriptEditor;
 using Applicazione.Sostanze;
 using Applicazione.Sostanze.Common;
 using Applicazione.Sostanze.UserControls;
-using Applicazione.TabelleDiRiferimento.Ventilatori;
 using Applicazione.UserControls;
 using Applicazione.UserControls.CtrlEmissioni;
-using Applicazione.UserControls.CtrlSalvaBayesiano;
-using DevExpress.Office.Model;
 using DevExpress.XtraBars;
-using DevExpress.XtraPrinting;
-using O2S.Components.PDFView4NET.PDFSharp.Drawing;
 using System;
 using System.Runtime.CompilerServices;
 using System.Security.Permissions;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace Applicazione
@@ -187,6 +177,16 @@ namespace Applicazione
         private async void btnSpostaLicenza_Click(object sender, EventArgs e)
         {
             await ShowSolCloudApplicationAsync();
+        }
+
+        /// <summary>
+        /// Moving the licence goes through the licence server, which refuses; the user is told
+        /// what it answered.
+        /// </summary>
+        private Task ShowSolCloudApplicationAsync()
+        {
+            WinMsg.MsgAlert(Global.Core.LicenseWeb.DescrizioneLicenza);
+            return Task.CompletedTask;
         }
 
         private void bsAccount_ItemClick(object sender, ItemClickEventArgs e)

@@ -59,7 +59,7 @@ namespace Applicazione
             this.ctrlHomeRight = new Applicazione.UserControls.CtrlsHome.CtrlHomeRight();
             this.bsInfoSistema = new DevExpress.XtraBars.Ribbon.BackstageViewClientControl();
             this.pnlInfoSistema = new DevExpress.XtraEditors.PanelControl();
-            this.ctrlHardwareInfo = new Applicazione.HwInfo.CtrlHardwareInfo();
+            this.ctrlHardwareInfo = new Solrozo.Base.UI.HwInfo.CtrlHardwareInfo();
             this.lblInfoSistema = new DevExpress.XtraEditors.LabelControl();
             this.pnlInfoSistemaHomeRight = new DevExpress.XtraEditors.PanelControl();
             this.bsOpzioni = new DevExpress.XtraBars.Ribbon.BackstageViewClientControl();

@@ -6,66 +6,30 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 
-using Solrozo.Front.UI.Accounts;
 using Solrozo.ControlStyles;
 using Solrozo.Base;
 using Solrozo.Base.UI.Common;
-using Solrozo.Base.UI.Editors.PanelControlCode;
-using Solrozo.Base.UI.Editors.PictureEditCode;
-using Solrozo.Base.UI.Stampa.Code;
 using Solrozo.CEI;
-using Solrozo.CEI.SchemaImpianto.Core;
 using Solrozo.CEI.UserControls;
 
-using Solrozo.TEControl.DataGrid;
 
-using Solrozo.UI.Windows;
 
-using Solrozo.WinSystemUtility;
 
-using Applicazione.Dati;
-using Applicazione.DocMng;
-using Applicazione.Draw;
-using Applicazione.Files;
 using Applicazione.Global;
-using Applicazione.Global.Code;
 using static Applicazione.Global.Core;
-using Applicazione.HwInfo;
 using Applicazione.Language;
-using Applicazione.Logic;
-using Applicazione.Stampa;
-using Applicazione.Stampa.Tipi;
 using Applicazione.UserControls;
 using Applicazione.UserControls.CtrlsHome;
-using Applicazione.UserControls.HelperOpenDocument;
 using Applicazione.Utility;
-using Applicazione.Windows;
 
-using DevExpress.Accessibility;
-using DevExpress.Printing;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraRichEdit;
 
 using SkinCEI;
-using Applicazione.Core;
-using DevExpress.Charts.Printing;
 using Applicazione.Resources;
-using Solrozo.Base.UI.Common.Splash;
-using Applicazione.UserControls.PannelliStandard;
-using Solrozo.Base.UI.Global;
 using Solrozo.Stampa;
-using DevExpress.Data.Async;
-using Solrozo.Base.UI.Stampa.Editors.BarControlCode;
-using Applicazione.Reports;
-using Applicazione.Migrazione;
-using Solrozo.CEI.Schemadt.Core;
-using Applicazione.Global.Depositi;
-using Solrozo.Base.UI.Common.Licenze.CEIWebLogon;
-using Applicazione.UserControls.CtrlsBase;
 
 namespace Applicazione {
   public partial class FrmMain : DevExpress.XtraBars.Ribbon.RibbonForm {
@@ -127,7 +91,7 @@ namespace Applicazione {
     private BackstageViewTabItem tabInfoSistema;
     private PanelControl pnlInfoSistema;
     protected LabelControl lblInfoSistema;
-    private Applicazione.HwInfo.CtrlHardwareInfo ctrlHardwareInfo;
+    private Solrozo.Base.UI.HwInfo.CtrlHardwareInfo ctrlHardwareInfo;
     private Applicazione.UserControls.CtrlsHome.CtrlHomeApri ctrlHomeApri;
     private RibbonPage rpFinestra;
     private RibbonPageGroup rpgFinestra;
@@ -202,6 +166,11 @@ namespace Applicazione {
     private BarSubItem btnMenuSorgenti;
     private BarButtonItem btnDuplicaAmbiente;
     private BarButtonItem btnEliminaSO;
+    // The backstage view's title strip and its two left columns: a double click on the strip,
+    // right of the columns, maximizes the window.
+    private System.Windows.Forms.Panel abBottomPanel1 = new System.Windows.Forms.Panel { Height = 40 };
+    private System.Windows.Forms.TableLayoutPanel tableLayoutPanel4 = new System.Windows.Forms.TableLayoutPanel { Width = 0 };
+    private System.Windows.Forms.TableLayoutPanel tableLayoutPanel6 = new System.Windows.Forms.TableLayoutPanel { Width = 180 };
 
     #endregion // Controlli
 
@@ -230,8 +199,8 @@ namespace Applicazione {
       // No MDI child exists yet at this point, so EnableToolbar leaves every document-related
       // button disabled.
       ImpostaToolbar();
-      this.Text = ApplicationInfo.ApplicationFormTitle;
-      lblApplicationName.Text = ApplicationInfo.ApplicationNameForLabel;
+      this.Text = Global.Core.ApplicationInfo.ApplicationFormTitle;
+      lblApplicationName.Text = Global.Core.ApplicationInfo.ApplicationNameForLabel;
 
       // Licenze
       tabLicenza.Visible = Global.Core.ApplicationOptions.DebugModeVisible;
@@ -248,7 +217,7 @@ namespace Applicazione {
 
       // Lista di files passati dalla linea di comando
       this.filesToOpen = files; // @04/05/2024
-      this.openFileDialog.Filter = ApplicationInfo.FileTypeFilterString;
+      this.openFileDialog.Filter = Global.Core.ApplicationInfo.FileTypeFilterString;
 
       localCopyData = new CopyData();
       // Reading Handle creates the window handle now, so CopyData can receive messages from
@@ -276,11 +245,11 @@ namespace Applicazione {
       ctrlHomeApri.LoadData();
 
       // Salvataggio
-      if (ApplicationOptions.AvvisoSalvataggioAttivo) {
+      if (Global.Core.ApplicationOptions.AvvisoSalvataggioAttivo) {
         // The option is in minutes and Interval is in milliseconds, so 5 minutes gives 5 * 60 *
         // 1000 = 300000. A value of zero or less makes Interval throw ArgumentOutOfRangeException,
         // and above 35791 minutes the int product overflows.
-        timerSalvataggio.Interval = ApplicationOptions.AvvisoSalvataggioIntervallo * 60 * 1000;
+        timerSalvataggio.Interval = Global.Core.ApplicationOptions.AvvisoSalvataggioIntervallo * 60 * 1000;
         timerSalvataggio.Enabled = true;
       }
 
@@ -356,7 +325,7 @@ namespace Applicazione {
     private void copyData_DataReceived(object sender, Solrozo.Base.UI.Common.DataReceivedEventArgs e) {
       // Messages from another copy are dropped unless the web licence status is Ok, so nothing is
       // opened or focused without it.
-      if (Global.Core.LicenseWeb.Status != Solrozo.CEI.Licenze.LicenseStatusEnum.Ok) return;
+      if (Global.Core.LicenseWeb.Status != Solrozo.CEI.Licenses.Status.LicenseStatus.Valid) return;
 
       if (e.ChannelName.Equals("SolrozoCall")) {
         // On this channel e.Data must be a string path, as any other type throws

@@ -1,17 +1,13 @@
 namespace Applicazione {
     /// <summary>
-    ///   A strongly-typed resource class, for looking up localized strings, etc.
+    ///   Classe di risorse fortemente tipizzata per la ricerca di stringhe localizzate e immagini.
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal sealed class ResIcone {
-
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class ResIcone {
         private static global::System.Resources.ResourceManager resourceMan;
-
         private static global::System.Globalization.CultureInfo resourceCulture;
-
-        internal ResIcone() {
-        }
 
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
@@ -27,8 +23,14 @@ namespace Applicazione {
             set { resourceCulture = value; }
         }
 
-        internal static System.Drawing.Icon Applicazione {
-            get { return (System.Drawing.Icon)ResourceManager.GetObject("Applicazione", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Icon.
+        /// </summary>
+        internal static global::System.Drawing.Icon Applicazione {
+            get {
+                object obj = ResourceManager.GetObject("Applicazione", resourceCulture);
+                return ((global::System.Drawing.Icon)(obj));
+            }
         }
     }
 }

@@ -1,17 +1,13 @@
 namespace Applicazione {
     /// <summary>
-    ///   A strongly-typed resource class, for looking up localized strings, etc.
+    ///   Classe di risorse fortemente tipizzata per la ricerca di stringhe localizzate e immagini.
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal sealed class ResMainMenu {
-
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class ResMainMenu {
         private static global::System.Resources.ResourceManager resourceMan;
-
         private static global::System.Globalization.CultureInfo resourceCulture;
-
-        internal ResMainMenu() {
-        }
 
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
@@ -27,8 +23,114 @@ namespace Applicazione {
             set { resourceCulture = value; }
         }
 
-        internal static System.Drawing.Bitmap Salva {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Salva", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap Affianca_Oriz {
+            get {
+                object obj = ResourceManager.GetObject("Affianca_Oriz", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap Affianca_Vert {
+            get {
+                object obj = ResourceManager.GetObject("Affianca_Vert", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap Apri {
+            get {
+                object obj = ResourceManager.GetObject("Apri", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap ArchivioSPD {
+            get {
+                object obj = ResourceManager.GetObject("ArchivioSPD", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap CambiaFinestra {
+            get {
+                object obj = ResourceManager.GetObject("CambiaFinestra", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap Minimizza {
+            get {
+                object obj = ResourceManager.GetObject("Minimizza", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap Nuovo {
+            get {
+                object obj = ResourceManager.GetObject("Nuovo", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap Salva {
+            get {
+                object obj = ResourceManager.GetObject("Salva", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap SalvaConNome {
+            get {
+                object obj = ResourceManager.GetObject("SalvaConNome", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap Sovrapponi {
+            get {
+                object obj = ResourceManager.GetObject("Sovrapponi", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap Undo {
+            get {
+                object obj = ResourceManager.GetObject("Undo", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
     }
 }

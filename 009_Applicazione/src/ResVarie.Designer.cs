@@ -1,17 +1,13 @@
 namespace Applicazione {
     /// <summary>
-    ///   A strongly-typed resource class, for looking up localized strings, etc.
+    ///   Classe di risorse fortemente tipizzata per la ricerca di stringhe localizzate e immagini.
     /// </summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal sealed class ResVarie {
-
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class ResVarie {
         private static global::System.Resources.ResourceManager resourceMan;
-
         private static global::System.Globalization.CultureInfo resourceCulture;
-
-        internal ResVarie() {
-        }
 
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
@@ -27,92 +23,224 @@ namespace Applicazione {
             set { resourceCulture = value; }
         }
 
-        internal static System.Drawing.Bitmap Add {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Add", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap Add {
+            get {
+                object obj = ResourceManager.GetObject("Add", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap Calcolodz {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Calcolodz", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap Calcolodz {
+            get {
+                object obj = ResourceManager.GetObject("Calcolodz", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap Del {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Del", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap Del {
+            get {
+                object obj = ResourceManager.GetObject("Del", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap DettagliDescrittivi {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("DettagliDescrittivi", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap DettagliDescrittivi {
+            get {
+                object obj = ResourceManager.GetObject("DettagliDescrittivi", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap DuplicaNodo {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("DuplicaNodo", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap DuplicaNodo {
+            get {
+                object obj = ResourceManager.GetObject("DuplicaNodo", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap EffettoAperture {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("EffettoAperture", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap EffettoAperture {
+            get {
+                object obj = ResourceManager.GetObject("EffettoAperture", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap GraficiLinea {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("GraficiLinea", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap GraficiLinea {
+            get {
+                object obj = ResourceManager.GetObject("GraficiLinea", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap GraficoDiluizione {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("GraficoDiluizione", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap GraficoDiluizione {
+            get {
+                object obj = ResourceManager.GetObject("GraficoDiluizione", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap GraphDiluizione {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("GraphDiluizione", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap GraphDiluizione {
+            get {
+                object obj = ResourceManager.GetObject("GraphDiluizione", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap GraphDiluizioneUW {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("GraphDiluizioneUW", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap GraphDiluizioneUW {
+            get {
+                object obj = ResourceManager.GetObject("GraphDiluizioneUW", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap Help {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Help", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap Help {
+            get {
+                object obj = ResourceManager.GetObject("Help", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap HelpSezione {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("HelpSezione", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap HelpSezione {
+            get {
+                object obj = ResourceManager.GetObject("HelpSezione", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap NonSelezionato {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("NonSelezionato", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap NonSelezionato {
+            get {
+                object obj = ResourceManager.GetObject("NonSelezionato", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap NotaCalcoloQc {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("NotaCalcoloQc", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap NotaCalcoloQc {
+            get {
+                object obj = ResourceManager.GetObject("NotaCalcoloQc", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap Selezionato {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Selezionato", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap Selezionato {
+            get {
+                object obj = ResourceManager.GetObject("Selezionato", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap TabB1 {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("TabB1", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap TabB1 {
+            get {
+                object obj = ResourceManager.GetObject("TabB1", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap TabelC1 {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("TabelC1", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap TabelC1 {
+            get {
+                object obj = ResourceManager.GetObject("TabelC1", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap TabellaCEI3135 {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("TabellaCEI3135", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap TabellaCEI3135 {
+            get {
+                object obj = ResourceManager.GetObject("TabellaCEI3135", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap TabellaComparativa {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("TabellaComparativa", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap TabellaComparativa {
+            get {
+                object obj = ResourceManager.GetObject("TabellaComparativa", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap User {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("User", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap User {
+            get {
+                object obj = ResourceManager.GetObject("User", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap VisualizzaDettagli {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("VisualizzaDettagli", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap VisualizzaDettagli {
+            get {
+                object obj = ResourceManager.GetObject("VisualizzaDettagli", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
 
-        internal static System.Drawing.Bitmap Warning {
-            get { return (System.Drawing.Bitmap)ResourceManager.GetObject("Warning", resourceCulture); }
+        /// <summary>
+        ///   Cerca una risorsa localizzata di tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap Warning {
+            get {
+                object obj = ResourceManager.GetObject("Warning", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
         }
     }
 }

@@ -221,6 +221,8 @@ namespace DevExpress.XtraEditors.Repository
         public DefaultBoolean AllowHtmlDraw { get; set; }
         public XtraRichEdit.DocumentFormat DocumentFormat { get; set; }
         public bool ShowCaretInReadOnly { get; set; }
+        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
     }
 }
 

@@ -74,6 +74,8 @@ namespace DevExpress.Utils
             if (own != null && use(own.Options)) return own;
             return fallback != null && use(fallback.Options) ? fallback : null;
         }
+
+        public static Font DefaultFont { get; set; }
     }
 
     public enum FormatType { None, Numeric, DateTime, Custom }
@@ -164,6 +166,7 @@ namespace DevExpress.Utils
         public Svg.SvgImage this[int index] { get { return images[index]; } }
         public Svg.SvgImage this[string name] { get { int i = names.IndexOf(name); return i >= 0 ? images[i] : null; } }
         public int Count { get { return images.Count; } }
+        public Size ImageSize { get; set; }
 
         /// <summary>Adds an image by name; the index of each image is the order it was added in.</summary>
         public void Add(string name, object image)

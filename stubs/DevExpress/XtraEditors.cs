@@ -38,7 +38,12 @@ namespace DevExpress.XtraEditors
         public XtraScrollableControl()
         {
             AutoScroll = true;
+            Appearance.Changed += (s, e) => AppearanceObject.Apply(this, Appearance, null);
         }
+
+        public bool AllowTouchScroll { get; set; }
+        public bool AlwaysScrollActiveControlIntoView { get; set; }
+        public bool FireScrollEventOnMouseWheel { get; set; }
     }
 
     public class PanelControl : Panel, ISupportInitialize
@@ -201,6 +206,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A push-like CheckBox; buttons of one GroupIndex in the same parent check one at a time.</summary>
     public class CheckButton : CheckBox
     {
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public CheckButton()
         {
             base.Appearance = System.Windows.Forms.Appearance.Button;
@@ -275,6 +281,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButtonImageOptions
     {
+        public DevExpress.Utils.DefaultBoolean AllowGlyphSkinning { get; set; }
         public Image Image { get; set; }
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
     }

@@ -17,6 +17,8 @@ namespace DevExpress.XtraGrid
 {
     public class GridControl : DataGridView
     {
+        /// <summary>The record navigator under the grid; not shown.</summary>
+        public Control EmbeddedNavigator { get; } = new Control();
         private BaseView mainView;
 
         public GridControl()
@@ -417,9 +419,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             return new ViewInfo.GridHitInfo(hit.Type == DataGridViewHitTestType.Cell, hit.RowIndex);
         }
 
-        public void Focus()
+        public bool Focus()
         {
-            grid.Focus();
+            return grid.Focus();
         }
     }
 }

@@ -16,6 +16,9 @@ namespace Solrozo.Tests.SolrozoControlStyles
             StyleController lineBefore = PanelControlExDefaultStyle.GlobalPanelLineStyleController;
             try
             {
+                // The styles as StyleConfig gives them now (a program may have set its own).
+                PanelControlExDefaultStyle.GlobalTitleStyleController = new StylePanelTitle();
+                PanelControlExDefaultStyle.GlobalPanelLineStyleController = new StylePanelLine();
                 using (var panel = new PanelControlEx { Title = "Ventilazione" })
                 using (var own = new PanelControlEx { UseDefaultStyle = false, TitleStyleController = new StyleLabelNotice() })
                 {

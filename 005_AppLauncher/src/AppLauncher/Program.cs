@@ -8,7 +8,7 @@ namespace AppLauncher {
         [System.STAThread]
         internal static void Main(
             string[] args) {
-            RuntimeBootstrap.Initialise();
+            EmbeddedAssemblyLoader.Initialise();
 
             System.Windows.Forms.Application.EnableVisualStyles();
             DevExpress.Skins.SkinManager.EnableFormSkins();
@@ -46,17 +46,19 @@ namespace AppLauncher {
                 using (var runtimeInstance = Applicazione.Utility.FileUtility.RunningInstance()) {
                     if (runtimeInstance != null) {
                         using (var channelFinestra = new Solrozo.Base.UI.Common.CopyData()) {
-                            channelFinestra.Channels.Add("CanaleFinestra");
-                            int value = channelFinestra.Channels["CanaleFinestra"].Send("MAXIMIZE");
+                            // The running FrmMain listens on "ExistingAppCall" for "Focus" and on
+                            // "SolrozoCall" for the paths of the files to open.
+                            channelFinestra.Channels.Add("ExistingAppCall");
+                            int value = channelFinestra.Channels["ExistingAppCall"].Send("Focus");
 
                             // ora invio la stringa con il path del file (oppure i files)
                             if (args != null && args.Length > 0) {
+                                channelFinestra.Channels.Add("SolrozoCall");
 
                                 for (int h = 0; h < args.Length; h++) {
 
                                     if (System.IO.File.Exists(args[h])) {
-                                        channelFinestra.Channels.Add("CanaleDati");
-                                        int result = channelFinestra.Channels["CanaleDati"]
+                                        int result = channelFinestra.Channels["SolrozoCall"]
                                             .Send(Applicazione.Utility.FileUtility
                                             .ConvertToLongPathName(args[h]));
                                     }

@@ -156,12 +156,13 @@ namespace Applicazione.UserControls
         }
 
         /// <summary>
-        /// The document is closed only after a successful save. If validation fails or
-        /// SaveBeforeClose returns false, it stays open and false is returned.
+        /// The document is closed at once when SaveBeforeClose finds nothing to save, else only
+        /// after a successful save. If validation or the save fails, it stays open and false is
+        /// returned.
         /// </summary>
         public bool Closedown()
         {
-            bool ret = false;
+            bool ret = true;
             bool focus = treeList.Focus();
             if (this.ValidateAndCommit())
             {
@@ -691,6 +692,8 @@ namespace Applicazione.UserControls
                 Ambiente ambiente = new Ambiente();
 
                 ambiente.CopyPerDuplica(ambientePartenza);
+                // The copy is a room of the document, as a room added with AggiungiAmbiente is.
+                docManager1.Documento.Ambienti.Add(ambiente);
 
                 DevExpress.XtraTreeList.Nodes.TreeListNode nambiente = treeViewManager.AddNode(treeViewManager.NodeAmbienti, ambiente);
                 LoadAmbiente(ambiente, nambiente);

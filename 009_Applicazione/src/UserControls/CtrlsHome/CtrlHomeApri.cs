@@ -12,8 +12,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using Solrozo.Base;
 using Solrozo.Base.RecentFileCode;
-using DevExpress.XtraRichEdit.Import.Doc;
-using O2S.Components.PDFView4NET.PDFProperties;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 using Solrozo.Stampa;
@@ -357,6 +355,20 @@ namespace Applicazione.UserControls.CtrlsHome
         {
             SetHeightCartelleRecenti();
         }
+
+        /// <summary>
+        /// The recent folders area is as tall as the browse box, the caption and the rows of the
+        /// grid, but no taller than pnlComputer; the grid scrolls the rows that do not fit.
+        /// </summary>
+        private void SetHeightCartelleRecenti()
+        {
+            int height = pnlSfoglia.Height;
+            if (pnlGrigliaCartelle.Visible)
+                height += lblCartelleRecenti.Height + gridViewCartelleRecenti.RowCount * AltezzaRigaCartella + 4;
+            pnlCartelleRecenti.Height = Math.Min(height, pnlComputer.ClientSize.Height);
+        }
+
+        private const int AltezzaRigaCartella = 40;
 
 
         #region Settaggio delle griglie

@@ -10,7 +10,6 @@ using System.IO;
 
 using Applicazione.Global;
 using Applicazione.Utility;
-using Applicazione.UserControls.CtrlsBase;
 
 namespace Applicazione.UserControls.CtrlsHome
 {

@@ -1,0 +1,105 @@
+using System;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Applicazione;
+using Applicazione.Global;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using Solrozo.Tests.SolrozoBaseUI;
+using Xunit;
+
+namespace Solrozo.Tests.Applicazione.Main
+{
+    public class FrmMainTests
+    {
+        [Fact]
+        public void WindowPageArrangesTheDocumentsAndBringsOneForward()
+        {
+            using (FrmMain frm = Finestra.Apri())
+            {
+                FrmDoc primo = Finestra.Nuovo(frm);
+                FrmDoc secondo = Finestra.Nuovo(frm);
+                Assert.Equal(2, frm.MdiChildren.Length);
+
+                Finestra.Clic(frm, "btnMinimizza");
+                Assert.All(frm.MdiChildren, f => Assert.Equal(FormWindowState.Minimized, f.WindowState));
+                foreach (string comando in new[] { "btnSovrapponi", "btnAffiancaOriz", "btnAffiancaVert" })
+                {
+                    Finestra.Clic(frm, comando);
+                    Assert.All(frm.MdiChildren, f => Assert.Equal(FormWindowState.Normal, f.WindowState));
+                }
+
+                // The list of open windows names each as "number title"; choosing one maximizes it.
+                var lista = Controls.Field<BarMdiChildrenListItem>(frm, "barMdiChildrenListItem");
+                Controls.Call(frm, "barMdiChildrenListItem_ItemClick", lista, new ItemClickEventArgs(lista, new BarItemLink(lista, false) { Caption = "1 " + primo.Text }));
+                Assert.Equal(FormWindowState.Maximized, primo.WindowState);
+                Assert.Equal(FormWindowState.Normal, secondo.WindowState);
+            }
+        }
+
+        [Fact]
+        public void BackstagePagesShowTheirContentAndThePrinterIsChosen()
+        {
+            using (FrmMain frm = Finestra.Apri())
+            {
+                Finestra.File(frm, "tabNuovo");
+                var backstage = Controls.Field<BackstageViewControl>(frm, "backstageViewControl");
+                var notizie = Controls.Field<Solrozo.CEI.UserControls.CtrlHomeRight>(frm, "ctrlHomeRightCEI");
+                Assert.StartsWith("https://", notizie.URL);
+                foreach (string pagina in new[] { "tabInfoSistema", "tabNuovo" })
+                {
+                    var tab = Controls.Field<BackstageViewTabItem>(frm, pagina);
+                    backstage.SelectedTab = tab;
+                    Assert.True(tab.ContentControl.Visible);
+                    // The news panel follows the page shown.
+                    Assert.True(tab.ContentControl.Contains(notizie));
+                }
+                // The Open page lists the recent documents: hidden data.
+                var apri = Controls.Field<BackstageViewTabItem>(frm, "tabApri");
+                var fermo = Assert.Throws<TypeInitializationException>(() => backstage.SelectedTab = apri);
+                Assert.Contains("Hidden data is not shipped", fermo.InnerException.Message);
+
+                var stampante = Controls.Field<BackstageViewButtonItem>(frm, "btnImpostaStampante");
+                Core.ApplicationData.PrinterSettings = null;
+                Dialogs.Answer(() => stampante.PerformClick());
+                Assert.NotNull(Core.ApplicationData.PrinterSettings);
+            }
+        }
+
+        [Fact]
+        public void PurchaseAndLicenceCommandsAreRefused()
+        {
+            using (FrmMain frm = Finestra.Apri())
+            {
+                // Unpaid edition: no substance archive and no full-edition new document.
+                Finestra.File(frm, "tabNuovo");
+                Assert.Equal(BarItemVisibility.Never, Controls.Field<BarItem>(frm, "btnArchivioSPD").Visibility);
+                Assert.False(Controls.Field<Control>(frm, "btnNuovoFull").Visible);
+                Assert.True(Controls.Field<Control>(frm, "btnNuovoVR").Visible);
+
+                // Information shows what the licence server answered.
+                string testo = null;
+                Dialogs.Answer(() =>
+                {
+                    var t = new Timer { Interval = 50 };
+                    t.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f is Solrozo.CEI.Forms.FrmInformazione) testo = string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)); };
+                    t.Start();
+                    Finestra.Clic(frm, "btnInformazioni");
+                    t.Stop();
+                });
+                Assert.Contains("6.04", testo);
+
+                // Services, help, updates and the account go through the licence server, which refuses.
+                foreach (string comando in new[] { "btnAmicus", "btnWebTV", "btnBuildingAccademy", "btnHelp", "bsAccount" })
+                {
+                    var messaggi = Dialogs.Answer(() => Finestra.Clic(frm, comando));
+                    Assert.Contains(messaggi, m => m.Contains("server delle licenze"));
+                }
+                var sposta = Dialogs.Answer(() => Controls.Call(frm, "btnSpostaLicenza_Click", frm, EventArgs.Empty));
+                Assert.Contains(sposta, m => m.Contains("server delle licenze"));
+            }
+        }
+    }
+}
