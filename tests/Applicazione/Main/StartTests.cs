@@ -36,6 +36,8 @@ namespace Solrozo.Tests.Applicazione.Main
             Assert.Contains(messaggi, m => m.Contains("RecentFilesManager"));
             var e2 = Assert.IsType<TypeInitializationException>(uscita);
             Assert.Contains("Hidden data is not shipped", e2.InnerException.Message);
+            // Core.Closedown deleted the unpacked archives, as on exit: the other tests need them.
+            DataStoreManager.Initialise();
         }
 
         [Fact]
