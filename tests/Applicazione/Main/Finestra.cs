@@ -4,6 +4,8 @@ using System.Runtime.Serialization;
 using System.Windows.Forms;
 using Applicazione;
 using Applicazione.Biz;
+using Applicazione.Global;
+using Applicazione.UserControls;
 using Solrozo.Base.UI.Common;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
@@ -15,7 +17,8 @@ namespace Solrozo.Tests.Applicazione.Main
     /// The main window as far as the program can build it. Its constructor stops where the Open
     /// page reads the recent-files list (hidden data), and its load asks the licence server, which
     /// refuses; the tests begin behind both: they keep the window that the constructor built up to
-    /// the recent-files list and show it without the licence check of FrmMain_Load. The archives
+    /// the recent-files list, do the constructor's remaining steps, and show it without the
+    /// licence check of FrmMain_Load. The archives
     /// are unpacked as Core.Initialise does before it stops at the same list.
     /// </summary>
     internal static class Finestra
@@ -38,6 +41,11 @@ namespace Solrozo.Tests.Applicazione.Main
             {
                 fermo = e.InnerException;
             }
+            // What the constructor does after the recent-files list: the options page and the
+            // tree's images.
+            Controls.Field<CtrlOpzioni>(frm, "ctrlOpzioni").SetData(Core.ApplicationOptions, Controls.Field<Timer>(frm, "timerSalvataggio"));
+            Controls.Call(frm, "InitImageListTreeView");
+            Controls.Call(frm, "UpdateKeyAccount");
             // The window's copy-data channels are taken away with it, as Windows does with the
             // window's properties, so that later tests' windows do not hear them.
             frm.Disposed += (s, e) => Controls.Field<CopyData>(frm, "localCopyData").Dispose();

@@ -48,7 +48,9 @@ namespace Solrozo.Tests.Applicazione.Main
                 var backstage = Controls.Field<BackstageViewControl>(frm, "backstageViewControl");
                 var notizie = Controls.Field<Solrozo.CEI.UserControls.CtrlHomeRight>(frm, "ctrlHomeRightCEI");
                 Assert.StartsWith("https://", notizie.URL);
-                foreach (string pagina in new[] { "tabInfoSistema", "tabNuovo" })
+                int massimo = Core.ApplicationOptions.NumeroMaxDocAperti;
+                Core.ApplicationOptions.NumeroMaxDocAperti = massimo + 1;
+                foreach (string pagina in new[] { "tabInfoSistema", "tabOpzioni", "tabNuovo" })
                 {
                     var tab = Controls.Field<BackstageViewTabItem>(frm, pagina);
                     backstage.SelectedTab = tab;
@@ -56,6 +58,10 @@ namespace Solrozo.Tests.Applicazione.Main
                     // The news panel follows the page shown.
                     Assert.True(tab.ContentControl.Contains(notizie));
                 }
+                // The options page showed the program's options.
+                var opzioni = Controls.Field<global::Applicazione.UserControls.CtrlOpzioni>(frm, "ctrlOpzioni");
+                Core.ApplicationOptions.NumeroMaxDocAperti = massimo;
+                Assert.Equal(massimo + 1, (int)Controls.Field<DevExpress.XtraEditors.SpinEdit>(opzioni, "seNumeroMaxDocAperti").Value);
                 // The Open page lists the recent documents: hidden data.
                 var apri = Controls.Field<BackstageViewTabItem>(frm, "tabApri");
                 var fermo = Assert.Throws<TypeInitializationException>(() => backstage.SelectedTab = apri);
