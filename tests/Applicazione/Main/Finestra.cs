@@ -40,12 +40,12 @@ namespace Solrozo.Tests.Applicazione.Main
             catch (TargetInvocationException e)
             {
                 fermo = e.InnerException;
+                // What the constructor does after the recent-files list: the options page and the
+                // tree's images.
+                Controls.Field<CtrlOpzioni>(frm, "ctrlOpzioni").SetData(Core.ApplicationOptions, Controls.Field<Timer>(frm, "timerSalvataggio"));
+                Controls.Call(frm, "InitImageListTreeView");
+                Controls.Call(frm, "UpdateKeyAccount");
             }
-            // What the constructor does after the recent-files list: the options page and the
-            // tree's images.
-            Controls.Field<CtrlOpzioni>(frm, "ctrlOpzioni").SetData(Core.ApplicationOptions, Controls.Field<Timer>(frm, "timerSalvataggio"));
-            Controls.Call(frm, "InitImageListTreeView");
-            Controls.Call(frm, "UpdateKeyAccount");
             // The window's copy-data channels are taken away with it, as Windows does with the
             // window's properties, so that later tests' windows do not hear them.
             frm.Disposed += (s, e) => Controls.Field<CopyData>(frm, "localCopyData").Dispose();
