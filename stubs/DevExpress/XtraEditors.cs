@@ -598,7 +598,7 @@ namespace DevExpress.XtraEditors
         public ComboBoxEdit()
         {
             Combo.DropDown += (s, e) => FillList();
-            Combo.SelectedIndexChanged += (s, e) => { if (!Showing && Combo.SelectedIndex >= 0) SetEditValue(ValueOf(Combo.SelectedItem), false); };
+            Combo.SelectedIndexChanged += (s, e) => { if (!Showing && Combo.SelectedIndex >= 0) SetEditValue(ValueOf(((Shown)Combo.SelectedItem).Item), false); };
         }
 
         public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)base.Properties; } }
