@@ -47,7 +47,11 @@ namespace Solrozo.Tests.Applicazione.Editors
             {
                 TolueneDallArchivio(f);
                 SorgenteEmissione s = f.Documento.Ambienti[0].SorgentiEmissione.Sorgenti[(int)TipoEmissione.EmissioneGasVapore];
+                s.NomeSostanza = null;
                 CtrlEmissione editor = f.Scegli<CtrlEmissione>(s);
+                // The substance is chosen in its list by name, as the user does.
+                Controls.Field<LookUpEdit>(editor, "leSostanza").EditValue = "Toluene";
+                editor.ValidateChildren();
                 var pannello = Controls.Field<CtrlEmissioneGasVapore>(editor, "ctrlEmissioneGasVapore");
                 Controls.Field<SpinEdit>(pannello, "sePressione").EditValue = 500000m;
                 Controls.Field<SpinEdit>(pannello, "seAreaForo").EditValue = 2.5m;
@@ -60,7 +64,8 @@ namespace Solrozo.Tests.Applicazione.Editors
                 // Toluene vapour (the archive's data) at 5 bar through 2.5 mm²: the choked-flow formula.
                 Assert.Equal(500000, s.PressionePa);
                 Assert.Equal(5, s.PressioneBar);
-                Assert.True(s.RisWG > 0);
+                Assert.Same(f.Documento.Ambienti[0].SostanzePericolose.Sostanze[0], s.Sostanza);
+                Assert.Equal(0.012621, s.RisWG, 6);
                 Assert.Equal(new HelperCalcoloEmissione().EmissioneVaporeGas(s), s.RisWG, 10);
             }
         }

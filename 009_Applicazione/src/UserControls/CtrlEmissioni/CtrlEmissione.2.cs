@@ -60,7 +60,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             leSostanza.DataBindings.Clear();
             // Every binding writes to the clone, never to SorgenteEmissione, and OnValidation
             // pushes a value only when its editor validates. The original changes only in Commit.
-            Binding leSostanzaBinding = leSostanza.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(SorgenteEmissione.Sostanza), true, DataSourceUpdateMode.OnValidation);
+            Binding leSostanzaBinding = leSostanza.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(SorgenteEmissione.NomeSostanza), true, DataSourceUpdateMode.OnValidation);
 
             seFattoreVentilazioneFSE.DataBindings.Clear();
             seFattoreVentilazioneFSE.DataBindings.Add("EditValue", SorgenteEmissioneClone, nameof(SorgenteEmissione.FSE), true, DataSourceUpdateMode.OnValidation);
