@@ -75,7 +75,16 @@ namespace Applicazione.Common
 
 
         public string Descrizione { get; set; }
-        public Enums.TipoApertura Tipo { get; set; }
+        private Enums.TipoApertura tipo;
+        public Enums.TipoApertura Tipo
+        {
+            get { return tipo; }
+            set
+            {
+                tipo = value;
+                OnPropertyChanged(nameof(Tipo));
+            }
+        }
 
         public string Ambiente { get; set; }
 

@@ -31,6 +31,7 @@ namespace Applicazione.UserControls
         #region Variabili
         private Apertura Apertura;
         private HelperCalcoloEmissione HelperCalcoloEmissione = new HelperCalcoloEmissione();
+        private static readonly TipoApertura[] TipiApertura = { TipoApertura.Nessuna, TipoApertura.ApertureACerniera, TipoApertura.ApertureAScorrimento, TipoApertura.ApertureASaracinesca };
         #endregion
 
         #region Eventi
@@ -125,7 +126,11 @@ namespace Applicazione.UserControls
 
 
             Binding bindingDescrizione=txtDescrizione.DataBindings.Add(nameof(TextBox.Text), apertura, nameof(Apertura.Descrizione), true, DataSourceUpdateMode.OnPropertyChanged);
-            Binding bindingTipoApertura= cmbTipoApertura.DataBindings.Add(nameof(ComboBoxEdit.EditValue), apertura, nameof(Apertura.Tipo), true, DataSourceUpdateMode.OnPropertyChanged);
+            Binding bindingTipoApertura= new Binding(nameof(ComboBoxEdit.EditValue), apertura, nameof(Apertura.Tipo), true, DataSourceUpdateMode.OnPropertyChanged);
+            // The combo lists the texts of TipiApertura, in the same order.
+            bindingTipoApertura.Format += (s, e) => { int i = Array.IndexOf(TipiApertura, e.Value); if (i >= 0) e.Value = cmbTipoApertura.Properties.Items[i]; };
+            bindingTipoApertura.Parse += (s, e) => { int i = cmbTipoApertura.Properties.Items.IndexOf(e.Value); if (i >= 0) e.Value = TipiApertura[i]; };
+            cmbTipoApertura.DataBindings.Add(bindingTipoApertura);
             Binding bindingAmbienti= leAmbienti.DataBindings.Add(nameof(LookUpEdit.EditValue), apertura, nameof(Apertura.AmbienteAValleId), true, DataSourceUpdateMode.OnPropertyChanged);
             Binding bindingZonaPericolosa = leZonePericolose.DataBindings.Add(nameof(LookUpEdit.EditValue), apertura, nameof(Apertura.ZonaId), true, DataSourceUpdateMode.OnPropertyChanged);
             // SelectedIndex carries the Metodo value, so the combo items must stay in the same

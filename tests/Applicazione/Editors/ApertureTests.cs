@@ -25,8 +25,9 @@ namespace Solrozo.Tests.Applicazione.Editors
                 f.Scegli(f.Documento.Aperture);
                 Apertura apertura = null;
                 Dialogs.Answer(() => { apertura = f.Documento.AggiungiApertura(); Application.DoEvents(); });
-                apertura.Tipo = TipoApertura.ApertureACerniera;
                 CtrlClassificazioneAperture editor = Assert.IsType<CtrlClassificazioneAperture>(f.Editor);
+                Controls.Field<ComboBoxEdit>(editor, "cmbTipoApertura").EditValue = "Aperture a cerniera";
+                Assert.Equal(TipoApertura.ApertureACerniera, apertura.Tipo);
 
                 Controls.Field<LookUpEdit>(editor, "leZonePericolose").EditValue = zona.Id;
                 Assert.Same(zona, apertura.ZonaPericolosaAMonte);
