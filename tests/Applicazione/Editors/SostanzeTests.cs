@@ -48,6 +48,8 @@ namespace Solrozo.Tests.Applicazione.Editors
                 Controls.Field<LookUpEdit>(editor, "leSostanze").EditValue = "P2";
                 Assert.Equal("Propano", nuova.Nome);
                 Assert.Equal(44.1, nuova.MassaMolare, 1);
+                Assert.Equal(44.1m, Controls.Field<SpinEdit>(editor, "seMassaMolare").Value);
+                Assert.Equal(-42.1m, Controls.Field<SpinEdit>(editor, "seTempoEbollizione").Value);
 
                 // The search dialog: a substance chosen in the program's list replaces it.
                 Dialogo.Usa<FrmBaseDialogCtrl>(() => Controls.Field<SimpleButton>(editor, "btnCercaSostanza").PerformClick(), dialogo =>

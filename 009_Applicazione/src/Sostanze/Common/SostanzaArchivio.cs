@@ -182,6 +182,8 @@ namespace Applicazione.Sostanze.Common
             TensioneDiVapore = sostanza.TensioneDiVapore;
             ArchivioOrigine = sostanza.ArchivioOrigine;
             VistaArchivio = sostanza.VistaArchivio;
+            // Every member may have changed: the editors bound to any of them read it again.
+            OnPropertyChanged(string.Empty);
         }
 
         /// <summary>A copy with the same Id and room.</summary>
