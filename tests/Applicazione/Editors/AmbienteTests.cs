@@ -86,6 +86,8 @@ namespace Solrozo.Tests.Applicazione.Editors
                     var calcolo = dialogo.Controls.OfType<CtrlCalcoloVentilazione>().Single();
                     Controls.Field<ComboBoxEdit>(calcolo, "cmbNormativa").SelectedIndex = 1;
                     Controls.Field<LookUpEdit>(calcolo, "leAperture").EditValue = TipoAperture.Singola;
+                    // The field of the result says it is the air flow, not an input.
+                    Assert.StartsWith("Portata", Controls.Field<LabelControl>(calcolo, "lblQat").Text);
                     Controls.Field<SimpleButton>(calcolo, "btnCalcolaQat").PerformClick();
                     attesa = (double)Controls.Field<SpinEdit>(calcolo, "sePortataCamino").Value;
                     dialogo.AcceptButton.PerformClick();
