@@ -43,6 +43,9 @@ namespace Solrozo.Tests.SolrozoBaseUI
                     Assert.Equal("Cartelle recenti", ctrl.LabelTitolo.Text);
                     var grid = Controls.Field<GridControl>(ctrl, "gridCtrlCartelleRecenti");
                     Assert.Equal(2, grid.Rows.Count);
+                    // Each row shows the folder's icon, and its name over the folder that holds it.
+                    Assert.IsAssignableFrom<Image>(grid.Rows[0].Cells[0].FormattedValue);
+                    Assert.Equal("a" + Environment.NewLine + "/docs", grid.Rows[0].Cells[1].FormattedValue);
                     Controls.ClickRow(grid, 1);
                     Assert.Equal("/docs/b", Assert.IsType<RecentFolder>(chosen).FolderPath);
 

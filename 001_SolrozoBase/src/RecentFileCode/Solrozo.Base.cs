@@ -95,6 +95,23 @@ namespace Solrozo.Base.RecentFileCode
             }
         }
 
+        /// <summary>The icon and the text that the open page's grids show (columns "Image" and "Html").</summary>
+        public int Image
+        {
+            get
+            {
+                return ImageIndex;
+            }
+        }
+
+        public string Html
+        {
+            get
+            {
+                return ToHtml;
+            }
+        }
+
         public override bool Equals(object obj)
         {
             RecentFile a = obj as RecentFile;

@@ -34,6 +34,24 @@ namespace Solrozo.Base.RecentFolderCode
         }
 
         /// <summary>
+        /// The icon and the text that the open page's grid of recent folders shows (columns "Image"
+        /// and "Html"): its one icon, and the folder's name over the folder that holds it.
+        /// </summary>
+        public int Image
+        {
+            get { return 0; }
+        }
+
+        public string Html
+        {
+            get
+            {
+                System.IO.DirectoryInfo folder = new System.IO.DirectoryInfo(folderPath);
+                return string.Format("<b>{0}</b><br/><i>{1}</i>", folder.Name, folder.Parent?.FullName);
+            }
+        }
+
+        /// <summary>
         /// "path;pinned", the entry layout that the registry managers read back.
         /// </summary>
         public override string ToString()
