@@ -3,12 +3,14 @@ namespace Applicazione.Global
     public static partial class Core
     {
         /// <summary>
-        /// Reads the settings and the recent lists, then unpacks the program and user archives.
+        /// Unpacks the program and user archives, then reads the settings and the recent lists; so
+        /// Closedown writes the archives back where they were unpacked, even after a stop in the
+        /// settings.
         /// </summary>
         public static void Initialise()
         {
-            Biz.RegistryManager.Initialise();
             Biz.DataStoreManager.Initialise();
+            Biz.RegistryManager.Initialise();
         }
 
         /// <summary>

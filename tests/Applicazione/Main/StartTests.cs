@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Applicazione;
@@ -25,14 +26,24 @@ namespace Solrozo.Tests.Applicazione.Main
         public void LauncherStopsAtTheRecentFilesListAndSaysSo()
         {
             MethodInfo main = typeof(AppLauncher.Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            // As in a new process, the archives have not been unpacked yet; the start is made from
+            // an empty folder.
+            foreach (ArchivioManager archivio in new[] { DataStoreManager.ArchivioProgramma, DataStoreManager.ArchivioUtente })
+                typeof(ArchivioManager).GetField("tempFolderPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(archivio, string.Empty);
+            string cartella = Environment.CurrentDirectory, avvio = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "avvio-" + Guid.NewGuid())).FullName;
+            Environment.CurrentDirectory = avvio;
             Exception uscita = null;
             var messaggi = Dialogs.Answer(() =>
             {
                 try { main.Invoke(null, new object[] { new string[0] }); }
                 catch (TargetInvocationException e) { uscita = e.InnerException; }
+                finally { Environment.CurrentDirectory = cartella; }
             });
-            // Core.Initialise reads the settings, then the recent-files list, whose size is a
-            // hidden constant: the launcher shows the error; Core.Closedown stops there too.
+            // The stopped start leaves nothing in the folder it was started from.
+            Assert.Empty(Directory.GetFileSystemEntries(avvio));
+            // Core.Initialise unpacks the archives, reads the settings, then the recent-files list,
+            // whose size is a hidden constant: the launcher shows the error; Core.Closedown stops
+            // there too.
             Assert.Contains(messaggi, m => m.Contains("RecentFilesManager"));
             var e2 = Assert.IsType<TypeInitializationException>(uscita);
             Assert.Contains("Hidden data is not shipped", e2.InnerException.Message);
