@@ -57,11 +57,11 @@ namespace Solrozo.Tests.Applicazione.Editors
                 Controls.Field<SpinEdit>(pannello, "seAreaForo").EditValue = 2.5m;
                 Controls.Field<SpinEdit>(pannello, "seCd").EditValue = 0.8m;
                 Controls.Field<SpinEdit>(pannello, "seZ").EditValue = 1m;
-                Controls.Field<SpinEdit>(editor, "seTemperaturaSostanza").EditValue = 20m;
                 Dialogs.Answer(() => Controls.Field<SimpleButton>(editor, "btnCalcolaWg").PerformClick());
                 Dialogs.Answer(() => f.Scegli(f.Documento.Ambienti));
 
-                // Toluene vapour (the archive's data) at 5 bar through 2.5 mm²: the choked-flow formula.
+                // Toluene vapour (the archive's data) at 5 bar and 0 °C (the source's temperature is
+                // left as it is) through 2.5 mm²: the choked-flow formula.
                 Assert.Equal(500000, s.PressionePa);
                 Assert.Equal(5, s.PressioneBar);
                 Assert.Same(f.Documento.Ambienti[0].SostanzePericolose.Sostanze[0], s.Sostanza);
