@@ -1,11 +1,15 @@
 using System;
+using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Applicazione;
 using Applicazione.Global;
+using Applicazione.UserControls;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList;
 using Solrozo.Tests.SolrozoBaseUI;
 using Xunit;
 
@@ -31,6 +35,21 @@ namespace Solrozo.Tests.Applicazione.Main
                 Assert.True(Controls.Field<BarItem>(frm, "btnSalva").Enabled);
                 Assert.True(Controls.Field<BarItem>(frm, "btnAddAmbiente").Enabled);
                 Assert.Equal("Disegno", Controls.Field<RibbonControl>(frm, "ribbonControl").SelectedPage.Text);
+
+                // The document fills the main window's document area, its tree on the left and the
+                // chosen node's editor beside it, and follows the main window's size.
+                MdiClient area = frm.Controls.OfType<MdiClient>().Single();
+                var tree = Controls.Field<TreeList>(Controls.Field<CtrlDati>(doc, "ctrlDati1"), "treeList");
+                foreach (int larghezza in new[] { 1000, 1200 })
+                {
+                    frm.Size = new Size(larghezza, 700);
+                    Application.DoEvents();
+                    Assert.Equal(area.ClientSize, doc.ClientSize);
+                    Assert.Equal(doc.ClientSize.Height, tree.Height);
+                    Assert.Equal(doc.ClientSize.Height, doc.CurrentControl.Height);
+                    Assert.InRange(tree.Width, 150, 400);
+                    Assert.InRange(doc.CurrentControl.Width, doc.ClientSize.Width - tree.Width - 10, doc.ClientSize.Width - tree.Width);
+                }
 
                 // The File page's new-document button opens another one.
                 Controls.Call(frm, "btnNuovoDocumento_Click", frm, EventArgs.Empty);
