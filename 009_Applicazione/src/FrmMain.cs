@@ -389,6 +389,13 @@ namespace Applicazione {
       btnAddZonaPericolosa.Enabled = exist;
 
       btnElimina.Enabled = exist;
+      btnDuplicaAmbiente.Enabled = exist;
+      // Without a document no emission source can be added or deleted; with one, the node chosen
+      // in it decides (ImpostaSorgentiEmissione, ImpostaSorgenteEmissione).
+      if (!exist) {
+        ImpostaSorgentiEmissione(false);
+        ImpostaSorgenteEmissione(false);
+      }
 
       // The "Disegno" page is brought forward only when a document is active; otherwise the
       // selected page is left as it is.

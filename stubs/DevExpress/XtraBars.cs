@@ -262,9 +262,22 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonForm : DevExpress.XtraEditors.XtraForm
     {
-        public RibbonControl Ribbon { get; set; }
+        private RibbonControl ribbon;
+
+        /// <summary>
+        /// The ribbon's page row is the form's menu strip: a maximized MDI child shows its icon and
+        /// its window buttons in it, and no menu bar of its own above the ribbon.
+        /// </summary>
+        public RibbonControl Ribbon { get { return ribbon; } set { ribbon = value; MainMenuStrip = value?.PageStrip; } }
         public RibbonStatusBar StatusBar { get; set; }
         public DefaultBoolean AllowFormGlass { get; set; }
+
+        /// <summary>Tells that no MDI child is active once the last one has closed, as Windows does and Mono does not.</summary>
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control is MdiClient) e.Control.ControlRemoved += (s, a) => { if (MdiChildren.Length == 0) OnMdiChildActivate(EventArgs.Empty); };
+        }
     }
 
     public class RibbonPageGroup : Component
@@ -297,7 +310,8 @@ namespace DevExpress.XtraBars.Ribbon
     /// <summary>The ribbon: a strip with the application button and the page tabs over a strip with the selected page's items.</summary>
     public class RibbonControl : Control, ISupportInitialize
     {
-        private readonly ToolStrip pageStrip = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
+        private readonly MenuStrip pageStrip = new MenuStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
+        private readonly List<ToolStripItem> pageItems = new List<ToolStripItem>();
         private readonly ToolStrip itemStrip = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
         private RibbonPage selectedPage;
         private int initCount;
@@ -366,19 +380,28 @@ namespace DevExpress.XtraBars.Ribbon
             if (ApplicationButtonDropDownControl != null) ApplicationButtonDropDownControl.Visible = false;
         }
 
+        internal MenuStrip PageStrip => pageStrip;
+
+        /// <summary>
+        /// Shows the page row and the selected page's items again. The items a maximized MDI child
+        /// puts in the page row stay.
+        /// </summary>
         private void Build()
         {
-            BarItem.Clear(pageStrip.Items);
-            pageStrip.Items.Add("File", null, (s, e) => ShowApplicationButtonContentControl());
-            foreach (BarItemLink link in QuickToolbarItemLinks) pageStrip.Items.Add(link.Item.Show(link));
-            pageStrip.Items.Add(new ToolStripSeparator());
+            pageItems.ForEach(t => t.Dispose());
+            pageItems.Clear();
+            pageItems.Add(new ToolStripButton("File", null, (s, e) => ShowApplicationButtonContentControl()));
+            foreach (BarItemLink link in QuickToolbarItemLinks) pageItems.Add(link.Item.Show(link));
+            pageItems.Add(new ToolStripSeparator());
             foreach (RibbonPage page in Pages.Where(p => p.Visible))
             {
                 RibbonPage p = page;
                 ToolStripButton tab = new ToolStripButton(p.Text) { Checked = p == SelectedPage };
                 tab.Click += (s, e) => SelectedPage = p;
-                pageStrip.Items.Add(tab);
+                pageItems.Add(tab);
             }
+            pageStrip.Items.AddRange(pageItems.ToArray());
+            pageStrip.PerformLayout();
             BarItem.Clear(itemStrip.Items);
             if (SelectedPage == null) return;
             foreach (RibbonPageGroup group in SelectedPage.Groups)

@@ -29,9 +29,15 @@ namespace Solrozo.Tests.Applicazione.Main
         {
             using (FrmMain frm = Finestra.Apri())
             {
-                Assert.False(Controls.Field<BarItem>(frm, "btnSalva").Enabled);
+                // Without a document its commands are disabled.
+                foreach (string comando in new[] { "btnSalva", "btnAddAmbiente", "btnDuplicaAmbiente", "btnMenuSorgenti", "btnEliminaSO" })
+                    Assert.False(Controls.Field<BarItem>(frm, comando).Enabled);
+                int alto = frm.ClientSize.Height;
                 FrmDoc doc = Finestra.Nuovo(frm);
                 Assert.NotNull(doc.DocManager.Documento);
+                // The maximized document's window buttons join the ribbon's page row: no menu bar
+                // is added over the ribbon.
+                Assert.Equal(alto, frm.ClientSize.Height);
                 Assert.True(Controls.Field<BarItem>(frm, "btnSalva").Enabled);
                 Assert.True(Controls.Field<BarItem>(frm, "btnAddAmbiente").Enabled);
                 Assert.Equal("Disegno", Controls.Field<RibbonControl>(frm, "ribbonControl").SelectedPage.Text);
@@ -125,6 +131,9 @@ namespace Solrozo.Tests.Applicazione.Main
             Core.ApplicationData.DefaultFolder = Cartella;
             FrmMain frm = Finestra.Apri();
             FrmDoc doc = Finestra.Nuovo(frm);
+            // With the last document closed the File page comes back; on its Open page it would
+            // stop at the recent-files list (hidden data), so the New page is chosen.
+            Finestra.File(frm, "tabNuovo");
 
             // Closing a new document saves it first: the file is written, then the save stops at
             // the recent-files list (hidden data) and the window stays open; saved, it then closes.
@@ -134,6 +143,9 @@ namespace Solrozo.Tests.Applicazione.Main
             Assert.Single(frm.MdiChildren);
             Dialogs.Answer(() => Controls.Field<BackstageViewButtonItem>(frm, "btnChiudiHome").PerformClick());
             Assert.Empty(frm.MdiChildren);
+            // With the last document closed, its commands are disabled again.
+            Assert.False(Controls.Field<BarItem>(frm, "btnSalva").Enabled);
+            Assert.False(Controls.Field<BarItem>(frm, "btnAddAmbiente").Enabled);
 
             // Close all and exit: each new document is saved first, the same way.
             Finestra.Nuovo(frm);
