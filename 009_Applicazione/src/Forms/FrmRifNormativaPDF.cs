@@ -16,7 +16,8 @@ namespace Applicazione.Forms
         public FrmRifNormativaPDF()
         {
             Text = "Normativa";
-            ClientSize = new System.Drawing.Size(900, 700);
+            // The page's own size: the navigator's controls are placed for it.
+            ClientSize = ctrlNormativaPDF.Size;
             Controls.Add(ctrlNormativaPDF);
         }
 

@@ -75,6 +75,31 @@ namespace Solrozo.Tests.Applicazione.Main
         }
 
         [Fact]
+        public void ARoomsHelpShowsTheStandardAtTheChosenChapter()
+        {
+            using (FrmMain frm = Finestra.Apri())
+            {
+                FrmDoc doc = Finestra.Nuovo(frm);
+                Finestra.Clic(frm, "btnAddAmbiente");
+                Controls.Field<Button>(doc.CurrentControl, "btnHelp").PerformClick();
+                Application.DoEvents();
+                Form pagina = Application.OpenForms.Cast<Form>().Single(f => f is global::Applicazione.Forms.FrmRifNormativaPDF);
+                var normativa = Controls.Field<global::Applicazione.UserControls.CtrlNormativaPDF>(pagina, "ctrlNormativaPDF");
+                var conteggio = Controls.Field<Control>(normativa, "lblPageCount");
+                Assert.Equal("Pag. 1 di 21", conteggio.Text);
+
+                // The last chapter, then the next page: the last one.
+                var capitoli = Controls.Field<DevExpress.XtraEditors.LookUpEdit>(normativa, "leAttivitaRTV");
+                capitoli.EditValue = ((System.Collections.IList)capitoli.Properties.DataSource)[5];
+                Assert.Equal("Pag. 20 di 21", conteggio.Text);
+                Controls.Field<Button>(normativa, "btnNext").PerformClick();
+                Assert.Equal("Pag. 21 di 21", conteggio.Text);
+                Assert.False(Controls.Field<Button>(normativa, "btnNext").Enabled);
+                pagina.Close();
+            }
+        }
+
+        [Fact]
         public void PurchaseAndLicenceCommandsAreRefused()
         {
             using (FrmMain frm = Finestra.Apri())
