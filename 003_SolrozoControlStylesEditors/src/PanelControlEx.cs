@@ -7,9 +7,10 @@ using DevExpress.XtraEditors.Controls;
 namespace Solrozo.ControlStyles.Editors
 {
     /// <summary>
-    /// A panel with a title and a line under it. With UseDefaultStyle the title and the line take
-    /// the default style controllers of PanelControlExDefaultStyle, and follow them when they
-    /// change; otherwise they take the panel's own controllers.
+    /// A panel with a title and a line under it, lying behind the panel's fields; with no title
+    /// neither is shown. With UseDefaultStyle the title and the line take the default style
+    /// controllers of PanelControlExDefaultStyle, and follow them when they change; otherwise they
+    /// take the panel's own controllers.
     /// </summary>
     public class PanelControlEx : PanelControl
     {
@@ -24,7 +25,6 @@ namespace Solrozo.ControlStyles.Editors
             lblTitle.AutoSize = false;
             lblTitle.Location = StyleConfig.LblTitleLocation;
             lblTitle.Size = StyleConfig.LblTitleSize;
-            lblTitle.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             pnlLine.BorderStyle = BorderStyles.NoBorder;
             pnlLine.Location = new System.Drawing.Point(lblTitle.Left, lblTitle.Bottom);
             pnlLine.Size = new System.Drawing.Size(lblTitle.Width, 2);
@@ -44,7 +44,7 @@ namespace Solrozo.ControlStyles.Editors
         public string Title
         {
             get { return lblTitle.Text; }
-            set { lblTitle.Text = value; }
+            set { lblTitle.Text = value; ApplyStyle(); }
         }
 
         [Category("Style")]
@@ -68,6 +68,15 @@ namespace Solrozo.ControlStyles.Editors
             set { useDefaultStyle = value; ApplyStyle(); }
         }
 
+        /// <summary>The title and its line lie behind the panel's fields, as a background.</summary>
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control == lblTitle || e.Control == pnlLine) return;
+            pnlLine.SendToBack();
+            lblTitle.SendToBack();
+        }
+
         private void DefaultStyleChanged(EventArgs e)
         {
             if (useDefaultStyle) ApplyStyle();
@@ -78,7 +87,10 @@ namespace Solrozo.ControlStyles.Editors
             StyleController title = useDefaultStyle ? PanelControlExDefaultStyle.GlobalTitleStyleController : titleStyleController;
             StyleController line = useDefaultStyle ? PanelControlExDefaultStyle.GlobalPanelLineStyleController : panelLineStyleController;
             lblTitle.StyleController = title;
-            pnlLine.Visible = StyleConfig.PanelTitleShowLine && line != null;
+            // With no title, neither the title nor its line covers the panel's fields.
+            bool titled = !string.IsNullOrEmpty(lblTitle.Text);
+            lblTitle.Visible = titled;
+            pnlLine.Visible = titled && StyleConfig.PanelTitleShowLine && line != null;
             if (line != null) pnlLine.BackColor = line.Appearance.BackColor;
         }
 

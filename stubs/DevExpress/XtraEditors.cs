@@ -90,7 +90,7 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    /// <summary>A Label that shows its own appearance over that of its style controller.</summary>
+    /// <summary>A Label that shows its own appearance over that of its style controller; by default (undocked) it is as wide as its text.</summary>
     public class LabelControl : Label
     {
         private StyleController styleController;
@@ -99,6 +99,7 @@ namespace DevExpress.XtraEditors
 
         public LabelControl()
         {
+            AutoSizeMode = LabelAutoSizeMode.Default;
             ImageOptions = new ImageOptions(i => Image = i);
             Appearance.Changed += (s, e) => Restyle();
         }
@@ -116,7 +117,14 @@ namespace DevExpress.XtraEditors
         public LabelAutoSizeMode AutoSizeMode
         {
             get { return autoSizeMode; }
-            set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Horizontal || value == LabelAutoSizeMode.Default; }
+            set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Horizontal || (value == LabelAutoSizeMode.Default && Dock == DockStyle.None); }
+        }
+
+        /// <summary>A docked label keeps the size its dock gives it.</summary>
+        protected override void OnDockChanged(EventArgs e)
+        {
+            AutoSizeMode = autoSizeMode;
+            base.OnDockChanged(e);
         }
 
         public new BorderStyles BorderStyle
@@ -137,6 +145,16 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>The text as shown: with AllowHtmlString, without its tags.</summary>
+        private string Shown { get { return AllowHtmlString ? Regex.Replace(Regex.Replace(Text, "<br/?>", "\n"), "<[^>]*>", string.Empty) : Text; } }
+
+        public override Size GetPreferredSize(Size proposedSize)
+        {
+            if (!AllowHtmlString) return base.GetPreferredSize(proposedSize);
+            Size text = TextRenderer.MeasureText(Shown, Font);
+            return new Size(text.Width + Padding.Horizontal, text.Height + Padding.Vertical);
+        }
+
         /// <summary>With AllowHtmlString the text is shown without its tags.</summary>
         protected override void OnPaint(PaintEventArgs e)
         {
@@ -148,8 +166,7 @@ namespace DevExpress.XtraEditors
             TextFormatFlags flags = TextFormatFlags.WordBreak | TextFormatFlags.VerticalCenter;
             if (TextAlign == ContentAlignment.MiddleCenter) flags |= TextFormatFlags.HorizontalCenter;
             else if (TextAlign == ContentAlignment.MiddleRight) flags |= TextFormatFlags.Right;
-            string shown = Regex.Replace(Regex.Replace(Text, "<br/?>", "\n"), "<[^>]*>", string.Empty);
-            TextRenderer.DrawText(e.Graphics, shown, Font, ClientRectangle, ForeColor, flags);
+            TextRenderer.DrawText(e.Graphics, Shown, Font, ClientRectangle, ForeColor, flags);
         }
 
         private void StyleChanged(object sender, EventArgs e)

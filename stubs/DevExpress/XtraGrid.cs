@@ -305,7 +305,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 DataGridViewColumn col = c.ColumnEdit is RepositoryItemImageComboBox ? (DataGridViewColumn)new DataGridViewImageColumn { DefaultCellStyle = { NullValue = null } } : new DataGridViewTextBoxColumn();
                 col.Name = c.Name;
                 col.DataPropertyName = c.FieldName;
-                col.HeaderText = c.Caption;
+                // A column with no caption shows its field name, a space before each capital.
+                col.HeaderText = string.IsNullOrEmpty(c.Caption) ? System.Text.RegularExpressions.Regex.Replace(c.FieldName ?? string.Empty, "(?<=[a-z])(?=[A-Z])", " ") : c.Caption;
                 col.Tag = c;
                 col.MinimumWidth = Math.Max(2, c.MinWidth);
                 col.Width = Math.Max(col.MinimumWidth, c.MaxWidth > 0 ? Math.Min(c.Width, c.MaxWidth) : c.Width);

@@ -332,7 +332,7 @@ namespace Applicazione.UserControls
 			// 
 			// txtTotaleComplessivo
 			// 
-			this.txtTotaleComplessivo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+			this.txtTotaleComplessivo.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.txtTotaleComplessivo.Enabled = false;
 			this.txtTotaleComplessivo.Location = new System.Drawing.Point(172, 344);
 			this.txtTotaleComplessivo.Name = "txtTotaleComplessivo";
