@@ -40,15 +40,17 @@ namespace Applicazione.Forms
             bottom.Resize += (s, e) =>
             {
                 btnAnnulla.Location = new Point(bottom.Width - 110, 7);
-                btnConferma.Location = new Point(btnAnnulla.Visible ? bottom.Width - 220 : bottom.Width - 110, 7);
+                btnConferma.Location = new Point(soloConferma ? bottom.Width - 110 : bottom.Width - 220, 7);
             };
             btnConferma.Click += BtnConferma_Click;
             AcceptButton = btnConferma;
             CancelButton = btnAnnulla;
+            // The dialog takes the control's own size, read before docking fits it to the dialog.
+            Size size = control.Size;
             control.Dock = DockStyle.Fill;
             Controls.Add(control);
             Controls.Add(bottom);
-            ClientSize = new Size(Math.Max(control.Width, 300), control.Height + bottom.Height);
+            ClientSize = new Size(Math.Max(size.Width, 300), size.Height + bottom.Height);
             FormClosed += (s, e) => { if (DialogResult != DialogResult.OK) (control as ICtrlBase)?.Rollback(); Controls.Remove(control); };
         }
 

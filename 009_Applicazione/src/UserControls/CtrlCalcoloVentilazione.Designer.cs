@@ -191,7 +191,7 @@ namespace Applicazione.UserControls
             this.pnlMain.Controls.Add(this.peSingola);
             this.pnlMain.Controls.Add(this.peDoppia);
             this.pnlMain.Controls.Add(this.peQuattro);
-            this.pnlMain.Size = new System.Drawing.Size(739, 651);
+            this.pnlMain.Size = new System.Drawing.Size(739, 790);
             // 
             // panelControlEx1
             // 
@@ -210,7 +210,7 @@ namespace Applicazione.UserControls
             this.panelControlEx1.Location = new System.Drawing.Point(16, 16);
             this.panelControlEx1.Name = "panelControlEx1";
             this.panelControlEx1.PanelLineStyleController = null;
-            this.panelControlEx1.Size = new System.Drawing.Size(707, 215);
+            this.panelControlEx1.Size = new System.Drawing.Size(707, 360);
             this.panelControlEx1.TabIndex = 0;
             this.panelControlEx1.Title = "Aperture di ventilazione";
             this.panelControlEx1.TitleStyleController = null;
@@ -223,7 +223,7 @@ namespace Applicazione.UserControls
             this.labelControl3.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.labelControl3.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl3.ImageOptions.Image = global::Applicazione.ResVarie.Help;
-            this.labelControl3.Location = new System.Drawing.Point(18, 164);
+            this.labelControl3.Location = new System.Drawing.Point(660, 318);
             this.labelControl3.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Size = new System.Drawing.Size(28, 32);
@@ -238,7 +238,7 @@ namespace Applicazione.UserControls
             // 
             this.icoAlert.AllowHtmlTextInToolTip = DevExpress.Utils.DefaultBoolean.True;
             this.icoAlert.ImageOptions.Image = global::Applicazione.ResVarie.Warning;
-            this.icoAlert.Location = new System.Drawing.Point(11, 51);
+            this.icoAlert.Location = new System.Drawing.Point(100, 316);
             this.icoAlert.Name = "icoAlert";
             this.icoAlert.Size = new System.Drawing.Size(35, 35);
             this.icoAlert.TabIndex = 85;
@@ -254,7 +254,7 @@ namespace Applicazione.UserControls
             this.labelControl2.Appearance.Options.UseTextOptions = true;
             this.labelControl2.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.labelControl2.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl2.Location = new System.Drawing.Point(17, 120);
+            this.labelControl2.Location = new System.Drawing.Point(17, 318);
             this.labelControl2.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(103, 32);
@@ -264,7 +264,7 @@ namespace Applicazione.UserControls
             // cmbNormativa
             // 
             this.cmbNormativa.EditValue = "Ex-n";
-            this.cmbNormativa.Location = new System.Drawing.Point(140, 120);
+            this.cmbNormativa.Location = new System.Drawing.Point(140, 318);
             this.cmbNormativa.Name = "cmbNormativa";
             this.cmbNormativa.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -273,7 +273,7 @@ namespace Applicazione.UserControls
             "Ex-n",
             "Ex-d"});
             this.cmbNormativa.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
-            this.cmbNormativa.Size = new System.Drawing.Size(549, 32);
+            this.cmbNormativa.Size = new System.Drawing.Size(510, 32);
             this.cmbNormativa.TabIndex = 4;
             this.cmbNormativa.ToolTip = "Selezionare la normativa (ex-n/ex-d) con la quale calcolare i parametri \"tipici\" " +
     "in funzione dell\'apertura selezionata";
@@ -283,7 +283,7 @@ namespace Applicazione.UserControls
             this.pnlL.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
             this.pnlL.Controls.Add(this.seDimensioneL);
             this.pnlL.Controls.Add(this.lblL);
-            this.pnlL.Location = new System.Drawing.Point(499, 59);
+            this.pnlL.Location = new System.Drawing.Point(12, 262);
             this.pnlL.Name = "pnlL";
             this.pnlL.Size = new System.Drawing.Size(190, 53);
             this.pnlL.TabIndex = 2;
@@ -332,7 +332,7 @@ namespace Applicazione.UserControls
             this.pnlAreeMultiple2.Controls.Add(this.seAreaAperturaA4);
             this.pnlAreeMultiple2.Controls.Add(this.labelControl7);
             this.pnlAreeMultiple2.Controls.Add(this.labelControl8);
-            this.pnlAreeMultiple2.Location = new System.Drawing.Point(12, 40);
+            this.pnlAreeMultiple2.Location = new System.Drawing.Point(12, 187);
             this.pnlAreeMultiple2.Name = "pnlAreeMultiple2";
             this.pnlAreeMultiple2.Size = new System.Drawing.Size(680, 73);
             this.pnlAreeMultiple2.TabIndex = 1;
@@ -416,9 +416,9 @@ namespace Applicazione.UserControls
             this.labelControl14.Appearance.Options.UseTextOptions = true;
             this.labelControl14.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.labelControl14.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl14.Location = new System.Drawing.Point(11, 10);
+            this.labelControl14.Location = new System.Drawing.Point(17, 35);
             this.labelControl14.Name = "labelControl14";
-            this.labelControl14.Size = new System.Drawing.Size(502, 32);
+            this.labelControl14.Size = new System.Drawing.Size(215, 32);
             this.labelControl14.StyleController = this.styleLabelStandard;
             this.labelControl14.TabIndex = 0;
             this.labelControl14.Text = "Aree multiple di apertura [cm2]";
@@ -430,7 +430,7 @@ namespace Applicazione.UserControls
             this.pnlAreeMultiple1.Controls.Add(this.labelControl5);
             this.pnlAreeMultiple1.Controls.Add(this.seAreaAperturaA2);
             this.pnlAreeMultiple1.Controls.Add(this.labelControl6);
-            this.pnlAreeMultiple1.Location = new System.Drawing.Point(12, 40);
+            this.pnlAreeMultiple1.Location = new System.Drawing.Point(12, 112);
             this.pnlAreeMultiple1.Name = "pnlAreeMultiple1";
             this.pnlAreeMultiple1.Size = new System.Drawing.Size(680, 73);
             this.pnlAreeMultiple1.TabIndex = 2;
@@ -514,7 +514,7 @@ namespace Applicazione.UserControls
             this.labelControl1.Appearance.Options.UseTextOptions = true;
             this.labelControl1.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.labelControl1.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl1.Location = new System.Drawing.Point(17, 60);
+            this.labelControl1.Location = new System.Drawing.Point(17, 75);
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(502, 32);
             this.labelControl1.StyleController = this.styleLabelStandard;
@@ -528,7 +528,7 @@ namespace Applicazione.UserControls
             0,
             0,
             -2147483648});
-            this.seAreaAperturaA.Location = new System.Drawing.Point(523, 59);
+            this.seAreaAperturaA.Location = new System.Drawing.Point(523, 75);
             this.seAreaAperturaA.Name = "seAreaAperturaA";
             this.seAreaAperturaA.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Down)});
@@ -545,7 +545,7 @@ namespace Applicazione.UserControls
             // leAperture
             // 
             this.leAperture.EditValue = "";
-            this.leAperture.Location = new System.Drawing.Point(140, 80);
+            this.leAperture.Location = new System.Drawing.Point(240, 35);
             this.leAperture.Name = "leAperture";
             this.leAperture.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -557,7 +557,7 @@ namespace Applicazione.UserControls
             this.leAperture.Properties.SelectFirstRowOnEnterKey = DevExpress.Utils.DefaultBoolean.True;
             this.leAperture.Properties.DisplayMember = "Descrizione";
             this.leAperture.Properties.ValueMember = "Valore";
-            this.leAperture.Size = new System.Drawing.Size(549, 32);
+            this.leAperture.Size = new System.Drawing.Size(449, 32);
             this.leAperture.TabIndex = 4;
             this.leAperture.ToolTip = "Scegliere l\'apertura di ventilazione";
             // 
@@ -569,7 +569,7 @@ namespace Applicazione.UserControls
             this.panelControlEx2.Controls.Add(this.btnCalcolaQat);
             this.panelControlEx2.Controls.Add(this.lblQat);
             this.panelControlEx2.Controls.Add(this.pnlCalcolo);
-            this.panelControlEx2.Location = new System.Drawing.Point(13, 241);
+            this.panelControlEx2.Location = new System.Drawing.Point(13, 386);
             this.panelControlEx2.Name = "panelControlEx2";
             this.panelControlEx2.PanelLineStyleController = null;
             this.panelControlEx2.Size = new System.Drawing.Size(714, 212);
@@ -653,7 +653,7 @@ namespace Applicazione.UserControls
             0,
             0,
             -2147483648});
-            this.sePortataVento.Location = new System.Drawing.Point(482, 51);
+            this.sePortataVento.Location = new System.Drawing.Point(275, 51);
             this.sePortataVento.Name = "sePortataVento";
             this.sePortataVento.Properties.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Buffered;
             this.sePortataVento.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.RegExpMaskManager));
@@ -672,7 +672,7 @@ namespace Applicazione.UserControls
             // btnCalcoloQaw
             // 
             this.btnCalcoloQaw.ImageOptions.Image = global::Applicazione.Properties.Resources.Calcolatrice;
-            this.btnCalcoloQaw.Location = new System.Drawing.Point(104, 50);
+            this.btnCalcoloQaw.Location = new System.Drawing.Point(547, 50);
             this.btnCalcoloQaw.Name = "btnCalcoloQaw";
             this.btnCalcoloQaw.Size = new System.Drawing.Size(37, 33);
             this.btnCalcoloQaw.TabIndex = 2;
@@ -681,7 +681,7 @@ namespace Applicazione.UserControls
             // btnResetQaw
             // 
             this.btnResetQaw.ImageOptions.Image = global::Applicazione.Properties.Resources.Reset;
-            this.btnResetQaw.Location = new System.Drawing.Point(532, 50);
+            this.btnResetQaw.Location = new System.Drawing.Point(590, 50);
             this.btnResetQaw.Name = "btnResetQaw";
             this.btnResetQaw.Size = new System.Drawing.Size(37, 33);
             this.btnResetQaw.TabIndex = 7;
@@ -727,10 +727,10 @@ namespace Applicazione.UserControls
             this.panelControlEx3.Controls.Add(this.seDeltaCp);
             this.panelControlEx3.Controls.Add(this.labelControl10);
             this.panelControlEx3.Controls.Add(this.seUw);
-            this.panelControlEx3.Location = new System.Drawing.Point(13, 462);
+            this.panelControlEx3.Location = new System.Drawing.Point(13, 608);
             this.panelControlEx3.Name = "panelControlEx3";
             this.panelControlEx3.PanelLineStyleController = null;
-            this.panelControlEx3.Size = new System.Drawing.Size(707, 177);
+            this.panelControlEx3.Size = new System.Drawing.Size(707, 200);
             this.panelControlEx3.TabIndex = 3;
             this.panelControlEx3.Title = "Parametri di progetto";
             this.panelControlEx3.TitleStyleController = null;
@@ -995,7 +995,7 @@ namespace Applicazione.UserControls
             // pe60079
             // 
             this.pe60079.EditValue = global::Applicazione.ResVentilazione._60079;
-            this.pe60079.Location = new System.Drawing.Point(627, 603);
+            this.pe60079.Location = new System.Drawing.Point(483, 818);
             this.pe60079.Name = "pe60079";
             this.pe60079.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
             this.pe60079.Size = new System.Drawing.Size(93, 27);
@@ -1004,7 +1004,7 @@ namespace Applicazione.UserControls
             // peSingola
             // 
             this.peSingola.EditValue = global::Applicazione.ResVentilazione.UnicoLato;
-            this.peSingola.Location = new System.Drawing.Point(36, 986);
+            this.peSingola.Location = new System.Drawing.Point(36, 818);
             this.peSingola.Name = "peSingola";
             this.peSingola.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
             this.peSingola.Size = new System.Drawing.Size(144, 18);
@@ -1013,7 +1013,7 @@ namespace Applicazione.UserControls
             // peDoppia
             // 
             this.peDoppia.EditValue = global::Applicazione.ResVentilazione.DueUnicoLato;
-            this.peDoppia.Location = new System.Drawing.Point(185, 986);
+            this.peDoppia.Location = new System.Drawing.Point(185, 818);
             this.peDoppia.Name = "peDoppia";
             this.peDoppia.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
             this.peDoppia.Size = new System.Drawing.Size(144, 18);
@@ -1022,7 +1022,7 @@ namespace Applicazione.UserControls
             // peQuattro
             // 
             this.peQuattro.EditValue = global::Applicazione.ResVentilazione.QuattroLatiOpposti;
-            this.peQuattro.Location = new System.Drawing.Point(36, 1018);
+            this.peQuattro.Location = new System.Drawing.Point(334, 818);
             this.peQuattro.Name = "peQuattro";
             this.peQuattro.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
             this.peQuattro.Size = new System.Drawing.Size(144, 18);
@@ -1035,7 +1035,7 @@ namespace Applicazione.UserControls
             this.lblInfo3135.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.lblInfo3135.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.lblInfo3135.ImageOptions.Image = global::Applicazione.ResVarie.Help;
-            this.lblInfo3135.Location = new System.Drawing.Point(12, 4);
+            this.lblInfo3135.Location = new System.Drawing.Point(320, 4);
             this.lblInfo3135.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.lblInfo3135.Name = "lblInfo3135";
             this.lblInfo3135.Size = new System.Drawing.Size(35, 32);
@@ -1052,10 +1052,10 @@ namespace Applicazione.UserControls
             // 
             this.Appearance.BackColor = System.Drawing.Color.White;
             this.Appearance.Options.UseBackColor = true;
-            this.AutoScaleDimensions = new System.Drawing.SizeF(11F, 15F);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "CtrlCalcoloVentilazione";
-            this.Size = new System.Drawing.Size(739, 781);
+            this.Size = new System.Drawing.Size(739, 900);
             ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleEditTotale)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).EndInit();
