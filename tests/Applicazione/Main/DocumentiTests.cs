@@ -1,11 +1,15 @@
 using System;
+using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Applicazione;
 using Applicazione.Global;
+using Applicazione.UserControls;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList;
 using Solrozo.Tests.SolrozoBaseUI;
 using Xunit;
 
@@ -25,12 +29,33 @@ namespace Solrozo.Tests.Applicazione.Main
         {
             using (FrmMain frm = Finestra.Apri())
             {
-                Assert.False(Controls.Field<BarItem>(frm, "btnSalva").Enabled);
+                // Without a document its commands are disabled.
+                foreach (string comando in new[] { "btnSalva", "btnAddAmbiente", "btnDuplicaAmbiente", "btnMenuSorgenti", "btnEliminaSO" })
+                    Assert.False(Controls.Field<BarItem>(frm, comando).Enabled);
+                int alto = frm.ClientSize.Height;
                 FrmDoc doc = Finestra.Nuovo(frm);
                 Assert.NotNull(doc.DocManager.Documento);
+                // The maximized document's window buttons join the ribbon's page row: no menu bar
+                // is added over the ribbon.
+                Assert.Equal(alto, frm.ClientSize.Height);
                 Assert.True(Controls.Field<BarItem>(frm, "btnSalva").Enabled);
                 Assert.True(Controls.Field<BarItem>(frm, "btnAddAmbiente").Enabled);
                 Assert.Equal("Disegno", Controls.Field<RibbonControl>(frm, "ribbonControl").SelectedPage.Text);
+
+                // The document fills the main window's document area, its tree on the left and the
+                // chosen node's editor beside it, and follows the main window's size.
+                MdiClient area = frm.Controls.OfType<MdiClient>().Single();
+                var tree = Controls.Field<TreeList>(Controls.Field<CtrlDati>(doc, "ctrlDati1"), "treeList");
+                foreach (int larghezza in new[] { 1000, 1200 })
+                {
+                    frm.Size = new Size(larghezza, 700);
+                    Application.DoEvents();
+                    Assert.Equal(area.ClientSize, doc.ClientSize);
+                    Assert.Equal(doc.ClientSize.Height, tree.Height);
+                    Assert.Equal(doc.ClientSize.Height, doc.CurrentControl.Height);
+                    Assert.InRange(tree.Width, 150, 400);
+                    Assert.InRange(doc.CurrentControl.Width, doc.ClientSize.Width - tree.Width - 10, doc.ClientSize.Width - tree.Width);
+                }
 
                 // The File page's new-document button opens another one.
                 Controls.Call(frm, "btnNuovoDocumento_Click", frm, EventArgs.Empty);
@@ -106,6 +131,9 @@ namespace Solrozo.Tests.Applicazione.Main
             Core.ApplicationData.DefaultFolder = Cartella;
             FrmMain frm = Finestra.Apri();
             FrmDoc doc = Finestra.Nuovo(frm);
+            // With the last document closed the File page comes back; on its Open page it would
+            // stop at the recent-files list (hidden data), so the New page is chosen.
+            Finestra.File(frm, "tabNuovo");
 
             // Closing a new document saves it first: the file is written, then the save stops at
             // the recent-files list (hidden data) and the window stays open; saved, it then closes.
@@ -115,6 +143,9 @@ namespace Solrozo.Tests.Applicazione.Main
             Assert.Single(frm.MdiChildren);
             Dialogs.Answer(() => Controls.Field<BackstageViewButtonItem>(frm, "btnChiudiHome").PerformClick());
             Assert.Empty(frm.MdiChildren);
+            // With the last document closed, its commands are disabled again.
+            Assert.False(Controls.Field<BarItem>(frm, "btnSalva").Enabled);
+            Assert.False(Controls.Field<BarItem>(frm, "btnAddAmbiente").Enabled);
 
             // Close all and exit: each new document is saved first, the same way.
             Finestra.Nuovo(frm);
