@@ -77,6 +77,14 @@ namespace Solrozo.ControlStyles.Editors
             lblTitle.SendToBack();
         }
 
+        /// <summary>The title and its line end within the panel.</summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            int width = Math.Min(lblTitle.Width, ClientSize.Width - lblTitle.Left);
+            if (width > 0 && width != lblTitle.Width) lblTitle.Width = pnlLine.Width = width;
+        }
+
         private void DefaultStyleChanged(EventArgs e)
         {
             if (useDefaultStyle) ApplyStyle();

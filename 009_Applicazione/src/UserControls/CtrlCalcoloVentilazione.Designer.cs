@@ -802,9 +802,9 @@ namespace Applicazione.UserControls
             this.pnlTemperatura.Controls.Add(this.labelControl4);
             this.pnlTemperatura.Controls.Add(this.seTe);
             this.pnlTemperatura.Controls.Add(this.labelControl11);
-            this.pnlTemperatura.Location = new System.Drawing.Point(55, 74);
+            this.pnlTemperatura.Location = new System.Drawing.Point(55, 72);
             this.pnlTemperatura.Name = "pnlTemperatura";
-            this.pnlTemperatura.Size = new System.Drawing.Size(638, 38);
+            this.pnlTemperatura.Size = new System.Drawing.Size(638, 42);
             this.pnlTemperatura.TabIndex = 3;
             // 
             // seTi
@@ -814,7 +814,7 @@ namespace Applicazione.UserControls
             0,
             0,
             -2147483648});
-            this.seTi.Location = new System.Drawing.Point(407, 5);
+            this.seTi.Location = new System.Drawing.Point(407, 4);
             this.seTi.Name = "seTi";
             this.seTi.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Down)});
@@ -837,7 +837,7 @@ namespace Applicazione.UserControls
             this.labelControl4.Appearance.Options.UseTextOptions = true;
             this.labelControl4.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.labelControl4.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl4.Location = new System.Drawing.Point(340, 5);
+            this.labelControl4.Location = new System.Drawing.Point(340, 4);
             this.labelControl4.Name = "labelControl4";
             this.labelControl4.Size = new System.Drawing.Size(46, 32);
             this.labelControl4.StyleController = this.styleLabelStandard;
@@ -851,7 +851,7 @@ namespace Applicazione.UserControls
             0,
             0,
             -2147483648});
-            this.seTe.Location = new System.Drawing.Point(110, 5);
+            this.seTe.Location = new System.Drawing.Point(110, 4);
             this.seTe.Name = "seTe";
             this.seTe.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Down)});

@@ -1,8 +1,14 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
+using System.Windows.Forms;
+using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Common.Enums;
 using Applicazione.Sostanze.Common;
 using Applicazione.UserControls;
+using Applicazione.Forms;
 using Applicazione.UserControls.CtrlEmissioni;
 using DevExpress.XtraEditors;
 using Solrozo.Tests.SolrozoBaseUI;
@@ -32,6 +38,74 @@ namespace Solrozo.Tests.Applicazione.Editors
                 Assert.Same(f.Documento.Ambienti, f.Scegli<CtrlAmbienti>(f.Documento.Ambienti).Elementi);
                 Assert.Same(f.Documento.Aperture, f.Scegli<CtrlAperture>(f.Documento.Aperture).Elementi);
                 Assert.Equal(0.5m, Controls.Field<SpinEdit>(f.Scegli<CtrlParametri>(f.Documento.ParametriGenerali), "seK").Value);
+            }
+        }
+
+        /// <summary>
+        /// Each editor the tree opens (in a window of the size a maximized document has) shows its
+        /// fields whole, each over no other control, and its labels within their panels (the room's
+        /// also with forced ventilation, and an opening's); so do the dialogs (a new structural
+        /// emission's, as wide as its editor; the liquid's release rate, the substance search, the
+        /// ventilation calculator). Each source is chosen in a window of its own, as leaving a
+        /// source with no data is refused.
+        /// </summary>
+        [Fact]
+        public void EachEditorShowsItsFieldsWholeAndApart()
+        {
+            for (int sorgente = -1; sorgente < 10; sorgente++)
+            {
+                using (var f = new Finestra())
+                {
+                    f.Form.Size = new Size(1280, 900);
+                    f.Documento.Ambienti[0].SostanzePericolose.Sostanze[0].Copy(DataStoreManager.ArchivioProgramma.ListaSostanze.Find(x => x.Nome == "Toluene"));
+                    var scelte = sorgente < 0 ? f.Nodi().Select(n => n.Tag).Where(t => !(t is SorgenteEmissione)).ToList() : new List<object> { f.Documento.Ambienti[0].SorgentiEmissione.Sorgenti[sorgente] };
+                    foreach (object tag in scelte)
+                    {
+                        f.Scegli(tag);
+                        Assert.Empty(Difetti(f.Editor).Select(d => f.Editor.GetType().Name + ": " + d));
+                    }
+                    if (sorgente == (int)TipoEmissione.EmissioneLiquido)
+                    {
+                        var pozza = Controls.Field<DevExpress.XtraBars.BarButtonItem>(f.Editor, "btnPozzaAreaNota");
+                        Dialogo.Usa<FrmBaseDialogCtrl>(() => Controls.Call(f.Editor, "btnCalcoloWg_ItemClick", pozza, new DevExpress.XtraBars.ItemClickEventArgs(pozza)), d => Assert.Empty(Difetti(d)));
+                    }
+                    if (sorgente >= 0) continue;
+                    CtrlBaseDoc elenco = f.Scegli<CtrlBaseDoc>(f.Documento.Ambienti[0].EmissioniStrutturali);
+                    Dialogo.Usa<FrmBaseDialogCtrl>(() => Controls.Call(elenco, "btnAdd_Click", null, EventArgs.Empty), dialogo =>
+                    {
+                        Control editor = dialogo.Controls.OfType<CtrlEmissioneStrutturale>().Single();
+                        Assert.Equal(480, editor.Width);
+                        Assert.Empty(Difetti(editor));
+                    });
+                    CtrlBaseDoc sostanza = f.Scegli<CtrlBaseDoc>(f.Documento.Ambienti[0].SostanzePericolose.Sostanze[0]);
+                    Dialogo.Usa<FrmBaseDialogCtrl>(() => Controls.Call(sostanza, "btnCercaSostanza_Click", null, EventArgs.Empty), d => Assert.Empty(Difetti(d)));
+                    f.Documento.Ambienti[0].TipoAmbiente = TipoAmbiente.VentilazioneForzata;
+                    CtrlAmbiente ambiente = f.Scegli<CtrlAmbiente>(f.Documento.Ambienti[0]);
+                    Assert.Empty(Difetti(ambiente));
+                    object primaria = Controls.Field<Control>(Controls.Field<Control>(ambiente, "ctrlVentilazione"), "ctrlVentilazionePrimaria");
+                    Dialogo.Usa<FrmBaseDialogCtrl>(() => Controls.Call(primaria, "btnCalcolaKc_Click", null, EventArgs.Empty), d => Assert.Empty(Difetti(d)));
+                    Apertura apertura = null;
+                    Dialogs.Answer(() => { apertura = f.Documento.AggiungiApertura(); Application.DoEvents(); });
+                    Assert.Empty(Difetti(f.Scegli<CtrlClassificazioneAperture>(apertura)));
+                }
+            }
+        }
+
+        /// <summary>The fields over another control, and the labels and fields out of their panel (a scrolling panel aside).</summary>
+        private static IEnumerable<string> Difetti(Control padre)
+        {
+            var visibili = padre.Controls.Cast<Control>().Where(c => c.Visible).ToList();
+            foreach (Control c in visibili)
+            {
+                bool campo = c is BaseEdit, etichetta = c is LabelControl && c.Text.Length > 0;
+                if ((campo || etichetta) && !(padre is ScrollableControl && ((ScrollableControl)padre).AutoScroll) && !padre.ClientRectangle.Contains(c.Bounds))
+                    yield return c.Name + " out of " + padre.Name;
+                if (campo)
+                    foreach (Control altro in visibili)
+                        if (altro != c && altro.Dock == DockStyle.None && Rectangle.Intersect(c.Bounds, altro.Bounds).Height > 2 && Rectangle.Intersect(c.Bounds, altro.Bounds).Width > 2)
+                            yield return c.Name + " over " + altro.Name;
+                if (!campo && !(c is DataGridView))
+                    foreach (string d in Difetti(c)) yield return d;
             }
         }
 

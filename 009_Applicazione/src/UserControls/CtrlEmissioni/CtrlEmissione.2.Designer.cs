@@ -21,7 +21,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // svgIBSorgente
             // 
             this.svgIBSorgente.BackColor = System.Drawing.Color.Transparent;
-            this.svgIBSorgente.Location = new System.Drawing.Point(37, 3);
+            this.svgIBSorgente.Location = new System.Drawing.Point(870, 3);
             this.svgIBSorgente.Name = "svgIBSorgente";
             this.svgIBSorgente.Size = new System.Drawing.Size(32, 32);
             this.svgIBSorgente.SizeMode = DevExpress.XtraEditors.SvgImageSizeMode.Stretch;
@@ -34,7 +34,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.pnlAmbienteAperto.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
             this.pnlAmbienteAperto.Controls.Add(this.chkIncludiCalcoli);
             this.pnlAmbienteAperto.Controls.Add(this.labelControl15);
-            this.pnlAmbienteAperto.Location = new System.Drawing.Point(690, 88);
+            this.pnlAmbienteAperto.Location = new System.Drawing.Point(760, 125);
             this.pnlAmbienteAperto.Name = "pnlAmbienteAperto";
             this.pnlAmbienteAperto.Size = new System.Drawing.Size(138, 48);
             this.pnlAmbienteAperto.TabIndex = 25;
@@ -69,10 +69,10 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl4.Appearance.Options.UseTextOptions = true;
             this.labelControl4.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl4.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl4.Location = new System.Drawing.Point(488, 105);
+            this.labelControl4.Location = new System.Drawing.Point(620, 100);
             this.labelControl4.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
             this.labelControl4.Name = "labelControl4";
-            this.labelControl4.Size = new System.Drawing.Size(108, 14);
+            this.labelControl4.Size = new System.Drawing.Size(135, 14);
             this.labelControl4.StyleController = this.styleLabelStandard;
             this.labelControl4.TabIndex = 5;
             this.labelControl4.Text = "Fattore di ventilazione";
@@ -81,7 +81,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // seFattoreVentilazioneFSE
             // 
             this.seFattoreVentilazioneFSE.EditValue = new decimal(new int[] {1, 0, 0, 0});
-            this.seFattoreVentilazioneFSE.Location = new System.Drawing.Point(602, 102);
+            this.seFattoreVentilazioneFSE.Location = new System.Drawing.Point(760, 97);
             this.seFattoreVentilazioneFSE.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
             this.seFattoreVentilazioneFSE.Name = "seFattoreVentilazioneFSE";
             this.seFattoreVentilazioneFSE.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -96,9 +96,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // 
             // txtDescrizione
             // 
-            this.txtDescrizione.Location = new System.Drawing.Point(38, 67);
+            this.txtDescrizione.Location = new System.Drawing.Point(166, 67);
             this.txtDescrizione.Name = "txtDescrizione";
-            this.txtDescrizione.Size = new System.Drawing.Size(748, 22);
+            this.txtDescrizione.Size = new System.Drawing.Size(598, 22);
             this.txtDescrizione.TabIndex = 4;
             // 
             // labelControl2
@@ -109,9 +109,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl2.Appearance.Options.UseTextOptions = true;
             this.labelControl2.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl2.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl2.Location = new System.Drawing.Point(37, 52);
+            this.labelControl2.Location = new System.Drawing.Point(9, 70);
             this.labelControl2.Name = "labelControl2";
-            this.labelControl2.Size = new System.Drawing.Size(68, 14);
+            this.labelControl2.Size = new System.Drawing.Size(150, 14);
             this.labelControl2.StyleController = this.styleLabelStandard;
             this.labelControl2.TabIndex = 3;
             this.labelControl2.Text = "Descrizione";
@@ -124,7 +124,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl12.Appearance.Options.UseTextOptions = true;
             this.labelControl12.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl12.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl12.Location = new System.Drawing.Point(37, 105);
+            this.labelControl12.Location = new System.Drawing.Point(400, 40);
             this.labelControl12.Name = "labelControl12";
             this.labelControl12.Size = new System.Drawing.Size(68, 14);
             this.labelControl12.StyleController = this.styleLabelStandard;
@@ -134,7 +134,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // leSostanza
             // 
             this.leSostanza.EditValue = "";
-            this.leSostanza.Location = new System.Drawing.Point(117, 102);
+            this.leSostanza.Location = new System.Drawing.Point(480, 37);
             this.leSostanza.Name = "leSostanza";
             this.leSostanza.Properties.AllowFocused = false;
             this.leSostanza.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -158,9 +158,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.panelControl1.Controls.Add(this.ctrlEmissioneLiquido);
             this.panelControl1.Controls.Add(this.ctrlEmissioneGasVapore);
             this.panelControl1.Controls.Add(this.ctrlPozzaAreaNota);
-            this.panelControl1.Location = new System.Drawing.Point(12, 241);
+            this.panelControl1.Location = new System.Drawing.Point(5, 520);
             this.panelControl1.Name = "panelControl1";
-            this.panelControl1.Size = new System.Drawing.Size(820, 397);
+            this.panelControl1.Size = new System.Drawing.Size(910, 400);
             this.panelControl1.TabIndex = 10;
             // 
             // ctrlPozzaLiquidoRefrigerato
@@ -239,10 +239,10 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.pnlPortataEmissioneGasLiquido.Controls.Add(this.icoAlert1);
             this.pnlPortataEmissioneGasLiquido.Controls.Add(this.lblInfoFormula2);
             this.pnlPortataEmissioneGasLiquido.Controls.Add(this.btnCalcolaWgGasVaporeLiquido);
-            this.pnlPortataEmissioneGasLiquido.Location = new System.Drawing.Point(12, 136);
+            this.pnlPortataEmissioneGasLiquido.Location = new System.Drawing.Point(5, 420);
             this.pnlPortataEmissioneGasLiquido.Name = "pnlPortataEmissioneGasLiquido";
             this.pnlPortataEmissioneGasLiquido.PanelLineStyleController = null;
-            this.pnlPortataEmissioneGasLiquido.Size = new System.Drawing.Size(820, 87);
+            this.pnlPortataEmissioneGasLiquido.Size = new System.Drawing.Size(910, 95);
             this.pnlPortataEmissioneGasLiquido.TabIndex = 12;
             this.pnlPortataEmissioneGasLiquido.Title = "Emissione stimata";
             this.pnlPortataEmissioneGasLiquido.TitleStyleController = null;
@@ -251,7 +251,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // btnConsiderazioni
             // 
             this.btnConsiderazioni.ImageOptions.Image = ResVarie.DettagliDescrittivi;
-            this.btnConsiderazioni.Location = new System.Drawing.Point(16, 53);
+            this.btnConsiderazioni.Location = new System.Drawing.Point(690, 64);
             this.btnConsiderazioni.Name = "btnConsiderazioni";
             this.btnConsiderazioni.Size = new System.Drawing.Size(27, 22);
             this.btnConsiderazioni.TabIndex = 28;
@@ -262,7 +262,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // seFaseLiquida
             // 
             this.seFaseLiquida.EditValue = new decimal(new int[] {0, 0, 0, 0});
-            this.seFaseLiquida.Location = new System.Drawing.Point(171, 44);
+            this.seFaseLiquida.Location = new System.Drawing.Point(140, 65);
             this.seFaseLiquida.Name = "seFaseLiquida";
             this.seFaseLiquida.Properties.Appearance.Options.UseTextOptions = true;
             this.seFaseLiquida.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
@@ -285,9 +285,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl7.Appearance.Options.UseTextOptions = true;
             this.labelControl7.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl7.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl7.Location = new System.Drawing.Point(152, 32);
+            this.labelControl7.Location = new System.Drawing.Point(230, 68);
             this.labelControl7.Name = "labelControl7";
-            this.labelControl7.Size = new System.Drawing.Size(111, 14);
+            this.labelControl7.Size = new System.Drawing.Size(140, 14);
             this.labelControl7.StyleController = this.styleLabelStandard;
             this.labelControl7.TabIndex = 21;
             this.labelControl7.Text = "Fase aeriforme (kg/h)";
@@ -300,9 +300,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl9.Appearance.Options.UseTextOptions = true;
             this.labelControl9.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl9.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl9.Location = new System.Drawing.Point(306, 32);
+            this.labelControl9.Location = new System.Drawing.Point(14, 68);
             this.labelControl9.Name = "labelControl9";
-            this.labelControl9.Size = new System.Drawing.Size(74, 14);
+            this.labelControl9.Size = new System.Drawing.Size(120, 14);
             this.labelControl9.StyleController = this.styleLabelStandard;
             this.labelControl9.TabIndex = 29;
             this.labelControl9.Text = "Fase liquida (%)";
@@ -310,7 +310,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // seFaseAeriforme
             // 
             this.seFaseAeriforme.EditValue = new decimal(new int[] {0, 0, 0, 0});
-            this.seFaseAeriforme.Location = new System.Drawing.Point(272, 44);
+            this.seFaseAeriforme.Location = new System.Drawing.Point(380, 65);
             this.seFaseAeriforme.Name = "seFaseAeriforme";
             this.seFaseAeriforme.Properties.Appearance.Options.UseTextOptions = true;
             this.seFaseAeriforme.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
@@ -328,7 +328,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // seTotaleWgGasLiquidoVapore
             // 
             this.seTotaleWgGasLiquidoVapore.EditValue = new decimal(new int[] {0, 0, 0, 0});
-            this.seTotaleWgGasLiquidoVapore.Location = new System.Drawing.Point(376, 44);
+            this.seTotaleWgGasLiquidoVapore.Location = new System.Drawing.Point(60, 35);
             this.seTotaleWgGasLiquidoVapore.Name = "seTotaleWgGasLiquidoVapore";
             this.seTotaleWgGasLiquidoVapore.Properties.Appearance.Options.UseTextOptions = true;
             this.seTotaleWgGasLiquidoVapore.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;

@@ -22,15 +22,15 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.labelControl5.Appearance.Options.UseTextOptions = true;
             this.labelControl5.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl5.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl5.Location = new System.Drawing.Point(14, 15);
+            this.labelControl5.Location = new System.Drawing.Point(14, 38);
             this.labelControl5.Name = "labelControl5";
-            this.labelControl5.Size = new System.Drawing.Size(258, 20);
+            this.labelControl5.Size = new System.Drawing.Size(40, 20);
             this.labelControl5.StyleController = this.styleLabelStandard;
             this.labelControl5.TabIndex = 34;
             this.labelControl5.Text = "Wg";
             this.btnCalcolaTotaleFasi.ImageOptions.Image = global::Applicazione.Properties.Resources.Calcolatrice;
             this.btnCalcolaTotaleFasi.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleRight;
-            this.btnCalcolaTotaleFasi.Location = new System.Drawing.Point(89, 39);
+            this.btnCalcolaTotaleFasi.Location = new System.Drawing.Point(617, 63);
             this.btnCalcolaTotaleFasi.Name = "btnCalcolaTotaleFasi";
             this.btnCalcolaTotaleFasi.Size = new System.Drawing.Size(59, 24);
             this.btnCalcolaTotaleFasi.TabIndex = 3;
@@ -42,9 +42,9 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.labelControl8.Appearance.Options.UseTextOptions = true;
             this.labelControl8.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.labelControl8.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl8.Location = new System.Drawing.Point(14, 43);
+            this.labelControl8.Location = new System.Drawing.Point(500, 68);
             this.labelControl8.Name = "labelControl8";
-            this.labelControl8.Size = new System.Drawing.Size(68, 17);
+            this.labelControl8.Size = new System.Drawing.Size(30, 17);
             this.labelControl8.StyleController = this.styleLabelStandard;
             this.labelControl8.TabIndex = 35;
             this.labelControl8.Text = "Wg";
@@ -53,7 +53,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
                 0,
                 0,
                 0});
-            this.seTotaleFasi.Location = new System.Drawing.Point(14, 39);
+            this.seTotaleFasi.Location = new System.Drawing.Point(540, 65);
             this.seTotaleFasi.Name = "seTotaleFasi";
             this.seTotaleFasi.Properties.Appearance.Options.UseTextOptions = true;
             this.seTotaleFasi.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
@@ -73,7 +73,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.seTotaleFasi.ToolTip = "";
             this.icoAlert1.AllowHtmlTextInToolTip = DevExpress.Utils.DefaultBoolean.False;
             this.icoAlert1.ImageOptions.Image = global::Applicazione.ResVarie.Warning;
-            this.icoAlert1.Location = new System.Drawing.Point(154, 40);
+            this.icoAlert1.Location = new System.Drawing.Point(202, 34);
             this.icoAlert1.Name = "icoAlert1";
             this.icoAlert1.Size = new System.Drawing.Size(22, 22);
             this.icoAlert1.TabIndex = 36;
@@ -85,7 +85,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.lblInfoFormula2.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.lblInfoFormula2.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.lblInfoFormula2.ImageOptions.Image = global::Applicazione.ResVarie.Help;
-            this.lblInfoFormula2.Location = new System.Drawing.Point(179, 15);
+            this.lblInfoFormula2.Location = new System.Drawing.Point(230, 34);
             this.lblInfoFormula2.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
             this.lblInfoFormula2.Name = "lblInfoFormula2";
             this.lblInfoFormula2.Size = new System.Drawing.Size(293, 26);
@@ -94,7 +94,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.lblInfoFormula2.ToolTipController = this.toolTipController1;
             this.btnCalcolaWgGasVaporeLiquido.ImageOptions.Image = global::Applicazione.Properties.Resources.Calcolatrice;
             this.btnCalcolaWgGasVaporeLiquido.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleRight;
-            this.btnCalcolaWgGasVaporeLiquido.Location = new System.Drawing.Point(283, 13);
+            this.btnCalcolaWgGasVaporeLiquido.Location = new System.Drawing.Point(170, 33);
             this.btnCalcolaWgGasVaporeLiquido.Name = "btnCalcolaWgGasVaporeLiquido";
             this.btnCalcolaWgGasVaporeLiquido.Size = new System.Drawing.Size(27, 24);
             this.btnCalcolaWgGasVaporeLiquido.TabIndex = 6;
@@ -111,16 +111,16 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.pnlEmissioneSoloLiquido.Controls.Add(this.btnCalcolaWl);
             this.pnlEmissioneSoloLiquido.Controls.Add(this.lblWg);
             this.pnlEmissioneSoloLiquido.Controls.Add(this.seTotaleWl);
-            this.pnlEmissioneSoloLiquido.Location = new System.Drawing.Point(34, 18);
+            this.pnlEmissioneSoloLiquido.Location = new System.Drawing.Point(5, 420);
             this.pnlEmissioneSoloLiquido.Name = "pnlEmissioneSoloLiquido";
             this.pnlEmissioneSoloLiquido.PanelLineStyleController = null;
-            this.pnlEmissioneSoloLiquido.Size = new System.Drawing.Size(550, 89);
+            this.pnlEmissioneSoloLiquido.Size = new System.Drawing.Size(910, 95);
             this.pnlEmissioneSoloLiquido.TabIndex = 9;
             this.pnlEmissioneSoloLiquido.Title = "Emissione Sorgente";
             this.pnlEmissioneSoloLiquido.TitleStyleController = null;
             this.pnlEmissioneSoloLiquido.UseDefaultStyle = false;
             this.btnConsiderazioni1.ImageOptions.Image = global::Applicazione.ResVarie.DettagliDescrittivi;
-            this.btnConsiderazioni1.Location = new System.Drawing.Point(474, 46);
+            this.btnConsiderazioni1.Location = new System.Drawing.Point(560, 34);
             this.btnConsiderazioni1.Name = "btnConsiderazioni1";
             this.btnConsiderazioni1.Size = new System.Drawing.Size(64, 24);
             this.btnConsiderazioni1.TabIndex = 13;
@@ -129,7 +129,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.btnConsiderazioni1.Click += new System.EventHandler(this.btnConsiderazioni_Click);
             this.icoAlert2.AllowHtmlTextInToolTip = DevExpress.Utils.DefaultBoolean.False;
             this.icoAlert2.ImageOptions.Image = global::Applicazione.ResVarie.Warning;
-            this.icoAlert2.Location = new System.Drawing.Point(185, 21);
+            this.icoAlert2.Location = new System.Drawing.Point(228, 34);
             this.icoAlert2.Name = "icoAlert2";
             this.icoAlert2.Size = new System.Drawing.Size(22, 22);
             this.icoAlert2.TabIndex = 37;
@@ -141,7 +141,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.lblInfoFormula3.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.lblInfoFormula3.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.lblInfoFormula3.ImageOptions.Image = global::Applicazione.ResVarie.Help;
-            this.lblInfoFormula3.Location = new System.Drawing.Point(209, 21);
+            this.lblInfoFormula3.Location = new System.Drawing.Point(256, 34);
             this.lblInfoFormula3.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
             this.lblInfoFormula3.Name = "lblInfoFormula3";
             this.lblInfoFormula3.Size = new System.Drawing.Size(293, 26);
@@ -153,7 +153,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
                 0,
                 0,
                 0});
-            this.seTotaleWgLiquido.Location = new System.Drawing.Point(22, 58);
+            this.seTotaleWgLiquido.Location = new System.Drawing.Point(60, 62);
             this.seTotaleWgLiquido.Name = "seTotaleWgLiquido";
             this.seTotaleWgLiquido.Properties.Appearance.Options.UseTextOptions = true;
             this.seTotaleWgLiquido.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
@@ -177,15 +177,15 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.labelControl3.Appearance.Options.UseTextOptions = true;
             this.labelControl3.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl3.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl3.Location = new System.Drawing.Point(22, 39);
+            this.labelControl3.Location = new System.Drawing.Point(22, 65);
             this.labelControl3.Name = "labelControl3";
-            this.labelControl3.Size = new System.Drawing.Size(131, 20);
+            this.labelControl3.Size = new System.Drawing.Size(30, 17);
             this.labelControl3.StyleController = this.styleLabelStandard;
             this.labelControl3.TabIndex = 34;
             this.labelControl3.Text = "Wg";
             this.btnCalcoloWgEL.ImageOptions.Image = global::Applicazione.Properties.Resources.Calcolatrice;
             this.btnCalcoloWgEL.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleRight;
-            this.btnCalcoloWgEL.Location = new System.Drawing.Point(154, 56);
+            this.btnCalcoloWgEL.Location = new System.Drawing.Point(195, 60);
             this.btnCalcoloWgEL.Name = "btnCalcoloWgEL";
             this.btnCalcoloWgEL.Size = new System.Drawing.Size(27, 24);
             this.btnCalcoloWgEL.TabIndex = 11;
@@ -197,15 +197,15 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.lblWl.Appearance.Options.UseTextOptions = true;
             this.lblWl.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.lblWl.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.lblWl.Location = new System.Drawing.Point(22, 63);
+            this.lblWl.Location = new System.Drawing.Point(22, 38);
             this.lblWl.Name = "lblWl";
-            this.lblWl.Size = new System.Drawing.Size(13, 17);
+            this.lblWl.Size = new System.Drawing.Size(30, 17);
             this.lblWl.StyleController = this.styleLabelStandard;
             this.lblWl.TabIndex = 35;
             this.lblWl.Text = "Wl";
             this.btnCalcolaWl.ImageOptions.Image = global::Applicazione.Properties.Resources.Calcolatrice;
             this.btnCalcolaWl.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleRight;
-            this.btnCalcolaWl.Location = new System.Drawing.Point(154, 13);
+            this.btnCalcolaWl.Location = new System.Drawing.Point(195, 33);
             this.btnCalcolaWl.Name = "btnCalcolaWl";
             this.btnCalcolaWl.Size = new System.Drawing.Size(27, 24);
             this.btnCalcolaWl.TabIndex = 8;
@@ -217,9 +217,9 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.lblWg.Appearance.Options.UseTextOptions = true;
             this.lblWg.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.lblWg.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.lblWg.Location = new System.Drawing.Point(22, 18);
+            this.lblWg.Location = new System.Drawing.Point(22, 65);
             this.lblWg.Name = "lblWg";
-            this.lblWg.Size = new System.Drawing.Size(68, 17);
+            this.lblWg.Size = new System.Drawing.Size(30, 17);
             this.lblWg.StyleController = this.styleLabelStandard;
             this.lblWg.TabIndex = 34;
             this.lblWg.Text = "Wg";
@@ -228,7 +228,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
                 0,
                 0,
                 0});
-            this.seTotaleWl.Location = new System.Drawing.Point(22, 14);
+            this.seTotaleWl.Location = new System.Drawing.Point(60, 35);
             this.seTotaleWl.Name = "seTotaleWl";
             this.seTotaleWl.Properties.Appearance.Options.UseTextOptions = true;
             this.seTotaleWl.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
@@ -254,16 +254,16 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.pnlWg.Controls.Add(this.btnCalcolaWg);
             this.pnlWg.Controls.Add(this.labelControl17);
             this.pnlWg.Controls.Add(this.seTotaleWg);
-            this.pnlWg.Location = new System.Drawing.Point(34, 18);
+            this.pnlWg.Location = new System.Drawing.Point(5, 420);
             this.pnlWg.Name = "pnlWg";
             this.pnlWg.PanelLineStyleController = null;
-            this.pnlWg.Size = new System.Drawing.Size(550, 89);
+            this.pnlWg.Size = new System.Drawing.Size(910, 95);
             this.pnlWg.TabIndex = 10;
             this.pnlWg.Title = "Emissione Sorgente";
             this.pnlWg.TitleStyleController = null;
             this.pnlWg.UseDefaultStyle = false;
             this.btnConsiderazioni2.ImageOptions.Image = global::Applicazione.ResVarie.DettagliDescrittivi;
-            this.btnConsiderazioni2.Location = new System.Drawing.Point(474, 46);
+            this.btnConsiderazioni2.Location = new System.Drawing.Point(560, 34);
             this.btnConsiderazioni2.Name = "btnConsiderazioni2";
             this.btnConsiderazioni2.Size = new System.Drawing.Size(64, 24);
             this.btnConsiderazioni2.TabIndex = 13;
@@ -272,7 +272,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.btnConsiderazioni2.Click += new System.EventHandler(this.btnConsiderazioni_Click);
             this.icoAlert.AllowHtmlTextInToolTip = DevExpress.Utils.DefaultBoolean.False;
             this.icoAlert.ImageOptions.Image = global::Applicazione.ResVarie.Warning;
-            this.icoAlert.Location = new System.Drawing.Point(185, 21);
+            this.icoAlert.Location = new System.Drawing.Point(228, 34);
             this.icoAlert.Name = "icoAlert";
             this.icoAlert.Size = new System.Drawing.Size(22, 22);
             this.icoAlert.TabIndex = 37;
@@ -284,7 +284,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.lblInfoFormula.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.lblInfoFormula.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.lblInfoFormula.ImageOptions.Image = global::Applicazione.ResVarie.Help;
-            this.lblInfoFormula.Location = new System.Drawing.Point(209, 21);
+            this.lblInfoFormula.Location = new System.Drawing.Point(256, 34);
             this.lblInfoFormula.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
             this.lblInfoFormula.Name = "lblInfoFormula";
             this.lblInfoFormula.Size = new System.Drawing.Size(293, 26);
@@ -297,7 +297,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             this.labelControl16.Appearance.Options.UseTextOptions = true;
             this.labelControl16.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.labelControl16.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl16.Location = new System.Drawing.Point(22, 18);
+            this.labelControl16.Location = new System.Drawing.Point(22, 38);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.cmbAltezzaDaSuolo.TabStop = true;
             this.cmbAltezzaDaSuolo.ToolTip = SharedStrings.Altezza_dal_suolo;
             this.cmbGradoEmissione.EditValue = "";
-            this.cmbGradoEmissione.Location = new System.Drawing.Point(0, 0);
+            this.cmbGradoEmissione.Location = new System.Drawing.Point(140, 32);
             this.cmbGradoEmissione.Name = "cmbGradoEmissione";
             ((DevExpress.XtraEditors.Repository.RepositoryItem)this.cmbGradoEmissione.Properties).AllowFocused = false;
             this.cmbGradoEmissione.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -41,7 +41,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl1.Appearance.Options.UseTextOptions = true;
             this.labelControl1.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl1.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl1.Location = new System.Drawing.Point(357, 4);
+            this.labelControl1.Location = new System.Drawing.Point(14, 35);
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(117, 15);
             this.labelControl1.StyleController = this.styleLabelStandard;
@@ -150,7 +150,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.pnlCenter.Controls.Add(this.pnlPortataEmissioneGasLiquido);
             this.pnlCenter.Location = new System.Drawing.Point(5, 5);
             this.pnlCenter.Name = "pnlCenter";
-            this.pnlCenter.Size = new System.Drawing.Size(682, 466);
+            this.pnlCenter.Size = new System.Drawing.Size(920, 925);
             this.pnlCenter.TabIndex = 7;
             // 
             // CtrlEmissione

@@ -67,7 +67,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
 			// labelControl16
 			// 
 			labelControl16.Name = "labelControl16";
-			labelControl16.Size = new System.Drawing.Size(36, 18);
+			labelControl16.Size = new System.Drawing.Size(30, 13);
 			labelControl16.StyleController = this.styleLabelStandard;
 			labelControl16.TabIndex = 196;
 			labelControl16.Text = "Wg";
@@ -76,9 +76,9 @@ namespace Applicazione.UserControls.CtrlEmissioni {
 			// 
 			btnCalcolaWg.ImageOptions.Image = ((System.Drawing.Image)(Applicazione.Properties.Resources.Calcolatrice));
 			btnCalcolaWg.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
-			btnCalcolaWg.Location = new System.Drawing.Point(39, 2);
+			btnCalcolaWg.Location = new System.Drawing.Point(195, 33);
 			btnCalcolaWg.Name = "btnCalcolaWg";
-			btnCalcolaWg.Size = new System.Drawing.Size(26, 16);
+			btnCalcolaWg.Size = new System.Drawing.Size(27, 24);
 			btnCalcolaWg.TabIndex = 0;
 			btnCalcolaWg.ToolTip = "Calcola Wg";
 			btnCalcolaWg.Click += new System.EventHandler(btnCalcolaWg_Click);
@@ -91,7 +91,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
 			labelControl17.Appearance.Options.UseTextOptions = true;
 			labelControl17.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			labelControl17.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-			labelControl17.Location = new System.Drawing.Point(3, 3);
+			labelControl17.Location = new System.Drawing.Point(22, 38);
 			labelControl17.Name = "labelControl17";
 			labelControl17.Size = new System.Drawing.Size(30, 13);
 			labelControl17.StyleController = this.styleLabelStandard;
@@ -105,7 +105,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             0,
             0,
             0});
-			seTotaleWg.Location = new System.Drawing.Point(3, 19);
+			seTotaleWg.Location = new System.Drawing.Point(60, 35);
 			seTotaleWg.Name = "seTotaleWg";
 			seTotaleWg.Properties.Appearance.Options.UseTextOptions = true;
 			seTotaleWg.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
@@ -119,7 +119,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             0,
             0,
             0});
-			seTotaleWg.Size = new System.Drawing.Size(40, 20);
+			seTotaleWg.Size = new System.Drawing.Size(131, 20);
 			seTotaleWg.TabIndex = 194;
 			seTotaleWg.ToolTip = "Portata emissione totale";
 			// 
@@ -134,10 +134,10 @@ namespace Applicazione.UserControls.CtrlEmissioni {
 			panelControlEx2.Controls.Add(pnlAltezzaDalSuolo);
 			panelControlEx2.Controls.Add(cmbGradoEmissione);
 			panelControlEx2.Controls.Add(this.labelControl1);
-			panelControlEx2.Location = new System.Drawing.Point(3, 3);
+			panelControlEx2.Location = new System.Drawing.Point(5, 190);
 			panelControlEx2.Name = "panelControlEx2";
 			panelControlEx2.PanelLineStyleController = null;
-			panelControlEx2.Size = new System.Drawing.Size(579, 116);
+			panelControlEx2.Size = new System.Drawing.Size(910, 225);
 			panelControlEx2.TabIndex = 2;
 			panelControlEx2.Title = "Dati emissione";
 			panelControlEx2.TitleStyleController = null;
@@ -146,7 +146,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
 			// btnDettagli
 			// 
 			this.btnDettagli.ImageOptions.Image = ResVarie.DettagliDescrittivi;
-			this.btnDettagli.Location = new System.Drawing.Point(79, 55);
+			this.btnDettagli.Location = new System.Drawing.Point(325, 31);
 			this.btnDettagli.Name = "btnDettagli";
 			this.btnDettagli.Size = new System.Drawing.Size(36, 22);
 			this.btnDettagli.TabIndex = 221;
@@ -161,7 +161,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
 			this.labelControl18.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			this.labelControl18.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
 			this.labelControl18.ImageOptions.Image = ResVarie.Help;
-			this.labelControl18.Location = new System.Drawing.Point(454, 3);
+			this.labelControl18.Location = new System.Drawing.Point(370, 35);
 			this.labelControl18.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
 			this.labelControl18.Name = "labelControl18";
 			this.labelControl18.Size = new System.Drawing.Size(10, 10);
@@ -180,9 +180,9 @@ namespace Applicazione.UserControls.CtrlEmissioni {
 			pnlTemperaturaSostanza.Controls.Add(seTemperaturaPrimaFase);
 			pnlTemperaturaSostanza.Controls.Add(lblTemperatura);
 			pnlTemperaturaSostanza.Controls.Add(seTemperaturaSostanza);
-			pnlTemperaturaSostanza.Location = new System.Drawing.Point(334, 19);
+			pnlTemperaturaSostanza.Location = new System.Drawing.Point(14, 60);
 			pnlTemperaturaSostanza.Name = "pnlTemperaturaSostanza";
-			pnlTemperaturaSostanza.Size = new System.Drawing.Size(139, 82);
+			pnlTemperaturaSostanza.Size = new System.Drawing.Size(300, 70);
 			pnlTemperaturaSostanza.TabIndex = 210;
 			// 
 			// seTemperaturaSuolo
@@ -192,13 +192,13 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             0,
             0,
             0});
-			seTemperaturaSuolo.Location = new System.Drawing.Point(4, 22);
+			seTemperaturaSuolo.Location = new System.Drawing.Point(100, 22);
 			seTemperaturaSuolo.Name = "seTemperaturaSuolo";
 			seTemperaturaSuolo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
 			seTemperaturaSuolo.Properties.MaskSettings.Set("mask", "");
 			seTemperaturaSuolo.Properties.MaskSettings.Set("ShowPlaceHolders", false);
 			seTemperaturaSuolo.Properties.MaskSettings.Set("UseAdvancedMode", true);
-			seTemperaturaSuolo.Size = new System.Drawing.Size(42, 20);
+			seTemperaturaSuolo.Size = new System.Drawing.Size(90, 20);
 			seTemperaturaSuolo.TabIndex = 216;
 			seTemperaturaSuolo.ToolTip = "Dettagli descrittivi";
 			// 
@@ -209,12 +209,12 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             0,
             0,
             0});
-			seTemperaturaPrimaFase.Location = new System.Drawing.Point(4, 61);
+			seTemperaturaPrimaFase.Location = new System.Drawing.Point(100, 22);
 			seTemperaturaPrimaFase.Name = "seTemperaturaPrimaFase";
 			seTemperaturaPrimaFase.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
 			seTemperaturaPrimaFase.Properties.MaskSettings.Set("mask", "n0");
 			seTemperaturaPrimaFase.Properties.UseMaskAsDisplayFormat = true;
-			seTemperaturaPrimaFase.Size = new System.Drawing.Size(42, 20);
+			seTemperaturaPrimaFase.Size = new System.Drawing.Size(90, 20);
 			seTemperaturaPrimaFase.TabIndex = 219;
 			seTemperaturaPrimaFase.ToolTip = "Dettagli descrittivi";
 			// 
@@ -225,9 +225,9 @@ namespace Applicazione.UserControls.CtrlEmissioni {
 			lblTemperatura.Appearance.Options.UseTextOptions = true;
 			lblTemperatura.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			lblTemperatura.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-			lblTemperatura.Location = new System.Drawing.Point(0, 6);
+			lblTemperatura.Location = new System.Drawing.Point(4, 3);
 			lblTemperatura.Name = "lblTemperatura";
-			lblTemperatura.Size = new System.Drawing.Size(93, 13);
+			lblTemperatura.Size = new System.Drawing.Size(290, 16);
 			lblTemperatura.StyleController = this.styleLabelStandard;
 			lblTemperatura.TabIndex = 215;
 			lblTemperatura.Text = "Temperatura";
@@ -239,12 +239,12 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             0,
             0,
             0});
-			seTemperaturaSostanza.Location = new System.Drawing.Point(52, 22);
+			seTemperaturaSostanza.Location = new System.Drawing.Point(4, 22);
 			seTemperaturaSostanza.Name = "seTemperaturaSostanza";
 			seTemperaturaSostanza.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
 			seTemperaturaSostanza.Properties.MaskSettings.Set("mask", "n0");
 			seTemperaturaSostanza.Properties.UseMaskAsDisplayFormat = true;
-			seTemperaturaSostanza.Size = new System.Drawing.Size(42, 20);
+			seTemperaturaSostanza.Size = new System.Drawing.Size(90, 20);
 			seTemperaturaSostanza.TabIndex = 213;
 			seTemperaturaSostanza.ToolTip = "Dettagli descrittivi";
 			// 
@@ -256,9 +256,9 @@ namespace Applicazione.UserControls.CtrlEmissioni {
 			pnlTempoEmissione.Controls.Add(labelControl11);
 			pnlTempoEmissione.Controls.Add(seTempoTe);
 			pnlTempoEmissione.Controls.Add(labelControl14);
-			pnlTempoEmissione.Location = new System.Drawing.Point(476, 19);
+			pnlTempoEmissione.Location = new System.Drawing.Point(476, 134);
 			pnlTempoEmissione.Name = "pnlTempoEmissione";
-			pnlTempoEmissione.Size = new System.Drawing.Size(90, 82);
+			pnlTempoEmissione.Size = new System.Drawing.Size(300, 82);
 			pnlTempoEmissione.TabIndex = 217;
 			// 
 			// labelControl19
@@ -268,7 +268,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
 			labelControl19.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			labelControl19.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
 			labelControl19.ImageOptions.Image = ResVarie.Help;
-			labelControl19.Location = new System.Drawing.Point(68, 3);
+			labelControl19.Location = new System.Drawing.Point(200, 25);
 			labelControl19.Margin = new System.Windows.Forms.Padding(3, 3, 3, 0);
 			labelControl19.Name = "labelControl19";
 			labelControl19.Size = new System.Drawing.Size(20, 10);
@@ -281,10 +281,10 @@ namespace Applicazione.UserControls.CtrlEmissioni {
 			// 
 			// chkTEPresente
 			// 
-			chkTEPresente.Location = new System.Drawing.Point(52, 22);
+			chkTEPresente.Location = new System.Drawing.Point(110, 22);
 			chkTEPresente.Name = "chkTEPresente";
 			chkTEPresente.Properties.Caption = "";
-			chkTEPresente.Size = new System.Drawing.Size(40, 20);
+			chkTEPresente.Size = new System.Drawing.Size(20, 20);
 			chkTEPresente.TabIndex = 200;
 			// 
 			// labelControl11
@@ -295,9 +295,9 @@ namespace Applicazione.UserControls.CtrlEmissioni {
 			labelControl11.Appearance.Options.UseTextOptions = true;
 			labelControl11.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			labelControl11.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-			labelControl11.Location = new System.Drawing.Point(4, 0);
+			labelControl11.Location = new System.Drawing.Point(24, 3);
 			labelControl11.Name = "labelControl11";
-			labelControl11.Size = new System.Drawing.Size(81, 19);
+			labelControl11.Size = new System.Drawing.Size(120, 16);
 			labelControl11.StyleController = this.styleLabelStandard;
 			labelControl11.TabIndex = 207;
 			labelControl11.Text = "Tempo emissione";
@@ -309,7 +309,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             0,
             0,
             0});
-			seTempoTe.Location = new System.Drawing.Point(4, 22);
+			seTempoTe.Location = new System.Drawing.Point(24, 22);
 			seTempoTe.Name = "seTempoTe";
 			seTempoTe.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
 			seTempoTe.Properties.MaskSettings.Set("mask", "");
@@ -319,7 +319,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             0,
             0,
             0});
-			seTempoTe.Size = new System.Drawing.Size(40, 20);
+			seTempoTe.Size = new System.Drawing.Size(80, 20);
 			seTempoTe.TabIndex = 201;
 			seTempoTe.ToolTip = "Tempo emissione in minuti";
 			// 
@@ -330,9 +330,9 @@ namespace Applicazione.UserControls.CtrlEmissioni {
 			labelControl14.Appearance.Options.UseTextOptions = true;
 			labelControl14.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			labelControl14.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-			labelControl14.Location = new System.Drawing.Point(4, 6);
+			labelControl14.Location = new System.Drawing.Point(134, 25);
 			labelControl14.Name = "labelControl14";
-			labelControl14.Size = new System.Drawing.Size(49, 13);
+			labelControl14.Size = new System.Drawing.Size(60, 13);
 			labelControl14.StyleController = this.styleLabelStandard;
 			labelControl14.TabIndex = 208;
 			labelControl14.Text = "Presente";
@@ -342,9 +342,9 @@ namespace Applicazione.UserControls.CtrlEmissioni {
 			pnlVelocitaUw.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			pnlVelocitaUw.Controls.Add(labelControl10);
 			pnlVelocitaUw.Controls.Add(seVelocitaUw);
-			pnlVelocitaUw.Location = new System.Drawing.Point(237, 19);
+			pnlVelocitaUw.Location = new System.Drawing.Point(480, 60);
 			pnlVelocitaUw.Name = "pnlVelocitaUw";
-			pnlVelocitaUw.Size = new System.Drawing.Size(49, 82);
+			pnlVelocitaUw.Size = new System.Drawing.Size(100, 70);
 			pnlVelocitaUw.TabIndex = 218;
 			// 
 			// labelControl10
@@ -357,7 +357,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
 			labelControl10.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
 			labelControl10.Location = new System.Drawing.Point(4, 3);
 			labelControl10.Name = "labelControl10";
-			labelControl10.Size = new System.Drawing.Size(40, 13);
+			labelControl10.Size = new System.Drawing.Size(80, 13);
 			labelControl10.StyleController = this.styleLabelStandard;
 			labelControl10.TabIndex = 205;
 			labelControl10.Text = "Vel. (m/s)";
@@ -369,7 +369,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             0,
             0,
             0});
-			seVelocitaUw.Location = new System.Drawing.Point(4, 19);
+			seVelocitaUw.Location = new System.Drawing.Point(4, 22);
 			seVelocitaUw.Name = "seVelocitaUw";
 			seVelocitaUw.Properties.AllowFocused = false;
 			seVelocitaUw.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
@@ -385,7 +385,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
             0,
             0});
 			seVelocitaUw.Properties.UseMaskAsDisplayFormat = true;
-			seVelocitaUw.Size = new System.Drawing.Size(40, 20);
+			seVelocitaUw.Size = new System.Drawing.Size(80, 20);
 			seVelocitaUw.TabIndex = 203;
 			seVelocitaUw.TabStop = false;
 			seVelocitaUw.ToolTip = "Velocità emissione in metri/secondo";
@@ -395,9 +395,9 @@ namespace Applicazione.UserControls.CtrlEmissioni {
 			pnlAltezzaDalSuolo.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			pnlAltezzaDalSuolo.Controls.Add(labelControl6);
 			pnlAltezzaDalSuolo.Controls.Add(cmbAltezzaDaSuolo);
-			pnlAltezzaDalSuolo.Location = new System.Drawing.Point(140, 19);
+			pnlAltezzaDalSuolo.Location = new System.Drawing.Point(330, 60);
 			pnlAltezzaDalSuolo.Name = "pnlAltezzaDalSuolo";
-			pnlAltezzaDalSuolo.Size = new System.Drawing.Size(91, 82);
+			pnlAltezzaDalSuolo.Size = new System.Drawing.Size(140, 70);
 			pnlAltezzaDalSuolo.TabIndex = 216;
 			// 
 			// labelControl6
@@ -410,7 +410,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
 			labelControl6.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
 			labelControl6.Location = new System.Drawing.Point(4, 3);
 			labelControl6.Name = "labelControl6";
-			labelControl6.Size = new System.Drawing.Size(86, 13);
+			labelControl6.Size = new System.Drawing.Size(120, 13);
 			labelControl6.StyleController = this.styleLabelStandard;
 			labelControl6.TabIndex = 200;
 			labelControl6.Text = "Altezza dal suolo";
@@ -418,7 +418,7 @@ namespace Applicazione.UserControls.CtrlEmissioni {
 			// cmbAltezzaDaSuolo
 			// 
 			cmbAltezzaDaSuolo.EditValue = "";
-			cmbAltezzaDaSuolo.Location = new System.Drawing.Point(4, 19);
+			cmbAltezzaDaSuolo.Location = new System.Drawing.Point(4, 22);
 			cmbAltezzaDaSuolo.Name = "cmbAltezzaDaSuolo";
 			cmbAltezzaDaSuolo.Properties.AllowFocused = false;
 			cmbAltezzaDaSuolo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });

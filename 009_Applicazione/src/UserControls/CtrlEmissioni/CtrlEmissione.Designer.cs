@@ -193,14 +193,14 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // 
             this.pnlMain.Appearance.BackColor = System.Drawing.Color.White;
             this.pnlMain.Appearance.Options.UseBackColor = true;
-            this.pnlMain.AutoScrollMinSize = new System.Drawing.Size(1190, 660);
-            this.pnlMain.Size = new System.Drawing.Size(1190, 660);
+            this.pnlMain.AutoScrollMinSize = new System.Drawing.Size(930, 935);
+            this.pnlMain.Size = new System.Drawing.Size(930, 935);
             // 
             // ctrlHeader
             // 
             this.ctrlHeader.Appearance.BackColor = System.Drawing.Color.White;
             this.ctrlHeader.Appearance.Options.UseBackColor = true;
-            this.ctrlHeader.Size = new System.Drawing.Size(1193, 653);
+            this.ctrlHeader.Size = new System.Drawing.Size(930, 40);
             this.ctrlHeader.Titolo = "Gestione emissione/i sostanza/e";
             // 
             // pnlCenter2
@@ -210,7 +210,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.pnlCenter2.Controls.Add(this.pnlCenter);
             this.pnlCenter2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnlCenter2.Size = new System.Drawing.Size(1192, 518);
+            this.pnlCenter2.Size = new System.Drawing.Size(930, 935);
             // 
             // styleEditStandard
             // 
@@ -288,10 +288,10 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.panelControlEx1.Controls.Add(this.labelControl2);
             this.panelControlEx1.Controls.Add(this.labelControl12);
             this.panelControlEx1.Controls.Add(this.leSostanza);
-            this.panelControlEx1.Location = new System.Drawing.Point(9, 10);
+            this.panelControlEx1.Location = new System.Drawing.Point(5, 5);
             this.panelControlEx1.Name = "panelControlEx1";
             this.panelControlEx1.PanelLineStyleController = null;
-            this.panelControlEx1.Size = new System.Drawing.Size(1172, 309);
+            this.panelControlEx1.Size = new System.Drawing.Size(910, 180);
             this.panelControlEx1.TabIndex = 0;
             this.panelControlEx1.Title = "Definizione emissione";
             this.panelControlEx1.TitleStyleController = null;
@@ -304,7 +304,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl24.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.labelControl24.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl24.ImageOptions.Image = global::Applicazione.ResVarie.Help;
-            this.labelControl24.Location = new System.Drawing.Point(9, 215);
+            this.labelControl24.Location = new System.Drawing.Point(9, 133);
             this.labelControl24.Margin = new System.Windows.Forms.Padding(6);
             this.labelControl24.Name = "labelControl24";
             this.labelControl24.Size = new System.Drawing.Size(188, 20);
@@ -324,9 +324,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // 
             this.btnHelp.ImageOptions.Image = global::Applicazione.ResVarie.HelpSezione;
             this.btnHelp.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.Default;
-            this.btnHelp.Location = new System.Drawing.Point(902, 243);
+            this.btnHelp.Location = new System.Drawing.Point(775, 64);
             this.btnHelp.Name = "btnHelp";
-            this.btnHelp.Size = new System.Drawing.Size(140, 30);
+            this.btnHelp.Size = new System.Drawing.Size(125, 26);
             this.btnHelp.TabIndex = 22;
             this.btnHelp.Text = "Help...";
             this.btnHelp.ToolTip = "Guida\r\nMostra un dettaglio descrittivo su come utilizzare questa sezione.";
@@ -339,14 +339,14 @@ namespace Applicazione.UserControls.CtrlEmissioni
             0,
             0,
             0});
-            this.seUwAperto.Location = new System.Drawing.Point(579, 94);
+            this.seUwAperto.Location = new System.Drawing.Point(480, 97);
             this.seUwAperto.Name = "seUwAperto";
             this.seUwAperto.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.seUwAperto.Properties.Mask.BeepOnError = true;
             this.seUwAperto.Properties.Mask.EditMask = "n0";
             this.seUwAperto.Properties.Mask.UseMaskAsDisplayFormat = true;
-            this.seUwAperto.Size = new System.Drawing.Size(189, 26);
+            this.seUwAperto.Size = new System.Drawing.Size(120, 26);
             this.seUwAperto.TabIndex = 21;
             this.seUwAperto.ToolTip = "Uw esterna";
             // 
@@ -357,7 +357,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl23.Appearance.Options.UseTextOptions = true;
             this.labelControl23.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.labelControl23.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl23.Location = new System.Drawing.Point(501, 94);
+            this.labelControl23.Location = new System.Drawing.Point(400, 100);
             this.labelControl23.Name = "labelControl23";
             this.labelControl23.Size = new System.Drawing.Size(66, 20);
             this.labelControl23.StyleController = this.styleLabelStandard;
@@ -367,9 +367,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // btnDettagliSE
             // 
             this.btnDettagliSE.ImageOptions.Image = global::Applicazione.ResVarie.DettagliDescrittivi;
-            this.btnDettagliSE.Location = new System.Drawing.Point(899, 64);
+            this.btnDettagliSE.Location = new System.Drawing.Point(775, 33);
             this.btnDettagliSE.Name = "btnDettagliSE";
-            this.btnDettagliSE.Size = new System.Drawing.Size(140, 30);
+            this.btnDettagliSE.Size = new System.Drawing.Size(125, 26);
             this.btnDettagliSE.TabIndex = 22;
             this.btnDettagliSE.Text = "Dettagli...";
             this.btnDettagliSE.ToolTip = "Dettagli\r\nMostra i dettagli descrittivi della sostanza scelta.";
@@ -377,7 +377,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // 
             // txtNome
             // 
-            this.txtNome.Location = new System.Drawing.Point(166, 65);
+            this.txtNome.Location = new System.Drawing.Point(166, 35);
             this.txtNome.Name = "txtNome";
             this.txtNome.Size = new System.Drawing.Size(198, 26);
             this.txtNome.TabIndex = 19;
@@ -390,7 +390,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl22.Appearance.Options.UseTextOptions = true;
             this.labelControl22.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.labelControl22.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl22.Location = new System.Drawing.Point(9, 65);
+            this.labelControl22.Location = new System.Drawing.Point(9, 38);
             this.labelControl22.Name = "labelControl22";
             this.labelControl22.Size = new System.Drawing.Size(148, 20);
             this.labelControl22.StyleController = this.styleLabelStandard;
@@ -404,7 +404,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             0,
             0,
             0});
-            this.seKw.Location = new System.Drawing.Point(166, 95);
+            this.seKw.Location = new System.Drawing.Point(166, 97);
             this.seKw.Margin = new System.Windows.Forms.Padding(6, 6, 6, 6);
             this.seKw.Name = "seKw";
             this.seKw.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -422,7 +422,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             0,
             0});
             this.seKw.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
-            this.seKw.Size = new System.Drawing.Size(260, 26);
+            this.seKw.Size = new System.Drawing.Size(198, 26);
             this.seKw.TabIndex = 17;
             this.seKw.ToolTip = "Potenza termica in kW";
             // 
@@ -432,7 +432,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl13.Appearance.Options.UseTextOptions = true;
             this.labelControl13.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.labelControl13.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl13.Location = new System.Drawing.Point(9, 95);
+            this.labelControl13.Location = new System.Drawing.Point(9, 100);
             this.labelControl13.Margin = new System.Windows.Forms.Padding(6);
             this.labelControl13.Name = "labelControl13";
             this.labelControl13.Size = new System.Drawing.Size(148, 20);
@@ -448,7 +448,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl21.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.labelControl21.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl21.ImageOptions.Image = global::Applicazione.ResVarie.Help;
-            this.labelControl21.Location = new System.Drawing.Point(501, 214);
+            this.labelControl21.Location = new System.Drawing.Point(430, 133);
             this.labelControl21.Margin = new System.Windows.Forms.Padding(6);
             this.labelControl21.Name = "labelControl21";
             this.labelControl21.Size = new System.Drawing.Size(235, 20);
@@ -467,7 +467,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl20.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.labelControl20.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl20.ImageOptions.Image = global::Applicazione.ResVarie.Help;
-            this.labelControl20.Location = new System.Drawing.Point(501, 186);
+            this.labelControl20.Location = new System.Drawing.Point(400, 133);
             this.labelControl20.Margin = new System.Windows.Forms.Padding(6);
             this.labelControl20.Name = "labelControl20";
             InitializeComponentPart2();

@@ -392,7 +392,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.panelControl2.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.panelControl2.Controls.Add(this.ctrlPozzaAreaNonNota);
             this.panelControl2.Controls.Add(this.ctrlPozzaAreaNota);
-            this.panelControl2.Location = new System.Drawing.Point(5, 148);
+            this.panelControl2.Location = new System.Drawing.Point(5, 122);
             this.panelControl2.Name = "panelControl2";
             this.panelControl2.Size = new System.Drawing.Size(727, 274);
             this.panelControl2.TabIndex = 3;
@@ -451,10 +451,10 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.panelControlEx1.Controls.Add(this.pnlTempoEmissione);
             this.panelControlEx1.Controls.Add(this.seTemperaturaSostanza);
             this.panelControlEx1.Controls.Add(this.labelControl1);
-            this.panelControlEx1.Location = new System.Drawing.Point(186, 430);
+            this.panelControlEx1.Location = new System.Drawing.Point(5, 5);
             this.panelControlEx1.Name = "panelControlEx1";
             this.panelControlEx1.PanelLineStyleController = null;
-            this.panelControlEx1.Size = new System.Drawing.Size(92, 192);
+            this.panelControlEx1.Size = new System.Drawing.Size(727, 112);
             this.panelControlEx1.TabIndex = 3;
             this.panelControlEx1.Title = "Area non nota lambita";
             this.panelControlEx1.TitleStyleController = null;
@@ -468,9 +468,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.pnlTempoEmissione.Controls.Add(this.labelControl2);
             this.pnlTempoEmissione.Controls.Add(this.seTempoTe);
             this.pnlTempoEmissione.Controls.Add(this.labelControl14);
-            this.pnlTempoEmissione.Location = new System.Drawing.Point(3, 97);
+            this.pnlTempoEmissione.Location = new System.Drawing.Point(3, 60);
             this.pnlTempoEmissione.Name = "pnlTempoEmissione";
-            this.pnlTempoEmissione.Size = new System.Drawing.Size(612, 42);
+            this.pnlTempoEmissione.Size = new System.Drawing.Size(612, 48);
             this.pnlTempoEmissione.TabIndex = 5;
             // 
             // labelControl3
@@ -547,9 +547,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl14.Appearance.Options.UseTextOptions = true;
             this.labelControl14.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl14.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl14.Location = new System.Drawing.Point(344, -1);
+            this.labelControl14.Location = new System.Drawing.Point(330, 0);
             this.labelControl14.Name = "labelControl14";
-            this.labelControl14.Size = new System.Drawing.Size(206, 46);
+            this.labelControl14.Size = new System.Drawing.Size(250, 46);
             this.labelControl14.StyleController = this.styleLabelStandard;
             this.labelControl14.TabIndex = 0;
             this.labelControl14.Text = "<color=red>Solitamente considerato nullo poiché queste sorgenti di emissione rila" +
@@ -563,7 +563,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             0,
             0,
             0});
-            this.seTemperaturaSostanza.Location = new System.Drawing.Point(166, 41);
+            this.seTemperaturaSostanza.Location = new System.Drawing.Point(430, 35);
             this.seTemperaturaSostanza.Name = "seTemperaturaSostanza";
             this.seTemperaturaSostanza.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -585,7 +585,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl1.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl1.Location = new System.Drawing.Point(18, 35);
             this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Size = new System.Drawing.Size(91, 33);
+            this.labelControl1.Size = new System.Drawing.Size(400, 20);
             this.labelControl1.StyleController = this.styleLabelStandard;
             this.labelControl1.TabIndex = 6;
             this.labelControl1.Text = "<i>Non necessario alcun calcolo, emissione costante</i>";
@@ -598,7 +598,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.pnlCalcolo.Controls.Add(this.seCalcola);
             this.pnlCalcolo.Controls.Add(this.labelControl7);
             this.pnlCalcolo.Controls.Add(this.seTotaleWgWl);
-            this.pnlCalcolo.Location = new System.Drawing.Point(2, 424);
+            this.pnlCalcolo.Location = new System.Drawing.Point(5, 400);
             this.pnlCalcolo.Name = "pnlCalcolo";
             this.pnlCalcolo.PanelLineStyleController = null;
             this.pnlCalcolo.Size = new System.Drawing.Size(727, 95);
@@ -611,7 +611,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // 
             this.icoAlert.AllowHtmlTextInToolTip = DevExpress.Utils.DefaultBoolean.True;
             this.icoAlert.ImageOptions.Image = ResVarie.Warning;
-            this.icoAlert.Location = new System.Drawing.Point(577, 27);
+            this.icoAlert.Location = new System.Drawing.Point(455, 30);
             this.icoAlert.Name = "icoAlert";
             this.icoAlert.Size = new System.Drawing.Size(38, 36);
             this.icoAlert.TabIndex = 66;
@@ -625,10 +625,10 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.lblInfoWg.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.lblInfoWg.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.lblInfoWg.ImageOptions.Image = ResVarie.Help;
-            this.lblInfoWg.Location = new System.Drawing.Point(287, 27);
+            this.lblInfoWg.Location = new System.Drawing.Point(205, 30);
             this.lblInfoWg.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
             this.lblInfoWg.Name = "lblInfoWg";
-            this.lblInfoWg.Size = new System.Drawing.Size(55, 46);
+            this.lblInfoWg.Size = new System.Drawing.Size(55, 40);
             this.lblInfoWg.StyleController = this.styleLabelStandard;
             toolTipItem2.ImageOptions.Image = ResVarie.TabB1;
             superToolTip2.Items.Add(toolTipItem2);
@@ -639,7 +639,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // 
             this.seCalcola.ImageOptions.Image = global::Applicazione.Properties.Resources.Calcolatrice;
             this.seCalcola.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            this.seCalcola.Location = new System.Drawing.Point(394, 27);
+            this.seCalcola.Location = new System.Drawing.Point(270, 30);
             this.seCalcola.Name = "seCalcola";
             this.seCalcola.Size = new System.Drawing.Size(177, 36);
             this.seCalcola.TabIndex = 65;
@@ -654,9 +654,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl7.Appearance.Options.UseTextOptions = true;
             this.labelControl7.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl7.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl7.Location = new System.Drawing.Point(36, 23);
+            this.labelControl7.Location = new System.Drawing.Point(20, 33);
             this.labelControl7.Name = "labelControl7";
-            this.labelControl7.Size = new System.Drawing.Size(119, 40);
+            this.labelControl7.Size = new System.Drawing.Size(60, 24);
             this.labelControl7.StyleController = this.styleLabelStandard;
             this.labelControl7.TabIndex = 5;
             this.labelControl7.Text = "W<sub>g</sub>";
@@ -668,7 +668,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             0,
             0,
             0});
-            this.seTotaleWgWl.Location = new System.Drawing.Point(166, 31);
+            this.seTotaleWgWl.Location = new System.Drawing.Point(90, 33);
             this.seTotaleWgWl.Name = "seTotaleWgWl";
             this.seTotaleWgWl.Properties.Appearance.Options.UseTextOptions = true;
             this.seTotaleWgWl.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
@@ -696,7 +696,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.Controls.Add(this.panelControlEx1);
             this.Controls.Add(this.pnlCalcolo);
             this.Name = "CtrlEmissioneWLCalcolato";
-            this.Size = new System.Drawing.Size(737, 525);
+            this.Size = new System.Drawing.Size(737, 500);
             ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleEditTotale)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).EndInit();

@@ -168,7 +168,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // 
             this.icoAlertNormativa.AllowHtmlTextInToolTip = DevExpress.Utils.DefaultBoolean.True;
             this.icoAlertNormativa.ImageOptions.Image = ResVarie.Warning;
-            this.icoAlertNormativa.Location = new System.Drawing.Point(350, 12);
+            this.icoAlertNormativa.Location = new System.Drawing.Point(345, 56);
             this.icoAlertNormativa.Name = "icoAlertNormativa";
             this.icoAlertNormativa.Size = new System.Drawing.Size(16, 16);
             this.icoAlertNormativa.TabIndex = 14;
@@ -179,7 +179,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // 
             this.icoAlert.AllowHtmlTextInToolTip = DevExpress.Utils.DefaultBoolean.True;
             this.icoAlert.ImageOptions.Image = ResVarie.Warning;
-            this.icoAlert.Location = new System.Drawing.Point(203, 18);
+            this.icoAlert.Location = new System.Drawing.Point(345, 31);
             this.icoAlert.Name = "icoAlert";
             this.icoAlert.Size = new System.Drawing.Size(16, 16);
             this.icoAlert.TabIndex = 13;
@@ -209,7 +209,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl9.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.labelControl9.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl9.ImageOptions.Image = ResVarie.Help;
-            this.labelControl9.Location = new System.Drawing.Point(11, 58);
+            this.labelControl9.Location = new System.Drawing.Point(380, 54);
             this.labelControl9.Margin = new System.Windows.Forms.Padding(3, 6, 3, 2);
             this.labelControl9.Name = "labelControl9";
             this.labelControl9.Size = new System.Drawing.Size(161, 22);

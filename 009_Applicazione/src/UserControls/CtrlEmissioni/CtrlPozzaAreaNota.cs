@@ -232,7 +232,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             0,
             0,
             0});
-            this.seAreaSuperficie.Location = new System.Drawing.Point(112, 8);
+            this.seAreaSuperficie.Location = new System.Drawing.Point(112, 30);
             this.seAreaSuperficie.Name = "seAreaSuperficie";
             this.seAreaSuperficie.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -256,7 +256,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl4.Appearance.Options.UseTextOptions = true;
             this.labelControl4.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.labelControl4.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl4.Location = new System.Drawing.Point(32, 8);
+            this.labelControl4.Location = new System.Drawing.Point(32, 30);
             this.labelControl4.Name = "labelControl4";
             this.labelControl4.Size = new System.Drawing.Size(75, 25);
             this.labelControl4.StyleController = this.styleLabelStandard;
@@ -268,9 +268,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.pnlAreaB.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
             this.pnlAreaB.Controls.Add(this.labelControl8);
             this.pnlAreaB.Controls.Add(this.seAreaSuperficieB);
-            this.pnlAreaB.Location = new System.Drawing.Point(0, 93);
+            this.pnlAreaB.Location = new System.Drawing.Point(0, 116);
             this.pnlAreaB.Name = "pnlAreaB";
-            this.pnlAreaB.Size = new System.Drawing.Size(230, 32);
+            this.pnlAreaB.Size = new System.Drawing.Size(240, 30);
             this.pnlAreaB.TabIndex = 13;
             // 
             // labelControl8
@@ -283,7 +283,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl8.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl8.Location = new System.Drawing.Point(32, 4);
             this.labelControl8.Name = "labelControl8";
-            this.labelControl8.Size = new System.Drawing.Size(75, 25);
+            this.labelControl8.Size = new System.Drawing.Size(75, 22);
             this.labelControl8.StyleController = this.styleLabelStandard;
             this.labelControl8.TabIndex = 0;
             this.labelControl8.Text = "Area pool: ";
@@ -316,9 +316,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.pnlAltezzaBordo.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
             this.pnlAltezzaBordo.Controls.Add(this.labelControl7);
             this.pnlAltezzaBordo.Controls.Add(this.seAltezzaBordo);
-            this.pnlAltezzaBordo.Location = new System.Drawing.Point(0, 67);
+            this.pnlAltezzaBordo.Location = new System.Drawing.Point(0, 86);
             this.pnlAltezzaBordo.Name = "pnlAltezzaBordo";
-            this.pnlAltezzaBordo.Size = new System.Drawing.Size(230, 32);
+            this.pnlAltezzaBordo.Size = new System.Drawing.Size(240, 30);
             this.pnlAltezzaBordo.TabIndex = 12;
             // 
             // labelControl7
@@ -328,9 +328,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl7.Appearance.Options.UseTextOptions = true;
             this.labelControl7.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.labelControl7.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl7.Location = new System.Drawing.Point(32, 5);
+            this.labelControl7.Location = new System.Drawing.Point(32, 4);
             this.labelControl7.Name = "labelControl7";
-            this.labelControl7.Size = new System.Drawing.Size(75, 25);
+            this.labelControl7.Size = new System.Drawing.Size(75, 22);
             this.labelControl7.StyleController = this.styleLabelStandard;
             this.labelControl7.TabIndex = 0;
             this.labelControl7.Text = "Altezza bordo:";
@@ -365,7 +365,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl2.Appearance.Options.UseTextOptions = true;
             this.labelControl2.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.labelControl2.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl2.Location = new System.Drawing.Point(-3, 0);
+            this.labelControl2.Location = new System.Drawing.Point(1, 4);
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(106, 22);
             this.labelControl2.StyleController = this.styleLabelStandard;
@@ -386,7 +386,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.pnlGeometria.Location = new System.Drawing.Point(0, 0);
             this.pnlGeometria.Name = "pnlGeometria";
             this.pnlGeometria.PanelLineStyleController = null;
-            this.pnlGeometria.Size = new System.Drawing.Size(240, 161);
+            this.pnlGeometria.Size = new System.Drawing.Size(245, 210);
             this.pnlGeometria.TabIndex = 1;
             this.pnlGeometria.Title = "Geometria";
             this.pnlGeometria.TitleStyleController = null;
@@ -397,9 +397,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.pnlAltezzaContenitore.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
             this.pnlAltezzaContenitore.Controls.Add(this.seAltezzaContenitore);
             this.pnlAltezzaContenitore.Controls.Add(this.labelControl2);
-            this.pnlAltezzaContenitore.Location = new System.Drawing.Point(0, 32);
+            this.pnlAltezzaContenitore.Location = new System.Drawing.Point(0, 56);
             this.pnlAltezzaContenitore.Name = "pnlAltezzaContenitore";
-            this.pnlAltezzaContenitore.Size = new System.Drawing.Size(230, 32);
+            this.pnlAltezzaContenitore.Size = new System.Drawing.Size(240, 30);
             this.pnlAltezzaContenitore.TabIndex = 13;
             // 
             // seAltezzaContenitore
@@ -430,9 +430,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.pnlAltezzaRettangolo.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
             this.pnlAltezzaRettangolo.Controls.Add(this.seAltezzaRettangolo);
             this.pnlAltezzaRettangolo.Controls.Add(this.labelControl5);
-            this.pnlAltezzaRettangolo.Location = new System.Drawing.Point(0, 118);
+            this.pnlAltezzaRettangolo.Location = new System.Drawing.Point(0, 146);
             this.pnlAltezzaRettangolo.Name = "pnlAltezzaRettangolo";
-            this.pnlAltezzaRettangolo.Size = new System.Drawing.Size(230, 32);
+            this.pnlAltezzaRettangolo.Size = new System.Drawing.Size(240, 30);
             this.pnlAltezzaRettangolo.TabIndex = 11;
             // 
             // seAltezzaRettangolo
@@ -465,7 +465,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl5.Appearance.Options.UseTextOptions = true;
             this.labelControl5.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.labelControl5.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl5.Location = new System.Drawing.Point(1, 6);
+            this.labelControl5.Location = new System.Drawing.Point(1, 4);
             this.labelControl5.Name = "labelControl5";
             this.labelControl5.Size = new System.Drawing.Size(106, 22);
             this.labelControl5.StyleController = this.styleLabelStandard;
@@ -480,7 +480,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl3.Appearance.Options.UseTextOptions = true;
             this.labelControl3.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.labelControl3.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl3.Location = new System.Drawing.Point(0, 134);
+            this.labelControl3.Location = new System.Drawing.Point(0, 180);
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Size = new System.Drawing.Size(107, 25);
             this.labelControl3.StyleController = this.styleLabelStandard;
@@ -490,7 +490,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // cmbFormaPozza
             // 
             this.cmbFormaPozza.EditValue = "";
-            this.cmbFormaPozza.Location = new System.Drawing.Point(112, 133);
+            this.cmbFormaPozza.Location = new System.Drawing.Point(112, 179);
             this.cmbFormaPozza.Name = "cmbFormaPozza";
             this.cmbFormaPozza.Properties.AllowFocused = false;
             this.cmbFormaPozza.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {

@@ -267,7 +267,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             0,
             0,
             0});
-            this.seAreaSuperficie.Location = new System.Drawing.Point(137, 74);
+            this.seAreaSuperficie.Location = new System.Drawing.Point(137, 36);
             this.seAreaSuperficie.Name = "seAreaSuperficie";
             this.seAreaSuperficie.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -291,7 +291,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl4.Appearance.Options.UseTextOptions = true;
             this.labelControl4.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.labelControl4.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl4.Location = new System.Drawing.Point(5, 76);
+            this.labelControl4.Location = new System.Drawing.Point(5, 38);
             this.labelControl4.Name = "labelControl4";
             this.labelControl4.Size = new System.Drawing.Size(128, 16);
             this.labelControl4.StyleController = this.styleLabelStandard;
@@ -312,7 +312,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.pnlGeometria.Location = new System.Drawing.Point(20, 11);
             this.pnlGeometria.Name = "pnlGeometria";
             this.pnlGeometria.PanelLineStyleController = null;
-            this.pnlGeometria.Size = new System.Drawing.Size(265, 168);
+            this.pnlGeometria.Size = new System.Drawing.Size(265, 235);
             this.pnlGeometria.TabIndex = 0;
             this.pnlGeometria.Title = "Geometria";
             this.pnlGeometria.TitleStyleController = null;
@@ -366,7 +366,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl6.Appearance.Options.UseTextOptions = true;
             this.labelControl6.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.labelControl6.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl6.Location = new System.Drawing.Point(5, 55);
+            this.labelControl6.Location = new System.Drawing.Point(5, 147);
             this.labelControl6.Name = "labelControl6";
             this.labelControl6.Size = new System.Drawing.Size(168, 16);
             this.labelControl6.StyleController = this.styleLabelStandard;
@@ -376,7 +376,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // cmbTipoPavimentazione
             // 
             this.cmbTipoPavimentazione.EditValue = "";
-            this.cmbTipoPavimentazione.Location = new System.Drawing.Point(179, 53);
+            this.cmbTipoPavimentazione.Location = new System.Drawing.Point(179, 145);
             this.cmbTipoPavimentazione.Name = "cmbTipoPavimentazione";
             this.cmbTipoPavimentazione.Properties.AllowFocused = false;
             this.cmbTipoPavimentazione.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
@@ -407,7 +407,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.pnlDati.Controls.Add(this.labelControl4);
             this.pnlDati.Location = new System.Drawing.Point(15, 63);
             this.pnlDati.Name = "pnlDati";
-            this.pnlDati.Size = new System.Drawing.Size(235, 105);
+            this.pnlDati.Size = new System.Drawing.Size(235, 65);
             this.pnlDati.TabIndex = 17;
             // 
             // seTemperaturaEbollizione
@@ -418,7 +418,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             0,
             0});
             this.seTemperaturaEbollizione.Enabled = false;
-            this.seTemperaturaEbollizione.Location = new System.Drawing.Point(137, 11);
+            this.seTemperaturaEbollizione.Location = new System.Drawing.Point(137, 6);
             this.seTemperaturaEbollizione.Name = "seTemperaturaEbollizione";
             this.seTemperaturaEbollizione.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -438,7 +438,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl2.Appearance.Options.UseTextOptions = true;
             this.labelControl2.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.labelControl2.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl2.Location = new System.Drawing.Point(5, 13);
+            this.labelControl2.Location = new System.Drawing.Point(5, 8);
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(128, 16);
             this.labelControl2.StyleController = this.styleLabelStandard;
@@ -450,7 +450,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.pnlAltezzaRettangolo.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
             this.pnlAltezzaRettangolo.Controls.Add(this.seAltezzaRettangolo);
             this.pnlAltezzaRettangolo.Controls.Add(this.labelControl5);
-            this.pnlAltezzaRettangolo.Location = new System.Drawing.Point(15, 168);
+            this.pnlAltezzaRettangolo.Location = new System.Drawing.Point(15, 197);
             this.pnlAltezzaRettangolo.Name = "pnlAltezzaRettangolo";
             this.pnlAltezzaRettangolo.Size = new System.Drawing.Size(235, 30);
             this.pnlAltezzaRettangolo.TabIndex = 16;
@@ -495,7 +495,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             this.labelControl3.Appearance.Options.UseTextOptions = true;
             this.labelControl3.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.labelControl3.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.labelControl3.Location = new System.Drawing.Point(5, 78);
+            this.labelControl3.Location = new System.Drawing.Point(5, 172);
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Size = new System.Drawing.Size(100, 16);
             this.labelControl3.StyleController = this.styleLabelStandard;
@@ -505,7 +505,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // cmbFormaPozza
             // 
             this.cmbFormaPozza.EditValue = "";
-            this.cmbFormaPozza.Location = new System.Drawing.Point(179, 76);
+            this.cmbFormaPozza.Location = new System.Drawing.Point(179, 170);
             this.cmbFormaPozza.Name = "cmbFormaPozza";
             this.cmbFormaPozza.Properties.AllowFocused = false;
             this.cmbFormaPozza.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
