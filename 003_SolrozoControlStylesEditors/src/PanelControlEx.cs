@@ -77,11 +77,11 @@ namespace Solrozo.ControlStyles.Editors
             lblTitle.SendToBack();
         }
 
-        /// <summary>The title and its line end within the panel.</summary>
+        /// <summary>The title (as wide as the style gives it, or as its text) and its line end within the panel.</summary>
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
-            int width = Math.Min(lblTitle.Width, ClientSize.Width - lblTitle.Left);
+            int width = Math.Min(Math.Max(StyleConfig.LblTitleSize.Width, lblTitle.PreferredWidth), ClientSize.Width - lblTitle.Left);
             if (width > 0 && width != lblTitle.Width) lblTitle.Width = pnlLine.Width = width;
         }
 
