@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using MoonBaseUI.Forms;
 using MoonUtils;
@@ -102,6 +103,38 @@ namespace Solrozo.Tests.MoonBaseUI
                     Assert.False(form.Visible);
                 }
                 finally { form.Dispose(); }
+            }
+        }
+
+        [Fact]
+        public void ExitWhileSignedInLogsOutAndEndsTheMessageLoop()
+        {
+            using (var setup = new MoonSetup())
+            {
+                frmLogin form = null;
+                Exception error = null;
+                // The window thread of the program, run as its Main runs it: its message loop ends once
+                // Exit has closed the windows.
+                var program = new Thread(() =>
+                {
+                    try
+                    {
+                        form = new frmLogin();
+                        Start(form);
+                        LogIn(form);
+                        File.Delete(Path.Combine(setup.VdmFolder, "Unmount.vdm"));
+                        MoonSetup.Get<ToolStripMenuItem>(form, "cmsSettingsExit").PerformClick();
+                        Application.Run(form);
+                    }
+                    catch (Exception ex) { error = ex; }
+                }) { IsBackground = true };
+                program.SetApartmentState(ApartmentState.STA);
+                program.Start();
+                Assert.True(program.Join(TimeSpan.FromSeconds(60)), "Exit while signed in hangs");
+                Assert.Null(error);
+                Assert.True(form.IsDisposed);
+                Assert.Equal("0", setup.Scalar("SELECT COUNT(*) FROM Drive WHERE Mounted = 1"));
+                Assert.True(File.Exists(Path.Combine(setup.VdmFolder, "Unmount.vdm")));
             }
         }
 

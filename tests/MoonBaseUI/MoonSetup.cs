@@ -29,7 +29,10 @@ namespace Solrozo.Tests.MoonBaseUI
         private Process _authBox;
 
         public string VdmFolder { get { return Path.Combine(Folder, "vdm"); } }
-        public string DatabaseFile { get { return Path.Combine(Folder, "GuiStrata.db"); } }
+        /// <summary>
+        /// In a folder not yet made, as on a fresh machine.
+        /// </summary>
+        public string DatabaseFile { get { return Path.Combine(Folder, "data", "GuiStrata.db"); } }
 
         public MoonSetup(string moonType = "VHD", bool authBox = true)
         {
@@ -40,7 +43,8 @@ namespace Solrozo.Tests.MoonBaseUI
             Registry.LocalMachine.DeleteSubKeyTree(Key, false);
             SetMachine("DatabaseLocation", DatabaseFile);
             SetMachine("LocationVDM", VdmFolder);
-            SetMachine("MoonLocationInstall", Path.Combine(Root, "stubs", "SyncClient", "bin", "Debug"));
+            // Relative to the current folder, as in the shipped settings.
+            SetMachine("MoonLocationInstall", Uri.UnescapeDataString(new Uri(Environment.CurrentDirectory + "/").MakeRelativeUri(new Uri(Path.Combine(Root, "stubs", "SyncClient", "bin", "Debug"))).ToString()));
             SetMachine("ClientExeFileName", "SyncClient.exe");
             SetMachine("MoonType", moonType);
             GlobalVars.Instance.UserId = 0;

@@ -36,6 +36,8 @@ namespace MoonBaseUI.Database
 
             if (name == DbNames.WRITE_GUISTRATA)
             {
+                // SQLite makes the file, not its folder.
+                Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(DatabasePath)));
                 using (var reader = new StreamReader(typeof(DatabaseAccess).Assembly.GetManifestResourceStream("GuiStrata.sql")))
                 {
                     _connection.nonQuery(reader.ReadToEnd());

@@ -34,7 +34,9 @@ namespace MoonUtils
 
             // Lays the tables the client writes into.
             DatabaseAccess.connect(DbNames.WRITE_GUISTRATA);
-            var info = new ProcessStartInfo(exe, string.Format("\"{0}\" \"{1}\"", DatabaseAccess.DatabasePath, username))
+            // Mono starts no program from a relative path: a relative folder is the current
+            // folder's, as for File.Exists.
+            var info = new ProcessStartInfo(System.IO.Path.GetFullPath(exe), string.Format("\"{0}\" \"{1}\"", DatabaseAccess.DatabasePath, username))
             {
                 UseShellExecute = false,
                 RedirectStandardInput = true

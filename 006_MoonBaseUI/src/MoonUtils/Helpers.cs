@@ -102,13 +102,20 @@ namespace MoonUtils
     public static class ControlExtensions
     {
         /// <summary>
-        /// Runs the action on the control's own thread, waiting for it to finish.
+        /// Runs the action on the control's own thread, waiting for it to finish. A background
+        /// task that is stopped meanwhile waits no more: the control's thread may be stopping it,
+        /// as Mono's Application.Exit disposes the forms at once and their Dispose joins their tasks.
         /// </summary>
         public static void InvokeEx<T>(this T control, Action<T> action) where T : Control
         {
             if (control.InvokeRequired)
             {
-                control.Invoke(action, control);
+                IAsyncResult result = control.BeginInvoke(action, control);
+                while (!result.AsyncWaitHandle.WaitOne(100))
+                {
+                    if (MoonBaseUI.Task.BackgroundTask.IsStopRequestedOnThisThread()) return;
+                }
+                control.EndInvoke(result);
             }
             else
             {

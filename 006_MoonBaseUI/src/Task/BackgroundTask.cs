@@ -14,6 +14,7 @@ namespace MoonBaseUI.Task
         protected Thread _thread;
         protected Action<Object> _work;
         protected bool _longRunning;
+        [ThreadStatic] private static BackgroundTask _threadTask;
 
         public BackgroundTask() { }
         public BackgroundTask( Action<Object> work )
@@ -37,11 +38,13 @@ namespace MoonBaseUI.Task
 
         private void doWork( object obj = null )
         {
+            _threadTask = this;
             _work.Invoke( obj );
         }
 
         private void doWorkLongRunning( object obj = null )
         {
+            _threadTask = this;
             while ( true )
             {
                 _pauseEvent.WaitOne( Timeout.Infinite );
@@ -66,6 +69,14 @@ namespace MoonBaseUI.Task
         public bool IsStopRequested()
         {
             return _shutDownEvent.WaitOne( 0 );
+        }
+
+        /// <summary>
+        /// True on the thread of a task once Stop has been called on that task.
+        /// </summary>
+        public static bool IsStopRequestedOnThisThread()
+        {
+            return _threadTask != null && _threadTask.IsStopRequested();
         }
 
         public void Pause()
