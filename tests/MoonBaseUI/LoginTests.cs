@@ -21,8 +21,15 @@ namespace Solrozo.Tests.MoonBaseUI
         /// </summary>
         public static void Start(frmLogin form)
         {
+            // Even when the form's creation is slow to end after its Load (as on a first start), the
+            // loader started there shows and hides the fields on the window's thread: from another,
+            // Mono stacks them under the message.
+            var threads = new HashSet<int>();
+            Ctl(form, "pnlUsername").VisibleChanged += (s, e) => threads.Add(Thread.CurrentThread.ManagedThreadId);
+            form.Load += (s, e) => Thread.Sleep(300);
             form.Show();
             Assert.True(MoonSetup.WaitUntil(() => MoonSetup.Get<NotifyIcon>(form, "nfyIcon").Text.EndsWith("Not signed in") && Ctl(form, "lblForgotPassword").Visible));
+            Assert.Equal(new[] { Thread.CurrentThread.ManagedThreadId }, threads);
         }
 
         /// <summary>

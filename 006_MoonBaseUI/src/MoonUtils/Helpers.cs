@@ -102,18 +102,21 @@ namespace MoonUtils
     public static class ControlExtensions
     {
         /// <summary>
-        /// Runs the action on the control's own thread, waiting for it to finish. A background
-        /// task that is stopped meanwhile waits no more: the control's thread may be stopping it,
-        /// as Mono's Application.Exit disposes the forms at once and their Dispose joins their tasks.
+        /// Runs the action on the control's own thread, waiting for it to finish. Mono's
+        /// InvokeRequired stays false until a handle's creation returns, and a form's Load runs
+        /// within it, so a background task hands over its call whenever the handle exists. A task
+        /// that is stopped meanwhile waits no more: the control's thread may be stopping it, as
+        /// Mono's Application.Exit disposes the forms at once and their Dispose joins their tasks.
         /// </summary>
         public static void InvokeEx<T>(this T control, Action<T> action) where T : Control
         {
-            if (control.InvokeRequired)
+            var task = MoonBaseUI.Task.BackgroundTask.Current;
+            if (control.InvokeRequired || (task != null && control.IsHandleCreated))
             {
                 IAsyncResult result = control.BeginInvoke(action, control);
                 while (!result.AsyncWaitHandle.WaitOne(100))
                 {
-                    if (MoonBaseUI.Task.BackgroundTask.IsStopRequestedOnThisThread()) return;
+                    if (task != null && task.IsStopRequested()) return;
                 }
                 control.EndInvoke(result);
             }

@@ -14,7 +14,7 @@ namespace MoonBaseUI.Task
         protected Thread _thread;
         protected Action<Object> _work;
         protected bool _longRunning;
-        [ThreadStatic] private static BackgroundTask _threadTask;
+        [ThreadStatic] private static BackgroundTask _current;
 
         public BackgroundTask() { }
         public BackgroundTask( Action<Object> work )
@@ -38,13 +38,13 @@ namespace MoonBaseUI.Task
 
         private void doWork( object obj = null )
         {
-            _threadTask = this;
+            _current = this;
             _work.Invoke( obj );
         }
 
         private void doWorkLongRunning( object obj = null )
         {
-            _threadTask = this;
+            _current = this;
             while ( true )
             {
                 _pauseEvent.WaitOne( Timeout.Infinite );
@@ -72,11 +72,11 @@ namespace MoonBaseUI.Task
         }
 
         /// <summary>
-        /// True on the thread of a task once Stop has been called on that task.
+        /// The task whose thread calls this, or null on any other thread.
         /// </summary>
-        public static bool IsStopRequestedOnThisThread()
+        public static BackgroundTask Current
         {
-            return _threadTask != null && _threadTask.IsStopRequested();
+            get { return _current; }
         }
 
         public void Pause()
