@@ -14,6 +14,7 @@ namespace MoonBaseUI.Task
         protected Thread _thread;
         protected Action<Object> _work;
         protected bool _longRunning;
+        [ThreadStatic] private static BackgroundTask _current;
 
         public BackgroundTask() { }
         public BackgroundTask( Action<Object> work )
@@ -37,11 +38,13 @@ namespace MoonBaseUI.Task
 
         private void doWork( object obj = null )
         {
+            _current = this;
             _work.Invoke( obj );
         }
 
         private void doWorkLongRunning( object obj = null )
         {
+            _current = this;
             while ( true )
             {
                 _pauseEvent.WaitOne( Timeout.Infinite );
@@ -66,6 +69,14 @@ namespace MoonBaseUI.Task
         public bool IsStopRequested()
         {
             return _shutDownEvent.WaitOne( 0 );
+        }
+
+        /// <summary>
+        /// The task whose thread calls this, or null on any other thread.
+        /// </summary>
+        public static BackgroundTask Current
+        {
+            get { return _current; }
         }
 
         public void Pause()
