@@ -96,6 +96,7 @@ namespace DevExpress.XtraEditors
         private StyleController styleController;
         private BorderStyles borderStyle;
         private LabelAutoSizeMode autoSizeMode;
+        private bool painting;
 
         public LabelControl()
         {
@@ -155,18 +156,20 @@ namespace DevExpress.XtraEditors
             return new Size(text.Width + Padding.Horizontal, text.Height + Padding.Vertical);
         }
 
-        /// <summary>With AllowHtmlString the text is shown without its tags.</summary>
+        /// <summary>While the Label paints it is given no text, which is drawn here as DevExpress draws it: on one line unless the appearance wraps it or the label grows downwards, and with AllowHtmlString without its tags.</summary>
+        public override string Text { get { return painting ? string.Empty : base.Text; } set { base.Text = value; } }
+
         protected override void OnPaint(PaintEventArgs e)
         {
-            if (!AllowHtmlString)
-            {
-                base.OnPaint(e);
-                return;
-            }
-            TextFormatFlags flags = TextFormatFlags.WordBreak | TextFormatFlags.VerticalCenter;
-            if (TextAlign == ContentAlignment.MiddleCenter) flags |= TextFormatFlags.HorizontalCenter;
-            else if (TextAlign == ContentAlignment.MiddleRight) flags |= TextFormatFlags.Right;
-            TextRenderer.DrawText(e.Graphics, Shown, Font, ClientRectangle, ForeColor, flags);
+            painting = true;
+            try { base.OnPaint(e); }
+            finally { painting = false; }
+            AppearanceObject a = Appearance.Options.UseTextOptions ? Appearance : styleController?.Appearance;
+            int align = (int)TextAlign; // ContentAlignment: 0x222 the centre column, 0x444 the right one; 0x070 the middle row, 0x700 the bottom one
+            TextFormatFlags flags = (autoSizeMode == LabelAutoSizeMode.Vertical || a != null && a.TextOptions.WordWrap == WordWrap.Wrap ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine)
+                | ((align & 0x222) != 0 ? TextFormatFlags.HorizontalCenter : (align & 0x444) != 0 ? TextFormatFlags.Right : TextFormatFlags.Left)
+                | ((align & 0x070) != 0 || AllowHtmlString ? TextFormatFlags.VerticalCenter : (align & 0x700) != 0 ? TextFormatFlags.Bottom : TextFormatFlags.Top);
+            TextRenderer.DrawText(e.Graphics, Shown, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, flags);
         }
 
         private void StyleChanged(object sender, EventArgs e)
@@ -204,10 +207,23 @@ namespace DevExpress.XtraEditors
 
     public class SimpleButton : Button
     {
+        private bool painting;
+
         public SimpleButton()
         {
             ImageOptions = new ImageOptions(i => Image = i);
             Appearance.Changed += (s, e) => AppearanceObject.Apply(this, Appearance, null);
+        }
+
+        /// <summary>While the Button paints it is given no text (Mono leaves out a text that does not fit within its margins), which is drawn here on one line in the middle of the button, as DevExpress draws it.</summary>
+        public override string Text { get { return painting ? string.Empty : base.Text; } set { base.Text = value; } }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            painting = true;
+            try { base.OnPaint(e); }
+            finally { painting = false; }
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
         }
 
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -483,7 +499,7 @@ namespace DevExpress.XtraEditors
         /// <summary>True while the control shows a value it was given, so that the inner control's change is no edit.</summary>
         protected bool Showing { get { return showing; } }
 
-        private void Show(object value)
+        protected void Show(object value)
         {
             showing = true;
             try { ShowValue(value); }
@@ -692,6 +708,8 @@ namespace DevExpress.XtraEditors
             base.OnPropertiesChanged();
             Combo.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
             Combo.MaxDropDownItems = Math.Max(1, Properties.DropDownRows);
+            // The value is shown again against the list as it is now (a DataSource given after it).
+            Show(EditValue);
         }
 
         /// <summary>An entry of the list: the item with the text it shows.</summary>

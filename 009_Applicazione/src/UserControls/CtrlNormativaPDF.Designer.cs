@@ -234,7 +234,7 @@ namespace Applicazione.UserControls {
             this.lblVaiAPagina.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.lblVaiAPagina.Location = new System.Drawing.Point(5, 20);
             this.lblVaiAPagina.Name = "lblVaiAPagina";
-            this.lblVaiAPagina.Size = new System.Drawing.Size(63, 22);
+            this.lblVaiAPagina.Size = new System.Drawing.Size(85, 22);
             this.lblVaiAPagina.StyleController = this.styleLabelStandard;
             this.lblVaiAPagina.TabIndex = 151;
             this.lblVaiAPagina.Text = "Vai a pagina";
@@ -247,7 +247,7 @@ namespace Applicazione.UserControls {
             0,
             0,
             0});
-            this.seNumeroPagina.Location = new System.Drawing.Point(76, 20);
+            this.seNumeroPagina.Location = new System.Drawing.Point(98, 20);
             this.seNumeroPagina.Name = "seNumeroPagina";
             this.seNumeroPagina.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -266,7 +266,7 @@ namespace Applicazione.UserControls {
             // 
             this.btnGoTo.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.btnGoTo.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
-            this.btnGoTo.Location = new System.Drawing.Point(132, 20);
+            this.btnGoTo.Location = new System.Drawing.Point(154, 20);
             this.btnGoTo.Name = "btnGoTo";
             this.btnGoTo.Size = new System.Drawing.Size(55, 22);
             this.btnGoTo.TabIndex = 149;
@@ -282,7 +282,7 @@ namespace Applicazione.UserControls {
             this.lblDescrizione.Appearance.Options.UseTextOptions = true;
             this.lblDescrizione.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.lblDescrizione.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.lblDescrizione.Location = new System.Drawing.Point(193, 20);
+            this.lblDescrizione.Location = new System.Drawing.Point(215, 20);
             this.lblDescrizione.Name = "lblDescrizione";
             this.lblDescrizione.Size = new System.Drawing.Size(72, 22);
             this.lblDescrizione.StyleController = this.styleLabelStandard;
@@ -294,7 +294,7 @@ namespace Applicazione.UserControls {
             this.leAttivitaRTV.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left)));
             this.leAttivitaRTV.EditValue = "";
-            this.leAttivitaRTV.Location = new System.Drawing.Point(265, 20);
+            this.leAttivitaRTV.Location = new System.Drawing.Point(287, 20);
             this.leAttivitaRTV.Name = "leAttivitaRTV";
             this.leAttivitaRTV.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -303,7 +303,7 @@ namespace Applicazione.UserControls {
             this.leAttivitaRTV.Properties.DisplayMember = "Descrizione";
             this.leAttivitaRTV.Properties.NullText = "";
             this.leAttivitaRTV.Properties.ShowHeader = false;
-            this.leAttivitaRTV.Size = new System.Drawing.Size(350, 22);
+            this.leAttivitaRTV.Size = new System.Drawing.Size(328, 22);
             this.leAttivitaRTV.StyleController = this.styleEditStandard;
             this.leAttivitaRTV.TabIndex = 147;
             // 

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
@@ -87,15 +88,34 @@ namespace Solrozo.Tests.Applicazione.Main
                 var normativa = Controls.Field<global::Applicazione.UserControls.CtrlNormativaPDF>(pagina, "ctrlNormativaPDF");
                 var conteggio = Controls.Field<Control>(normativa, "lblPageCount");
                 Assert.Equal("Pag. 1 di 21", conteggio.Text);
+                var capitoli = Controls.Field<DevExpress.XtraEditors.LookUpEdit>(normativa, "leAttivitaRTV");
+                Assert.Equal("Introduzione", capitoli.Text);
 
                 // The last chapter, then the next page: the last one.
-                var capitoli = Controls.Field<DevExpress.XtraEditors.LookUpEdit>(normativa, "leAttivitaRTV");
                 capitoli.EditValue = ((System.Collections.IList)capitoli.Properties.DataSource)[5];
                 Assert.Equal("Pag. 20 di 21", conteggio.Text);
+                foreach (string nome in new[] { "lblVaiAPagina", "lblDescrizione", "btnFirst", "btnPrevious", "btnNext", "btnLast" })
+                    SiLegge(Controls.Field<Control>(normativa, nome));
                 Controls.Field<Button>(normativa, "btnNext").PerformClick();
                 Assert.Equal("Pag. 21 di 21", conteggio.Text);
                 Assert.False(Controls.Field<Button>(normativa, "btnNext").Enabled);
                 pagina.Close();
+            }
+        }
+
+        /// <summary>The text is seen on screen: a button's within its borders, a label's whole, on one line, off its edges.</summary>
+        private static void SiLegge(Control c)
+        {
+            bool bottone = c is ButtonBase;
+            int m = bottone ? 3 : 0;
+            using (var bmp = new Bitmap(c.Width, c.Height))
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                c.DrawToBitmap(bmp, new Rectangle(Point.Empty, c.Size));
+                float fondo = bmp.GetPixel(m, m).GetBrightness();
+                var inchiostro = Enumerable.Range(m, c.Width - 2 * m).Where(x => Enumerable.Range(m, c.Height - 2 * m).Any(y => Math.Abs(bmp.GetPixel(x, y).GetBrightness() - fondo) > 0.1f)).ToList();
+                float testo = g.MeasureString(c.Text, c.Font, int.MaxValue, StringFormat.GenericTypographic).Width;
+                Assert.True(inchiostro.Count > 0 && (bottone || inchiostro[0] > 0 && inchiostro.Last() < c.Width - 1 && inchiostro.Last() - inchiostro[0] >= testo - 3), c.Name);
             }
         }
 
