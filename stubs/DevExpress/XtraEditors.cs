@@ -649,10 +649,11 @@ namespace DevExpress.XtraEditors
             set { EditValue = value >= 0 && value < Items.Count ? ValueOf(Items[value]) : null; }
         }
 
+        /// <summary>A value that is none of the items is kept as the value, shown by its text.</summary>
         public object SelectedItem
         {
-            get { int i = SelectedIndex; return i >= 0 ? Items[i] : null; }
-            set { SelectedIndex = Items.IndexOf(value); }
+            get { int i = SelectedIndex; return i >= 0 ? Items[i] : EditValue; }
+            set { int i = Items.IndexOf(value); if (i >= 0) SelectedIndex = i; else EditValue = value; }
         }
 
         private IList Items { get { return Properties.ListItems; } }

@@ -12,6 +12,7 @@ namespace Applicazione.Common
     public class DettaglioVentilazione : INotifyPropertyChanged
     {
         private double portataAriaVentilazione;
+        private E_TipoVentilazione tipoVentilazione;
         private TipiDisponibilitaVentilazione disponibilitaVentilazione;
 
         public DettaglioVentilazione(Ventilazione ventilazione, bool isVentilazioneResidua)
@@ -29,7 +30,16 @@ namespace Applicazione.Common
 
         public Ventilazione Ventilazione { get; }
         public bool IsVentilazioneResidua { get; }
-        public E_TipoVentilazione TipoVentilazione { get; set; }
+
+        public E_TipoVentilazione TipoVentilazione
+        {
+            get => tipoVentilazione;
+            set
+            {
+                tipoVentilazione = value;
+                OnPropertyChanged(nameof(TipoVentilazione));
+            }
+        }
 
         public TipiDisponibilitaVentilazione DisponibilitaVentilazione
         {

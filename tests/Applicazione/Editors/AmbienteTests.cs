@@ -54,12 +54,19 @@ namespace Solrozo.Tests.Applicazione.Editors
                 CtrlDettaglioVentilazione residua = Controls.Field<CtrlDettaglioVentilazione>(ventilazione, "ctrlVentilazioneResidua");
                 Controls.Field<SpinEdit>(primaria, "sePortataAria").EditValue = 2.5m;
                 Controls.Field<ComboBoxEdit>(primaria, "cmbTipoVentilazione").SelectedIndex = 1;
+                // The air flow's calculator is for a forced ventilation.
+                Assert.True(Controls.Field<SimpleButton>(primaria, "btnCalcolaKc").Enabled);
                 Controls.Field<SpinEdit>(residua, "sePortataAria").EditValue = 0.75m;
                 f.Scegli(f.Documento.Ambienti);
 
                 Assert.Equal(2.5, ambiente.Ventilazione.VentilazionePrimaria.PortataAriaVentilazione);
                 Assert.Equal(E_TipoVentilazione.Forzata, ambiente.Ventilazione.VentilazionePrimaria.TipoVentilazione);
                 Assert.Equal(0.75, ambiente.Ventilazione.VentilazioneResidua.PortataAriaVentilazione);
+                // Chosen again, the room shows the type it keeps.
+                ventilazione = Controls.Field<CtrlVentilazione>(f.Scegli<CtrlAmbiente>(ambiente), "ctrlVentilazione");
+                primaria = Controls.Field<CtrlDettaglioVentilazione>(ventilazione, "ctrlVentilazionePrimaria");
+                Assert.Equal("Forzata", Controls.Field<ComboBoxEdit>(primaria, "cmbTipoVentilazione").Text);
+                Assert.Equal(E_TipoVentilazione.Forzata, ambiente.Ventilazione.VentilazionePrimaria.TipoVentilazione);
             }
         }
 
