@@ -51,16 +51,20 @@ namespace Solrozo.Tests.Applicazione.Editors
                 Assert.Equal(44.1m, Controls.Field<SpinEdit>(editor, "seMassaMolare").Value);
                 Assert.Equal(-42.1m, Controls.Field<SpinEdit>(editor, "seTempoEbollizione").Value);
 
-                // The search dialog: a substance chosen in the program's list replaces it.
+                // The search dialog shows the archives it searches; a substance chosen in the program's
+                // list replaces it.
+                string archivi = null;
                 Dialogo.Usa<FrmBaseDialogCtrl>(() => Controls.Field<SimpleButton>(editor, "btnCercaSostanza").PerformClick(), dialogo =>
                 {
                     var cerca = dialogo.Controls.OfType<CtrlCercaSostanza>().Single();
+                    archivi = Controls.Field<ImageComboBoxEdit>(cerca, "cmbArchivi").Text;
                     var view = Controls.Field<GridView>(cerca, "gridViewSostanza");
                     int riga = Enumerable.Range(0, view.RowCount).First(i => ((SostanzaArchivio)view.GetRow(i)).Nome == "Metano");
                     view.FocusedRowHandle = riga;
                     Controls.Call(cerca, "Seleziona");
                     dialogo.AcceptButton.PerformClick();
                 });
+                Assert.Equal(global::Applicazione.Language.Biz.ResComboFiller.UtenteProgramma, archivi);
                 Assert.Equal("Metano", nuova.Nome);
                 Assert.Equal("P1", nuova.IdSostanza);
             }

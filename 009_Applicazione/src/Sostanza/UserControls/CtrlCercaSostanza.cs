@@ -112,7 +112,7 @@ namespace Applicazione.Sostanza.UserControls
             this.cmbArchivi.EditValueChanged -= cmbArchivi_EditValueChanged;
             // Detach the handler while the archive is set from code, so it does not fire and
             // reload the list; LoadSostanze then runs exactly once below.
-            this.cmbArchivi.EditValue = (int)this.origine;
+            this.cmbArchivi.EditValue = this.origine;
             this.cmbArchivi.EditValueChanged += cmbArchivi_EditValueChanged;
 
             LoadSostanze();
@@ -258,8 +258,6 @@ namespace Applicazione.Sostanza.UserControls
 
         private void cmbArchivi_EditValueChanged(object sender, EventArgs e)
         {
-            // The value is unboxed to the enum; LoadData stores it as an int, which unboxes to
-            // ArchiviWizard.
             this.origine = (ArchiviWizard)this.cmbArchivi.EditValue;
             LoadSostanze();
         }
