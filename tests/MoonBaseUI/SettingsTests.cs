@@ -31,6 +31,11 @@ namespace Solrozo.Tests.MoonBaseUI
                 try
                 {
                     LoginTests.Start(form);
+                    // Settings closed leave the login window usable (Mono enables it again only
+                    // when the dialog closes, not when it hides).
+                    MoonSetup.OnForm("frmSettings", settings => Ctl<Button>(settings, "btnCancel").PerformClick());
+                    form.ShowSetting();
+                    Assert.True(form.Enabled);
                     // The NTFS variant without mapped paths opens the settings on the mapping tab.
                     string[] servers = null;
                     var mapping = MoonSetup.OnForm("frmSettings", settings =>
@@ -71,6 +76,7 @@ namespace Solrozo.Tests.MoonBaseUI
                         Ctl<Button>(settings, "btnOk").PerformClick();
                     });
                     form.ShowSetting();
+                    Assert.True(form.Enabled);
                     Assert.True(autostart);
                     Assert.Equal(2, shownDrives);
                     Assert.Equal("Number of threads must be between 3 and 5 ", error[0]);

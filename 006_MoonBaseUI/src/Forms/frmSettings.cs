@@ -376,13 +376,14 @@ namespace MoonBaseUI.Forms {
             // The dialog stays open if the advanced options fail to save, for example when the
             // thread count is out of range.
             if (advancedOptions.save()) {
-                this.Hide();
+                this.Close();
             }
         }
 
         private void btnCancel_Click(object sender, EventArgs e) {
-            // Hide keeps the form instance for reuse.
-            this.Hide();
+            // Closing a dialog keeps the form instance for reuse; Mono enables its owner again
+            // only when the dialog closes, not when it hides.
+            this.Close();
         }
 
         private void btnApply_Click(object sender, EventArgs e) {
