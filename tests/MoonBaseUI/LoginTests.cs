@@ -53,6 +53,9 @@ namespace Solrozo.Tests.MoonBaseUI
                 try
                 {
                     Start(form);
+                    // The message reads whole between the picture and the username box.
+                    var message = Ctl(form, "lblLoginMsg");
+                    Assert.True(Ctl(form, "pictureBox1").Bottom <= message.Top && message.Top + message.Font.Height <= Ctl(form, "pnlUsername").Top);
                     Assert.True(Ctl(form, "btnLogin").Enabled);
                     Assert.Equal("demo", Ctl(form, "txtPassword").Text);
                     Assert.Equal("demo", Ctl(form, "txtUsername").Text);

@@ -1099,7 +1099,7 @@ namespace MoonBaseUI.Forms
             // 
             this.lblLoginMsg.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblLoginMsg.ForeColor = System.Drawing.SystemColors.GrayText;
-            this.lblLoginMsg.Location = new System.Drawing.Point(24, 152);
+            this.lblLoginMsg.Location = new System.Drawing.Point(24, 112);
             this.lblLoginMsg.Name = "lblLoginMsg";
             this.lblLoginMsg.Size = new System.Drawing.Size(256, 48);
             this.lblLoginMsg.TabIndex = 0;
@@ -1249,7 +1249,7 @@ namespace MoonBaseUI.Forms
             this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
             this.pictureBox1.Location = new System.Drawing.Point(32, 16);
             this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(240, 128);
+            this.pictureBox1.Size = new System.Drawing.Size(240, 96);
             this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pictureBox1.TabIndex = 14;
             this.pictureBox1.TabStop = false;
