@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Common.Enums;
 using Applicazione.Sostanze.Common;
@@ -57,7 +56,7 @@ namespace Solrozo.Tests.Applicazione.Editors
                 using (var f = new Finestra())
                 {
                     f.Form.Size = new Size(1280, 900);
-                    f.Documento.Ambienti[0].SostanzePericolose.Sostanze[0].Copy(DataStoreManager.ArchivioProgramma.ListaSostanze.Find(x => x.Nome == "Toluene"));
+                    SorgentiTests.TolueneDallArchivio(f);
                     var scelte = sorgente < 0 ? f.Nodi().Select(n => n.Tag).Where(t => !(t is SorgenteEmissione)).ToList() : new List<object> { f.Documento.Ambienti[0].SorgentiEmissione.Sorgenti[sorgente] };
                     foreach (object tag in scelte)
                     {
@@ -102,8 +101,11 @@ namespace Solrozo.Tests.Applicazione.Editors
                     yield return c.Name + " out of " + padre.Name;
                 if (campo)
                     foreach (Control altro in visibili)
-                        if (altro != c && altro.Dock == DockStyle.None && Rectangle.Intersect(c.Bounds, altro.Bounds).Height > 2 && Rectangle.Intersect(c.Bounds, altro.Bounds).Width > 2)
+                    {
+                        Rectangle sopra = Rectangle.Intersect(c.Bounds, altro.Bounds);
+                        if (altro != c && altro.Dock == DockStyle.None && sopra.Height > 2 && sopra.Width > 2)
                             yield return c.Name + " over " + altro.Name;
+                    }
                 if (!campo && !(c is DataGridView))
                     foreach (string d in Difetti(c)) yield return d;
             }

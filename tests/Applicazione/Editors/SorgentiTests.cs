@@ -17,7 +17,7 @@ namespace Solrozo.Tests.Applicazione.Editors
     public class SorgentiTests
     {
         /// <summary>The room's toluene takes the program archive's data.</summary>
-        private static void TolueneDallArchivio(Finestra f)
+        internal static void TolueneDallArchivio(Finestra f)
         {
             f.Documento.Ambienti[0].SostanzePericolose.Sostanze[0].Copy(DataStoreManager.ArchivioProgramma.ListaSostanze.Find(x => x.Nome == "Toluene"));
         }
