@@ -19,7 +19,7 @@ namespace Applicazione.Forms
             StartPosition = FormStartPosition.CenterParent;
             FormBorderStyle = FormBorderStyle.Sizable;
             ClientSize = new Size(640, 420);
-            Panel bottom = new Panel { Dock = DockStyle.Bottom, Height = 40 };
+            Panel bottom = new Panel { Dock = DockStyle.Bottom, Height = 40, Width = ClientSize.Width };
             SimpleButton btnConferma = new SimpleButton { Text = "Conferma", DialogResult = DialogResult.OK, Size = new Size(100, 26), Anchor = AnchorStyles.Right | AnchorStyles.Top };
             SimpleButton btnAnnulla = new SimpleButton { Text = "Annulla", DialogResult = DialogResult.Cancel, Size = new Size(100, 26), Anchor = AnchorStyles.Right | AnchorStyles.Top };
             btnConferma.Location = new Point(ClientSize.Width - 220, 7);

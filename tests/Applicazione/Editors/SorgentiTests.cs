@@ -104,12 +104,15 @@ namespace Solrozo.Tests.Applicazione.Editors
             {
                 SorgenteEmissione s = f.Documento.Ambienti[0].SorgentiEmissione.Sorgenti[0];
                 CtrlEmissione editor = f.Scegli<CtrlEmissione>(s);
+                System.Collections.Generic.List<string> fuori = null;
                 Dialogo.Usa<FrmRTFEditor>(() => Controls.Field<SimpleButton>(editor, "btnDettagli").PerformClick(), note =>
                 {
+                    fuori = new[] { (Control)note.AcceptButton, (Control)note.CancelButton }.Where(b => !b.Parent.ClientRectangle.Contains(b.Bounds)).Select(b => b.Text + " " + b.Bounds).ToList();
                     note.SetData("Sfiato del serbatoio verso il bacino");
                     note.AcceptButton.PerformClick();
                 });
                 Dialogs.Answer(() => f.Scegli(f.Documento.Ambienti));
+                Assert.Empty(fuori);
                 Assert.Contains("Sfiato del serbatoio verso il bacino", s.Considerazioni);
                 Assert.StartsWith(@"{\rtf", s.Considerazioni);
             }

@@ -50,6 +50,9 @@ namespace Solrozo.Tests.Applicazione.Editors
                 Assert.Equal(44.1, nuova.MassaMolare, 1);
                 Assert.Equal(44.1m, Controls.Field<SpinEdit>(editor, "seMassaMolare").Value);
                 Assert.Equal(-42.1m, Controls.Field<SpinEdit>(editor, "seTempoEbollizione").Value);
+                // The vapour pressure at the room's temperature is worked out at once, as on reopening.
+                Assert.True(nuova.TensioneDiVapore > 0);
+                Assert.Equal(nuova.CalcolaTensioneDiVapore(null), (double)Controls.Field<SpinEdit>(editor, "seTensioneVapore").Value, 2);
 
                 // The search dialog shows the archives it searches; a substance chosen in the program's
                 // list replaces it.
