@@ -415,8 +415,8 @@ public override void LoadData()
 
         /// <summary>
         /// Any property change marks the panel as modified. An IdSostanza change also copies the
-        /// values of the row selected in the lookup into the substance and works its vapour pressure out again, as LoadData does. If no row is selected, the
-        /// current values are kept.
+        /// values of the row selected in the lookup into the substance and works its vapour pressure
+        /// out again, as LoadData does. If no row is selected, the current values are kept.
         /// </summary>
         void Sostanza_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
