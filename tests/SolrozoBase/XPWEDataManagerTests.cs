@@ -41,16 +41,19 @@ namespace Solrozo.Tests.SolrozoBase
             Assert.Equal("3", reloaded.GetNewIdEP());
             Assert.Equal("2", reloaded.GetNewIdVC());
             Assert.True(reloaded.EsisteVoceElencoPrezzi(new VoceComputo { IdEP = "1" }));
+            // An entry added to the loaded document takes the id after those in its XML.
+            Assert.Equal("2", reloaded.AddVoceComputo(new VoceComputo { IdEP = "1", IdCat = "1" }).Id);
             Directory.Delete(dir, true);
         }
 
         [Fact]
-        public void AMalformedFileIsRefused()
+        public void AMalformedOrMissingFileIsRefused()
         {
             string file = Path.GetTempFileName();
             File.WriteAllText(file, "<PweDocumento>");
             Assert.False(new XPWEDataManager().LoadDocument(file));
             File.Delete(file);
+            Assert.False(new XPWEDataManager().LoadDocument(file));
         }
     }
 }

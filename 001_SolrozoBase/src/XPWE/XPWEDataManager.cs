@@ -114,7 +114,9 @@ namespace Solrozo.Base.XPWE
             //--- apertura del file
             try
             {
-                if (File.Exists(fileName))
+                retVal = File.Exists(fileName);
+
+                if (retVal)
                 {
                     document = new XmlDocument();
                     document.Load(fileName);
@@ -694,11 +696,11 @@ namespace Solrozo.Base.XPWE
         /// <param name="voceComputo">VoceComputo da aggiungere</param>
         public VoceComputo AddVoceComputo(VoceComputo voceComputo)
         {
-            // The id is overwritten before anything else, as the entry count plus one in
-            // DcfCulture (three entries give "4"), without reading the XML as GetNewIdVC does. The
+            // The id is overwritten before anything else. With a loaded document it is read from
+            // the XML as GetNewIdVC does; otherwise it is the entry count plus one in DcfCulture. The
             // id stays changed even when the append fails and null is returned. After
             // SvuotaVociComputo the count restarts from "1".
-            voceComputo.Id = (vociComputo.Count + 1).ToString(BaseDCFManager.DcfCulture);
+            voceComputo.Id = nodoPweVociComputo != null ? GetNewIdVC() : (vociComputo.Count + 1).ToString(BaseDCFManager.DcfCulture);
 
             bool result = false;
 
