@@ -38,8 +38,9 @@ namespace Solrozo.Tests.SolrozoBaseUI
                     var hidden = Assert.Throws<TypeInitializationException>(() => ctrl.LoadData());
                     Assert.Contains("Hidden data is not shipped", hidden.InnerException.Message);
 
-                    // The Computer tab lists the recent folders; clicking one raises it.
-                    Controls.Call(ctrl, "chkBtnSfoglia_CheckedChanged", ctrl, EventArgs.Empty);
+                    // The Computer tab lists the recent folders; clicking one raises it. The Recenti
+                    // button it unchecks loads nothing, so the hidden table is not read again.
+                    Controls.Field<CheckButton>(ctrl, "chkBtnSfoglia").Checked = true;
                     Assert.Equal("Cartelle recenti", ctrl.LabelTitolo.Text);
                     var grid = Controls.Field<GridControl>(ctrl, "gridCtrlCartelleRecenti");
                     Assert.Equal(2, grid.Rows.Count);
@@ -59,7 +60,7 @@ namespace Solrozo.Tests.SolrozoBaseUI
 
                     // Examples: none of the program's type gives the "no document" line; a
                     // document of its type stops at the hidden table like the recent files.
-                    Controls.Call(ctrl, "chkBtnEsempi_CheckedChanged", ctrl, EventArgs.Empty);
+                    Controls.Field<CheckButton>(ctrl, "chkBtnEsempi").Checked = true;
                     Assert.Equal("Esempi", ctrl.LabelTitolo.Text);
                     Assert.True(Controls.Field<LabelControl>(ctrl, "lblNessunDocumento").Visible);
                     File.WriteAllText(Path.Combine(esempi, "esempio.abc"), "");

@@ -178,14 +178,23 @@ namespace Solrozo.Base.UI.CtrlsHome {
         }
         
         private void chkBtnSfoglia_CheckedChanged(object sender, EventArgs e) {
+            if (!this.chkBtnSfoglia.Checked) {
+                return;
+            }
             this.SetCercaTab(CtrlHomeApri.Tabs.Computer);
         }
         
         private void chkBtnRecenti_CheckedChanged(object sender, EventArgs e) {
+            if (!this.chkBtnRecenti.Checked) {
+                return;
+            }
             this.SetCercaTab(CtrlHomeApri.Tabs.Recenti);
         }
         
         private void chkBtnEsempi_CheckedChanged(object sender, EventArgs e) {
+            if (!this.chkBtnEsempi.Checked) {
+                return;
+            }
             this.SetCercaTab(CtrlHomeApri.Tabs.Esempi);
         }
         
