@@ -110,12 +110,14 @@ namespace AppLauncher {
                 System.Reflection.Assembly assembly = null;
                 string name = args.Name;
                 string key = string.Empty;
+                string mapKey = string.Empty;
                 foreach (string s in assemblyResourceMap.Keys) {
                     if (NamesMatch(name, s)) {
                         assembly = loadedAssemblies[s] as System.Reflection.Assembly;
                         if (assembly != null)
                             return assembly;
                         key = assemblyResourceMap[s] as string;
+                        mapKey = s;
                         break;
                     }
                 }
@@ -166,7 +168,7 @@ namespace AppLauncher {
                             }
                             assembly = System.Reflection.Assembly.LoadFile(path);
                         }
-                        loadedAssemblies[name] = assembly;
+                        loadedAssemblies[mapKey] = assembly;
                         return assembly;
                     }
                 }
