@@ -28,6 +28,7 @@ namespace Solrozo.Tests.MoonBaseUI
 
                 Btn(e, "btnPlay").PerformClick();
                 Assert.Equal(DriveStates.Paused, e.DriveState);
+                Assert.Equal("Paused", MoonSetup.Get<Label>(e, "lblStatus").Text);
                 e.SaveSyncStatus();
                 Assert.Equal("1", State("E"));
                 Btn(e, "btnPlay").PerformClick();

@@ -165,6 +165,7 @@ namespace MoonBaseUI.Controls
 
 
             setToolTips();
+            lblStatus.Text = getDriveStateString(DriveState);
             // Cleared after every update, so the flips above happen at most once for each control.
             firstUiUpdate = false;
         }
