@@ -76,8 +76,9 @@ namespace MoonBaseUI.Database
             }
             catch(Exception ex)
             {
-                // A failed command also returns 0, the same as a command that changed no rows.
+                // A failed command is reported to the caller; the connection is still closed below.
                 affectedRows = 0;
+                throw;
             }
             finally
             {
