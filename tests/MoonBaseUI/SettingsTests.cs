@@ -86,6 +86,19 @@ namespace Solrozo.Tests.MoonBaseUI
                     Assert.Equal("1", setup.Scalar("SELECT State FROM Drive WHERE Letter = 'E'"));
                     Assert.Equal("0", setup.Scalar("SELECT State FROM Drive WHERE Letter = 'F'"));
                     Assert.Equal("1", Register.GetStringFromHKCU("SyncChanged"));
+
+                    // Apply saves the thread count edited together with another setting.
+                    MoonSetup.OnForm("frmSettings", settings =>
+                    {
+                        Ctl<CheckBox>(settings, "chkNotification").Checked = false;
+                        var threads = Ctl<TextBox>(settings, "txtConcurrency");
+                        threads.Text = "3";
+                        KeyDown(threads);
+                        Ctl<Button>(settings, "btnApply").PerformClick();
+                        Ctl<Button>(settings, "btnCancel").PerformClick();
+                    });
+                    form.ShowSetting();
+                    Assert.Equal("3", Register.GetStringFromHKCU("MaxDownloadThreads"));
                 }
                 finally { form.Dispose(); }
             }

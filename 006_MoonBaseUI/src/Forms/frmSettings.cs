@@ -58,6 +58,10 @@ namespace MoonBaseUI.Forms {
             // Index 0 holds the "Select Server" placeholder and is kept.
             clearComboBox(cmbServerSelector, 1);
 
+            if (servers == null) {
+                return;
+            }
+
             foreach (var serverName in servers) {
                 cmbServerSelector.Items.Add(serverName);
             }
@@ -168,7 +172,7 @@ namespace MoonBaseUI.Forms {
 
                 DataTable dt = DatabaseAccess.connect(DbNames.READ_GUISTRATA).GetAllDrives();
 
-                if (dt.Rows.Count == 0) {
+                if (dt == null || dt.Rows.Count == 0) {
                     initializeAdvancedOptions();
                     return;
                 }
@@ -263,7 +267,7 @@ namespace MoonBaseUI.Forms {
         }
         
         private void saveChanges() {
-            // Advanced options are not covered here; they are saved separately in btnOk_Click.
+            // Advanced options are not covered here; they are saved separately in btnOk_Click and btnApply_Click.
             if (!hasSettingsChanged()) {
                 return;
             }
@@ -388,6 +392,7 @@ namespace MoonBaseUI.Forms {
 
         private void btnApply_Click(object sender, EventArgs e) {
             saveChanges();
+            advancedOptions.save();
             // Reloads so later change checks compare against the values just saved.
             initialize();
             stateChangeTriggered();
