@@ -15,12 +15,12 @@ namespace QUASADEXVirtualDrive
                 if (lengthFilPath == lengthPath)
                 {
                     // direct match case
-                    return filePath == path;
+                    return string.Equals(filePath, path, StringComparison.OrdinalIgnoreCase);
                 }
                 else
                 {
                     // file path contains the path
-                    if (lengthFilPath > lengthPath && filePath.Substring(0, lengthPath + 1) == path + '\\')
+                    if (lengthFilPath > lengthPath && string.Equals(filePath.Substring(0, lengthPath + 1), path + '\\', StringComparison.OrdinalIgnoreCase))
                         return true;
                 }
             }
@@ -218,7 +218,7 @@ namespace QUASADEXVirtualDrive
             try
             {
                 // revoke scenario
-                if (access == AccessTypes.Revoke && accessFolderLock.ContainsKey(folder))
+                if (access == AccessTypes.Revoke)
                 {
                     accessFolderLock.Remove(folder);
                     return;

@@ -196,9 +196,11 @@ namespace Solrozo.Tests.VirtualDrive
             Denied(() => CanBeDeleted("\\y.txt"));
             Denied(() => cbfs.OnDeleteFile(cbfs, new CbFsFileInfo("\\y.txt")));
 
-            // A folder rule wins over the drive's; a rename into a refused folder is skipped.
+            // A folder rule wins over the drive's, in any letter case; a rename into a refused
+            // folder is skipped.
             MountedDrives.Send("ACCESS|E?0|E:\\docs\\any?2");
             Denied(() => Create("\\docs\\z.txt"));
+            Denied(() => Create("\\DOCS\\z.txt"));
             cbfs.OnRenameOrMoveFile(cbfs, new CbFsFileInfo("\\y.txt"), "\\docs\\y.txt");
             Assert.Equal(new List<string> { "docs", "y.txt" }, List("\\"));
             WriteFile("\\z.txt", "outside the folder");
@@ -206,6 +208,10 @@ namespace Solrozo.Tests.VirtualDrive
             // Revoking the folder rule gives the drive's access back.
             MountedDrives.Send("ACCESS|E:\\docs\\any?4");
             WriteFile("\\docs\\z.txt", "2");
+            // Revoking a folder that has no rule leaves the drive's rule in force.
+            MountedDrives.Send("ACCESS|E?2");
+            MountedDrives.Send("ACCESS|E:\\docs\\any?4");
+            Denied(() => Create("\\docs\\w.txt"));
         }
 
         [Fact]
@@ -217,6 +223,9 @@ namespace Solrozo.Tests.VirtualDrive
             MountedDrives.Send("LOCK|E:\\docs\\a.txt");
             Assert.Equal((uint)(FileAttributes.Normal | FileAttributes.ReadOnly), Attributes("\\docs\\a.txt"));
             var info = Open("\\docs\\a.txt");
+            Denied(() => Write(info, "x"));
+            Close(info);
+            info = Open("\\DOCS\\A.TXT");
             Denied(() => Write(info, "x"));
             Close(info);
             // The folders above the file are locked with it.
