@@ -29,10 +29,19 @@ namespace QUASADEXVirtualDrive
             {
                 string driveLetter = drivesInfo[i].Substring(0, 1);
                 VirtualDrive vd = new VirtualDrive(driveLetter);
-                vd.mountDrive(drivesInfo[i]);
                 // A letter already present throws here, and the handler's catch drops the
                 // remaining entries.
                 _mountedDrives.Add(driveLetter, vd);
+                try
+                {
+                    vd.mountDrive(drivesInfo[i]);
+                }
+                catch
+                {
+                    vd.unmountDriveAndStorage();
+                    _mountedDrives.Remove(driveLetter);
+                    throw;
+                }
             }
         }
 
