@@ -101,7 +101,7 @@ namespace QUASADEXVirtualDrive
         private DateTime getDateTimeFromString(string timeStamp)
         {
             // "2015-12-01 13:48:00.00000"
-            return DateTime.ParseExact(timeStamp, "yyyy-MM-dd HH:mm:ss.ffffff", CultureInfo.InvariantCulture).ToLocalTime();
+            return DateTime.ParseExact(timeStamp, new[] { "yyyy-MM-dd HH:mm:ss.fffff", "yyyy-MM-dd HH:mm:ss.ffffff" }, CultureInfo.InvariantCulture, DateTimeStyles.None).ToLocalTime();
         }
 
         private void decrCountOrRemoveFilePath(string filePath)
