@@ -13,6 +13,26 @@ namespace Solrozo.Tests.Applicazione
     public class ArchiviTests
     {
         [Fact]
+        public void TheInternalVersionKeepsTheStylesOfTheProgramArchive()
+        {
+            DataStoreManager.Initialise();
+            bool interna = global::Applicazione.Global.Core.ApplicationInfo.IsInternalVersion;
+            global::Applicazione.Global.Core.ApplicationInfo.IsInternalVersion = true;
+            try
+            {
+                // The program archive's styles are not read, so its style file is not written either.
+                DataStoreManager.Closedown();
+                string stili = System.IO.File.ReadAllText(System.IO.Path.Combine(TempPathManager.FolderPathArchivioProgramma, global::Applicazione.Resources.FileArchivio.FileStili));
+                Assert.Contains("Standard", stili);
+            }
+            finally
+            {
+                global::Applicazione.Global.Core.ApplicationInfo.IsInternalVersion = interna;
+                DataStoreManager.Initialise();
+            }
+        }
+
+        [Fact]
         public void UserSubstancesAreAddedCopiedDeletedAndKept()
         {
             DataStoreManager.Initialise();

@@ -112,8 +112,11 @@ namespace Applicazione.Biz
 				SostanzeStream stream = new SostanzeStream();
 				stream.Save(FilePathSostanze, listaSostanze);
 
-				StylesStream streamStili = new StylesStream();
-				streamStili.Save(FileStili, listaStili);
+				if (!isArchivioProgramma)
+				{
+					StylesStream streamStili = new StylesStream();
+					streamStili.Save(FileStili, listaStili);
+				}
 			}
 		}
 
