@@ -117,6 +117,8 @@ namespace Applicazione.Common
         {
             SorgentiEmissione sorgentiEmissione = new SorgentiEmissione();
             sorgentiEmissione.Ambiente = this.Ambiente;
+            sorgentiEmissione.sorveglianza = this.sorveglianza;
+            sorgentiEmissione.tempoAlimentazione = this.tempoAlimentazione;
             foreach (var sorgenteEmissione in Sorgenti)
             {
                 sorgentiEmissione.Sorgenti.Add(sorgenteEmissione.Clone());
