@@ -45,11 +45,6 @@ namespace Applicazione.Common
                     descrizione = String.Format("{0} - ", ragioneSociale);
                 }
 
-                if (!String.IsNullOrEmpty(nome) || !String.IsNullOrEmpty(cognome))
-                {
-                    descrizione += "Nato/a a ";
-                }
-
                 if (!String.IsNullOrEmpty(qualifica))
                 {
                     descrizione += String.Format("{0} - ", qualifica);
@@ -67,7 +62,7 @@ namespace Applicazione.Common
 
                 // Every part ends in " - " and the trailing separators are trimmed here. Example:
                 // ragioneSociale "Alfa", qualifica "Ing.", cognome "Rossi" and an empty nome give
-                // "Alfa - Nato/a a Ing. - Rossi". With all fields empty the result is an empty
+                // "Alfa - Ing. - Rossi". With all fields empty the result is an empty
                 // string.
                 return descrizione.TrimEnd(' ', '-');
             }
