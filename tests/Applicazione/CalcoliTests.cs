@@ -12,6 +12,32 @@ namespace Solrozo.Tests.Applicazione
     /// </summary>
     public class CalcoliTests
     {
+        [Fact]
+        public void ZoneFiguresAreFoundInTheImageMap()
+        {
+            SorgenteEmissione pozza = Sorgente(Toluene, TipoEmissione.PozzaAreaNota);
+            var zona = new ZonaPericolosa { Ambiente = pozza.Ambiente, SorgenteEmissione = pozza };
+            zona.InitImageDictionary();
+            // The map is keyed by shape then zone.
+            Assert.Equal("PozzaZ1", zona.GetNomeFigura(TipoZona.Z1));
+            Assert.Equal("PozzaTrascurabile", zona.GetNomeFigura(TipoZona.Z1_Trascurabile));
+            // Superiore9 dilution with a first-grade source gives Z0_Z1, drawn with the Z0 figure.
+            Assert.NotNull(zona.GetZone3135(TipoGradoEmissione.Primo, TipoDiluizione.Superiore9, TipoDiluizione.Superiore9, TipiDisponibilitaVentilazione.Buona, TipiDisponibilitaVentilazione.Buona));
+            pozza.TipoEmissione = TipoEmissione.ContenitoreAreaNotaSupNonCostante;
+            Assert.Contains(zona.GetNomeFigura(TipoZona.Z1), zona.MappaFigureZona.Keys);
+
+            // A gas jet well above the floor is not deformed: its figure follows the shape chosen.
+            SorgenteEmissione getto = Sorgente(Toluene, TipoEmissione.EmissioneGasVapore);
+            getto.DistanzaPavimento = 3;
+            var zonaGetto = new ZonaPericolosa { Ambiente = getto.Ambiente, SorgenteEmissione = getto, a = 1, FiguraGeometrica = TipoFiguraGeometrica.Cilindrica };
+            Assert.False(zonaGetto.IsDeformazioneZona);
+            Assert.Equal("CuneoZ1", zonaGetto.GetNomeFigura(TipoZona.Z1));
+            // Below the quota a it is deformed, and laps the floor.
+            getto.DistanzaPavimento = 0.5;
+            Assert.True(zonaGetto.IsDeformazioneZona);
+            Assert.Equal("LambisceSuolo", zonaGetto.GetNomeFigura(TipoZona.Z1));
+        }
+
         private readonly HelperCalcoloEmissione helper = new HelperCalcoloEmissione();
 
         private static readonly SostanzaArchivio Metano = new SostanzaArchivio { Nome = "Metano", MassaMolare = 16.04, RappCaloriSpecifici = 1.31, LeLv = 0.0293, DensitaRelativa = 0.55 };

@@ -427,11 +427,11 @@ namespace Applicazione.Common
         {
             get
             {
-                // True when the source sits above the floor but lower than the quota a, or when
+                // True when the source sits above the floor but lower than the quota a, and
                 // the figure is anything other than NonDeformabile. For example, DistanzaPavimento
-                // 0.5 with a 1.2 gives true. A distance of 0 never counts as deformed by itself.
+                // 0.5 with a 1.2 gives true for a Semisfera figure. A distance of 0 never counts as deformed.
                 // This needs a source to be set, or it throws.
-                return (sorgenteEmissione.DistanzaPavimento > 0.0 && sorgenteEmissione.DistanzaPavimento < a) || this.FiguraGeometrica != Enums.TipoFiguraGeometrica.NonDeformabile;
+                return (sorgenteEmissione.DistanzaPavimento > 0.0 && sorgenteEmissione.DistanzaPavimento < a) && this.FiguraGeometrica != Enums.TipoFiguraGeometrica.NonDeformabile;
             }
         }
 
@@ -604,35 +604,35 @@ namespace Applicazione.Common
         /// <returns></returns>
         public string GetFiguraZonaConSuffisso(string suffissoFigura, Enums.TipoZona zona)
         {
-            // The result is the zone prefix followed by the suffix. For example, Z1 with "Cuneo"
-            // gives "Z1Cuneo", and Z2_Z1 with "Pozza" gives "Z2Z1Pozza". Any zone not listed,
-            // including NonValorizzato, NE, Z1_NE, NE_Z1 and Z2_NE, falls to the "Z0" prefix.
+            // The result is the suffix followed by the zone part. For example, Z1 with "Cuneo"
+            // gives "CuneoZ1", and Z2_Z1 with "Pozza" gives "PozzaZ2Z1". Any zone not listed,
+            // including NonValorizzato, NE, Z1_NE, NE_Z1 and Z2_NE, falls to the "Z0" part.
             switch (zona)
             {
                 case Enums.TipoZona.Z0_Trascurabile:
-                    return ("Tras" + suffissoFigura);
+                    return (suffissoFigura + "Trascurabile");
                 case Enums.TipoZona.Z1_Trascurabile:
-                    return ("Tras" + suffissoFigura);
+                    return (suffissoFigura + "Trascurabile");
                 case Enums.TipoZona.Z2_Trascurabile:
-                    return ("Tras" + suffissoFigura);
+                    return (suffissoFigura + "Trascurabile");
                 case Enums.TipoZona.Z0:
                 case Enums.TipoZona.Z0_Z1:
                 case Enums.TipoZona.Z0_Z2:
-                    return ("Z0" + suffissoFigura);
+                    return (suffissoFigura + "Z0");
                 case Enums.TipoZona.Z1_Z0:
                 case Enums.TipoZona.Z1: 
                 case Enums.TipoZona.Z1_Z2:
-                    return ("Z1" + suffissoFigura);
+                    return (suffissoFigura + "Z1");
                 case Enums.TipoZona.Z2_Z1:
-                    return ("Z2Z1" + suffissoFigura);
+                    return (suffissoFigura + "Z2Z1");
                 case Enums.TipoZona.Z2:
-                    return ("Z2" + suffissoFigura);
+                    return (suffissoFigura + "Z2");
                 case Enums.TipoZona.NE_Z0:
-                    return ("ZNEZ0" + suffissoFigura);
+                    return (suffissoFigura + "ZNEZ0");
                 case Enums.TipoZona.NE_Z2:
-                    return ("ZNEZ2" + suffissoFigura);
+                    return (suffissoFigura + "ZNEZ2");
                 default:
-                    return ("Z0" + suffissoFigura);
+                    return (suffissoFigura + "Z0");
             }
         }
         /// <summary>
@@ -655,7 +655,7 @@ namespace Applicazione.Common
                     break;
                 case Enums.TipoEmissione.ContenitoreAreaNotaSupNonCostante:
                     // This emission type ignores the zone and always yields the same fixed name.
-                    fig = ("ContenitoreNonLambitoNC" + "Tras");
+                    fig = ("ContenitoreNonLambitoNC" + "Trascurabile");
                     break;
                 case Enums.TipoEmissione.PozzaAreaNota:
                 case Enums.TipoEmissione.PozzaAreaNonNota:

@@ -117,8 +117,8 @@ namespace Solrozo.Tests.Applicazione.Report
             Assert.Contains("Zona originata da Sorgente 7: zona Zona1;", testo);
             Assert.Contains("Zona originata da Pozza di travaso:", testo);
             Assert.Contains("Porta del deposito: apertura di tipo B; zona a monte Zona della flangia; ambiente a valle Deposito solventi; metodo --.", testo);
-            // The figure of the first zone (the second has no zone type yet) and the two charts of the opening.
-            Assert.Equal(1 + 2, Regex.Matches(rtf, @"\{\\pict\\pngblip").Count);
+            // The figures of the two zones (a zone whose type is not worked out yet has the Z0 figure) and the two charts of the opening.
+            Assert.Equal(2 + 2, Regex.Matches(rtf, @"\{\\pict\\pngblip").Count);
             Assert.Contains("Milano, " + DateTime.Now.ToString("dd/MM/yyyy"), testo);
         }
 

@@ -39,7 +39,7 @@ namespace Solrozo.Tests.Applicazione.Report
                 Assert.True(editor.LoadFile(file));
                 Assert.False(editor.Modified);
                 Assert.Equal(file, editor.FileNameCorrente);
-                Assert.Equal(3, Regex.Matches(editor.TestoCorrente, @"\{\\pict").Count);
+                Assert.Equal(4, Regex.Matches(editor.TestoCorrente, @"\{\\pict").Count);
                 Assert.Contains("Sala pompe", editor.TextEditor.Text);
                 Assert.False(editor.LoadFile(FileTemporaneo()));
             }
