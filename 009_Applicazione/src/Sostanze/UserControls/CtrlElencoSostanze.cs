@@ -215,6 +215,9 @@ namespace Applicazione.Sostanze.UserControls
                 {
                     this.gridViewArchivioUtente.FocusedRowHandle = -1;
                 }
+
+                // The handle may not change, and then FocusedRowChanged would not fire.
+                this.LoadSostanze();
             }
         }
 
@@ -265,6 +268,9 @@ namespace Applicazione.Sostanze.UserControls
                 {
                     this.gridViewArchivioProgramma.FocusedRowHandle = -1;
                 }
+
+                // The handle may not change, and then FocusedRowChanged would not fire.
+                this.LoadSostanze();
             }
         }
 
