@@ -114,6 +114,13 @@ namespace Applicazione.UserControls
             // Objects of any other type are ignored and the screen keeps its current data.
             if (obj is Applicazione.Common.Ventilazione)
             {
+                if (Ventilazione != null)
+                {
+                    Ventilazione.PropertyChanged -= Ventilazione_PropertyChanged;
+                    // A binding cleared from an editor still writes to its source under Mono, so
+                    // the old source is suspended: no edit made while rebinding reaches the old object.
+                    bindingSource.SuspendBinding();
+                }
                 Ventilazione = obj as Applicazione.Common.Ventilazione;
                 // Every binding below goes through this source. It is replaced each time a new
                 // object is supplied.
@@ -213,6 +220,7 @@ namespace Applicazione.UserControls
             SetAperture();
             // This reads the combo's current index before the combo is rebound below. Index 1
             // selects Singola and index 0 selects SpintaVento.
+            leAperture.DataBindings.Clear();
             leAperture.EditValue = Ventilazione.Aperture;
             if (cmbNormativa.SelectedIndex == 1)
                 leAperture.EditValue = TipoAperture.Singola;
@@ -233,6 +241,7 @@ namespace Applicazione.UserControls
             // follow the enum's underlying values. Index 0 is the 60079 list and index 1 is the
             // CEI 31-35 list.
             cmbNormativa.DataBindings.Add("SelectedIndex", bindingSource, nameof(Ventilazione.NormativaCalcolo), true, DataSourceUpdateMode.OnPropertyChanged);
+            LoadAperture();
 
             leAperture.DataBindings.Clear();
             // The property name is a string literal here and in Ventilazione_PropertyChanged.
