@@ -67,9 +67,8 @@ namespace Applicazione.UserControls
             {
                 LoadData(Apertura);
                 // The upstream zone's room is removed from the downstream choices, so the two
-                // rooms always differ. This dereferences the zone's Ambiente, so it needs a
-                // non-null zone that has a room.
-                leAmbienti.Properties.DataSource = Apertura.Ambienti.Where(x => x.Id != Apertura.ZonaPericolosaAMonte.Ambiente.Id);
+                // rooms always differ. With no zone or no room, no choice is removed.
+                leAmbienti.Properties.DataSource = Apertura.Ambienti.Where(x => x.Id != Apertura.ZonaPericolosaAMonte?.Ambiente?.Id);
                 // Re-selects the stored downstream room against the new list source.
                 leAmbienti.EditValue = Apertura.AmbienteAValleId;
             }
@@ -227,8 +226,8 @@ namespace Applicazione.UserControls
                 // Each tripped check overwrites the message, so only the last one is shown.
                 lblRegolaFiloTeso.Text= risultato.MotivoNonApplicabile;
             }
-            // Any tripped check leaves Applicabile true, and this text then replaces the message.
-            if (risultato.Applicabile)
+            // Any tripped check leaves Applicabile true; only when none trips does this text replace the message.
+            if (!risultato.Applicabile)
             {
                 lblRegolaFiloTeso.Text = $"Soddisfatta regola del filo teso";
             }

@@ -15,6 +15,22 @@ namespace Solrozo.Tests.Applicazione.Editors
     public class ApertureTests
     {
         [Fact]
+        public void TheStraightLineRuleShowsWhyItFails()
+        {
+            global::Applicazione.Documento doc = DocumentoTests.NuovoDocumento();
+            Ambiente monte = doc.Ambienti[0];
+            Ambiente valle = doc.AggiungiAmbiente();
+            ZonaPericolosa zona = monte.ZonePericolose.Zone[0];
+            using (var editor = new CtrlClassificazioneAperture())
+            {
+                // Equal pressures in the two rooms: the rule does not hold.
+                RisultatoVerifica risultato = editor.VerificaRegolaFiloTeso(zona, zona, doc.Aperture[0], monte, valle);
+                Assert.True(risultato.Applicabile);
+                Assert.Equal(risultato.MotivoNonApplicabile, Controls.Field<LabelControl>(editor, "lblRegolaFiloTeso").Text);
+            }
+        }
+
+        [Fact]
         public void TheZoneDownstreamOfAnOpeningIsWorkedOutAgainWhenItsDataChange()
         {
             using (var f = new Finestra())
