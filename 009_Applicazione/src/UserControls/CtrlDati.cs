@@ -391,11 +391,14 @@ namespace Applicazione.UserControls
                 this.docManager = docManager1;
                 this.treeList = treeList1;
                 this.treeViewManager = treeViewManager1;
-                tabCtrlArchivio.Visible = false;
+                InitTreeViewDocumento();
 
                 this.docManager = docManager2;
                 this.treeList = treeList2;
                 this.treeViewManager = treeViewManager2;
+                // Built last, so the editor opened by focusing its first node is the one of the
+                // tree on the selected tabPage2.
+                InitTreeViewDocumento();
                 tabCtrlArchivio.SelectedTabPage = tabPage2;
             }
             else
@@ -418,7 +421,6 @@ namespace Applicazione.UserControls
                     docManager = docManager1;
                     this.treeList = treeList1;
                     this.treeViewManager = treeViewManager1;
-                    // The tree is built in this handler only in single-document mode.
                     InitTreeViewDocumento();
                     tabCtrlArchivio.Visible = false;
                 }
