@@ -133,6 +133,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             else if (SorgenteEmissioneClone.TipoEmissione == Common.Enums.TipoEmissione.PozzaAreaNonNota)
             {
                 ctrlPozzaAreaNonNota.LoadData();
+                ctrlPozzaAreaNonNota.SetTempoEmissioneEvent -= CtrlPozzaAreaNonNota_SetTempoEmissioneEvent;
                 ctrlPozzaAreaNonNota.SetTempoEmissioneEvent += CtrlPozzaAreaNonNota_SetTempoEmissioneEvent;
             }
             // This runs after the bindings and child loads so it reads the clone's current grade
@@ -142,6 +143,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
             pnlAmbienteAperto.Visible = (SorgenteEmissioneClone.Ambiente.TipoAmbiente == Common.Enums.TipoAmbiente.Esterno);
             // The handler is attached after the minimum-speed adjustment above, so raising
             // VelocitaUw during load does not reach it.
+            SorgenteEmissioneClone.PropertyChanged -= SorgenteEmissione_PropertyChanged;
             SorgenteEmissioneClone.PropertyChanged += SorgenteEmissione_PropertyChanged;
         }
 
