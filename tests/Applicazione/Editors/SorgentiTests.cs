@@ -41,6 +41,19 @@ namespace Solrozo.Tests.Applicazione.Editors
         }
 
         [Fact]
+        public void ARectangularPoolShowsItsWidthWhenOpened()
+        {
+            using (var f = new Finestra())
+            {
+                SorgenteEmissione s = f.Documento.Ambienti[0].SorgentiEmissione.Sorgenti[(int)TipoEmissione.PozzaAreaNota];
+                s.FormaContenitore = TipoPozza.Rettangolo;
+                CtrlEmissione editor = f.Scegli<CtrlEmissione>(s);
+                var pannello = Controls.Field<CtrlPozzaAreaNota>(editor, "ctrlPozzaAreaNota");
+                Assert.True(Controls.Field<Control>(pannello, "pnlAltezzaRettangolo").Visible);
+            }
+        }
+
+        [Fact]
         public void TheReleaseRateOfAGasJetIsWorkedOutFromItsPanel()
         {
             using (var f = new Finestra())

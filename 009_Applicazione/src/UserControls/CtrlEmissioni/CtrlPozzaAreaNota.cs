@@ -90,6 +90,7 @@ namespace Applicazione.UserControls.CtrlEmissioni
 
             cmbFormaPozza.DataBindings.Clear();
             cmbFormaPozza.DataBindings.Add("EditValue", sorgenteEmissione, Excel.Constants.FormaPozza, true, DataSourceUpdateMode.OnPropertyChanged);
+            SetContenitore();
         }
 
         /// <summary>
@@ -108,9 +109,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
 
         private void SetContenitore()
         {
-            // Index 0 is "Rettangolo". Any other index, including -1 for no selection, hides the
-            // width field.
-            if (cmbFormaPozza.SelectedIndex == 0)
+            // The combo's bound value is the source's TipoPozza, which equals none of its text
+            // items, so the shape is read from the source itself, as in CtrlPozzaLiquidoRefrigerato.
+            if (sorgenteEmissione.FormaContenitore == Common.Enums.TipoPozza.Rettangolo)
             {
                 
                 pnlAltezzaRettangolo.Visible = true;
