@@ -64,7 +64,7 @@ namespace Applicazione.UserControls
         private void UpdateEmissioneStrutturale(Common.EmissioneStrutturale emissioneStrutturale)
         {
             // The entry is appended before the sum, so the total includes it. This is the only
-            // place that writes txtTotaleComplessivo. Edit, delete and duplicate do not write it.
+            // place besides delete that writes txtTotaleComplessivo. Edit and duplicate do not write it.
             Ambiente.EmissioniStrutturali.Emissioni.Add(emissioneStrutturale);
             double total = 0;
             foreach(Common.EmissioneStrutturale em in Ambiente.EmissioniStrutturali.Emissioni)
@@ -129,6 +129,8 @@ namespace Applicazione.UserControls
         private void btnEdit_Click(object sender, EventArgs e)
         {
             Common.EmissioneStrutturale ems = this.gridViewSostanza.GetFocusedRow() as Common.EmissioneStrutturale;
+            if (ems == null)
+                return;
             EditEmissioneStrutturale(ems, true);
         }
 
@@ -143,6 +145,10 @@ namespace Applicazione.UserControls
             if (Solrozo.Base.UI.Utility.WinMsg.MsgQuestion(ResDocumento.QEliminaEmissioneStrutturale, true) == System.Windows.Forms.DialogResult.Yes)
             {
                 bool r = Ambiente.EmissioniStrutturali.Emissioni.Remove(ems);
+                double total = 0;
+                foreach (Common.EmissioneStrutturale em in Ambiente.EmissioniStrutturali.Emissioni)
+                    total += em.CalcolaTotaleWg();
+                this.txtTotaleComplessivo.Text = total.ToString();
             }
             // The grid is refreshed whether the user answers Yes or No.
             gridCtrlSostanza.RefreshDataSource();
@@ -151,6 +157,8 @@ namespace Applicazione.UserControls
         private void btnDuplicaEmissione_Click(object sender, EventArgs e)
         {
             Common.EmissioneStrutturale ems = this.gridViewSostanza.GetFocusedRow() as Common.EmissioneStrutturale;
+            if (ems == null)
+                return;
             Common.EmissioneStrutturale emsClone = ems.Clone() as Common.EmissioneStrutturale;
             // The copy is added straight to the list without opening the dialog.
             Ambiente.EmissioniStrutturali.Emissioni.Add(emsClone);

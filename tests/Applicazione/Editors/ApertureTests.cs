@@ -102,6 +102,7 @@ namespace Solrozo.Tests.Applicazione.Editors
                 Dialogs.Answer(() => Controls.Call(elenco, "btnDel_Click", null, System.EventArgs.Empty));
                 Assert.Equal(2, emissioni.Count);
                 Assert.DoesNotContain(nuova, emissioni);
+                Assert.Equal(emissioni.Sum(x => x.CalcolaTotaleWg()).ToString(), Controls.Field<TextEdit>(elenco, "txtTotaleComplessivo").Text);
             }
         }
     }
