@@ -56,6 +56,7 @@ namespace Applicazione.UserControls
         private DevExpress.XtraEditors.LabelControl lblFse;
         private DevExpress.XtraEditors.LabelControl lblFseR;
         private DevExpress.XtraEditors.SpinEdit seXbResidua;
+        private bool creandoImmagine;
 
         public CtrlGradoDiluizioneItem()
         {
@@ -253,9 +254,12 @@ namespace Applicazione.UserControls
         {
             DisegnaGrafico(e.Graphics);
 
-            // Every repaint also rebuilds the bitmap stored in
+            // Every on-screen repaint also rebuilds the bitmap stored in
             // SorgenteEmissione.GraficoDiluizione.
-            Image img = CreaImmagineGrafico();
+            if (!creandoImmagine)
+            {
+                Image img = CreaImmagineGrafico();
+            }
         }
 
         private void DisegnaGrafico(System.Drawing.Graphics g)
@@ -298,11 +302,11 @@ namespace Applicazione.UserControls
 
             if (SorgenteEmissione.UsaFSE)
             {
-                uw = SorgenteEmissione.Ambiente.Ventilazione.VentilazionePrimaria.VelocitaUw / SorgenteEmissione.FSE;
+                uw = VelocitaUwPrimaria() / SorgenteEmissione.FSE;
             }
             else
             {
-                uw = SorgenteEmissione.Ambiente.Ventilazione.VentilazionePrimaria.VelocitaUw;
+                uw = VelocitaUwPrimaria();
             }
 
 
@@ -335,7 +339,9 @@ namespace Applicazione.UserControls
                 if (pnlVentilazioneResidua.Visible = SorgenteEmissione.Ambiente.Ventilazione.VentilazionePrimaria.DisponibilitaVentilazione > TipiDisponibilitaVentilazione.Media)
                 {
                     double qcRes = HelperCalcoloEmissione.CalcolaQC(SorgenteEmissione);
-                    double uwRes = SorgenteEmissione.Ambiente.Ventilazione.VentilazioneResidua.VelocitaUw;
+                    double uwRes = SorgenteEmissione.UsaFSE ?
+                        SorgenteEmissione.Ambiente.Ventilazione.VentilazioneResidua.VelocitaUw / SorgenteEmissione.FSE :
+                        SorgenteEmissione.Ambiente.Ventilazione.VentilazioneResidua.VelocitaUw;
                     int xRes = offsetX + (int)((Math.Log10(qcRes) - logStartX) * scaleX);
                     int yRes = height - offsetY - (int)((Math.Log10(uwRes) - logStartY) * scaleY);
 
@@ -381,7 +387,15 @@ namespace Applicazione.UserControls
             Bitmap bmp = new Bitmap(pictureEdit1.Width, pictureEdit1.Height);
             // DrawToBitmap captures the control with its background chart. The markers are drawn
             // again on top so the saved image carries them.
-            pictureEdit1.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
+            creandoImmagine = true;
+            try
+            {
+                pictureEdit1.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
+            }
+            finally
+            {
+                creandoImmagine = false;
+            }
             using (Graphics g = Graphics.FromImage(bmp))
             {
                 DisegnaGrafico(g);
@@ -412,7 +426,7 @@ namespace Applicazione.UserControls
                 pictureEdit1.EditValue = ResVarie.GraphDiluizione;
                 lblFse.Visible = true;
                 lblFseR.Visible = true;
-                seUw.EditValue = SorgenteEmissione.Ambiente.Ventilazione.VentilazionePrimaria.VelocitaUw / SorgenteEmissione.FSE;
+                seUw.EditValue = VelocitaUwPrimaria() / SorgenteEmissione.FSE;
                 seUwResidua.EditValue = SorgenteEmissione.Ambiente.Ventilazione.VentilazioneResidua.VelocitaUw / SorgenteEmissione.FSE;
             }
             else
@@ -420,7 +434,7 @@ namespace Applicazione.UserControls
                 pictureEdit1.EditValue = ResVarie.GraphDiluizioneUW;
                 lblFse.Visible = false;
                 lblFseR.Visible = false;
-                seUw.EditValue = SorgenteEmissione.Ambiente.Ventilazione.VentilazionePrimaria.VelocitaUw;
+                seUw.EditValue = VelocitaUwPrimaria();
                 seUwResidua.EditValue = SorgenteEmissione.Ambiente.Ventilazione.VentilazioneResidua.VelocitaUw;
             }
 
@@ -428,6 +442,13 @@ namespace Applicazione.UserControls
             // below.
             pictureEdit1.Invalidate();
             Image img = CreaImmagineGrafico();
+        }
+
+        private double VelocitaUwPrimaria()
+        {
+            return SorgenteEmissione.Ambiente.TipoAmbiente == TipoAmbiente.Aperto ?
+                SorgenteEmissione.UwAperto :
+                SorgenteEmissione.Ambiente.Ventilazione.VentilazionePrimaria.VelocitaUw;
         }
 
         protected override void Dispose(bool disposing)

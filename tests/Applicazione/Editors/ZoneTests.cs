@@ -69,6 +69,24 @@ namespace Solrozo.Tests.Applicazione.Editors
         }
 
         [Fact]
+        public void TheDilutionChartOfAnOpenRoomShowsTheOpenAirSpeedItsGradeUses()
+        {
+            using (var f = new Finestra())
+            {
+                SorgenteEmissione sorgente = SorgentePrimoGrado(f);
+                sorgente.Ambiente.TipoAmbiente = TipoAmbiente.Aperto;
+                sorgente.Ambiente.Ventilazione.VentilazionePrimaria.VelocitaUw = 0.5;
+                sorgente.UwAperto = 3;
+                sorgente.UsaFSE = false;
+                using (var item = new CtrlGradoDiluizioneItem())
+                {
+                    Dialogs.Answer(() => item.SetData(sorgente));
+                    Assert.Equal(3, Convert.ToDouble(Controls.Field<SpinEdit>(item, "seUw").EditValue));
+                }
+            }
+        }
+
+        [Fact]
         public void TheZoneEditorStopsAtItsHiddenLayoutAndTheZoneNodeOpensNoEditor()
         {
             var e = Assert.Throws<NotSupportedException>(() => new CtrlZonaPericolosa());
