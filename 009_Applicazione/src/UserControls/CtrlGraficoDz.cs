@@ -93,6 +93,9 @@ namespace Applicazione.UserControls
             if (sfondo != null)
                 g.DrawImage(sfondo, new Rectangle(0, 0, imgWidth, imgHeight));
 
+            if (!(valoreQc > 0) || !(valoreDz > 0))
+                return;
+
             // Disegna il pallino nell'area del grafico per Diluizione
             using (Brush blackBrush = new SolidBrush(Color.Red))
             {
