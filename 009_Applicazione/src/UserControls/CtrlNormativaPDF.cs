@@ -122,9 +122,9 @@ namespace Applicazione.UserControls {
         /// Impostazione abilitazione/disabilitazione controlli di spostamento su una pagina
         /// </summary>
         private void SetNavigatorState() {
-            // The last navigable page is taken as PageCount - 1. With 30 pages, the label reads
-            // "di 29", and Next and Last are disabled from page 29 on.
-            if (currentPage < pdfDocument.PageCount - 1) {
+            // The last navigable page is PageCount. With 30 pages, the label reads
+            // "di 30", and Next and Last are disabled on page 30.
+            if (currentPage < pdfDocument.PageCount) {
                 btnNext.Enabled = true;
                 btnLast.Enabled = true;
             } else {
@@ -141,7 +141,7 @@ namespace Applicazione.UserControls {
             }
 
             this.seNumeroPagina.EditValue = currentPage;
-            this.lblPageCount.Text = string.Format("Pag. {0} di {1}", currentPage, pdfDocument.PageCount - 1);
+            this.lblPageCount.Text = string.Format("Pag. {0} di {1}", currentPage, pdfDocument.PageCount);
         }
         #region Gestione Event Handler
 
@@ -188,7 +188,7 @@ namespace Applicazione.UserControls {
             pdfPageView1.GoToNextPage();
         }
         private void btnLast_Click(object sender, EventArgs e) {
-            currentPage = pdfDocument.PageCount - 1;
+            currentPage = pdfDocument.PageCount;
             SetNavigatorState();
             this.bookmark.PageNumber = currentPage;
             pdfPageView1.GoToLastPage();
@@ -224,9 +224,9 @@ namespace Applicazione.UserControls {
         #region Naviga a pagina
         private void btnGoTo_Click(object sender, EventArgs e) {
             if (pdfPageView1.Document != null) {
-                // Only values strictly below PageCount are accepted. With 30 pages, 29 is the
-                // highest page reachable here.
-                if (this.seNumeroPagina.Value < pdfPageView1.Document.PageCount) {
+                // Only values up to PageCount are accepted. With 30 pages, 30 is the highest
+                // page reachable here.
+                if (this.seNumeroPagina.Value <= pdfPageView1.Document.PageCount) {
                     pdfPageView1.PageNumber = Convert.ToInt32(this.seNumeroPagina.Value);
                     currentPage = Convert.ToInt32(this.seNumeroPagina.Value);
                     bookmark.PageNumber = currentPage;

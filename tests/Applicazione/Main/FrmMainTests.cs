@@ -87,18 +87,23 @@ namespace Solrozo.Tests.Applicazione.Main
                 Form pagina = Application.OpenForms.Cast<Form>().Single(f => f is global::Applicazione.Forms.FrmRifNormativaPDF);
                 var normativa = Controls.Field<global::Applicazione.UserControls.CtrlNormativaPDF>(pagina, "ctrlNormativaPDF");
                 var conteggio = Controls.Field<Control>(normativa, "lblPageCount");
-                Assert.Equal("Pag. 1 di 21", conteggio.Text);
+                Assert.Equal("Pag. 1 di 22", conteggio.Text);
                 var capitoli = Controls.Field<DevExpress.XtraEditors.LookUpEdit>(normativa, "leAttivitaRTV");
                 Assert.Equal("Introduzione", capitoli.Text);
 
-                // The last chapter, then the next page: the last one.
+                // The last chapter, then the next pages up to the last one, which its number also reaches.
                 capitoli.EditValue = ((System.Collections.IList)capitoli.Properties.DataSource)[5];
-                Assert.Equal("Pag. 20 di 21", conteggio.Text);
+                Assert.Equal("Pag. 20 di 22", conteggio.Text);
                 foreach (string nome in new[] { "lblVaiAPagina", "lblDescrizione", "btnFirst", "btnPrevious", "btnNext", "btnLast" })
                     SiLegge(Controls.Field<Control>(normativa, nome));
                 Controls.Field<Button>(normativa, "btnNext").PerformClick();
-                Assert.Equal("Pag. 21 di 21", conteggio.Text);
+                Assert.Equal("Pag. 21 di 22", conteggio.Text);
+                Controls.Field<Button>(normativa, "btnNext").PerformClick();
+                Assert.Equal("Pag. 22 di 22", conteggio.Text);
                 Assert.False(Controls.Field<Button>(normativa, "btnNext").Enabled);
+                Controls.Field<DevExpress.XtraEditors.SpinEdit>(normativa, "seNumeroPagina").EditValue = 22m;
+                Controls.Call(normativa, "btnGoTo_Click", null, EventArgs.Empty);
+                Assert.Equal("Pag. 22 di 22", conteggio.Text);
                 pagina.Close();
             }
         }
