@@ -287,7 +287,11 @@ namespace Applicazione.UserControls
                 }
                 RTFManager.FilePath = Path.Combine(Documento.FolderPathDocumentiRelazione, Stampa.DocumentoStampa.FileName);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                WinMsg.MsgError(ex.Message, false);
+                throw;
+            }
         }
 
         /// <summary>
@@ -310,7 +314,15 @@ namespace Applicazione.UserControls
             Stampa.DataDiStampa = (DateTime)dtDataDiStampa.EditValue;
             Stampa.CodiceComuneDiStampa = (string)leLuogoDiStampa.EditValue; 
 
-            CopiaModelloDocumentoInArchivioDocumento();
+            try
+            {
+                CopiaModelloDocumentoInArchivioDocumento();
+            }
+            catch
+            {
+                this.Cursor = Cursors.Default;
+                return;
+            }
 
             ctrlTextEditor.TestoCorrente = string.Empty;
             // The event is static, so the handler is removed after composing. Without that, every

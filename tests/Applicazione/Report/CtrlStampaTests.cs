@@ -129,6 +129,24 @@ namespace Solrozo.Tests.Applicazione.Report
         }
 
         [Fact]
+        public void AReportWithNoTemplateChosenIsNotComposedAndSaysSo()
+        {
+            var doc = NuovoDocumento().Documento;
+            var stampa = doc.DatiStampeDocumenti.Stampe[0];
+            using (var form = new Form())
+            using (var ctrl = new CtrlStampa { Dock = DockStyle.Fill })
+            {
+                form.Controls.Add(ctrl);
+                form.Show();
+                ctrl.SetData(doc, stampa, false);
+                Campo<ImageComboBoxEdit>(ctrl, "cmbListaDocumenti").EditValue = null;
+                Assert.Single(Dialogs.Answer(() => Componi(ctrl)));
+                Assert.False(stampa.Generata);
+                Assert.True(Campo<PanelControl>(ctrl, "pnlDatiStampa").Visible);
+            }
+        }
+
+        [Fact]
         public void ReportIsComposedFromTheChosenTemplateAndLetterheadAndEdited()
         {
             // A template and a letterhead of the user archive.
