@@ -238,15 +238,15 @@ namespace Applicazione.UserControls
             if (ZonaPericolosaClone.SorgenteEmissione.Sostanza != null)
             {
                 // The whole-room flag is recalculated only for closed rooms with a substance;
-                // otherwise the stored value is kept. This step reads GradoDiluizionePrimaria
-                // before it is recomputed further down, so it sees the value stored by the
-                // previous load. It casts baseDocument directly and throws if it is not a
+                // otherwise the stored value is kept. This step classifies the primary dilution
+                // degree from the current data, since GradoDiluizionePrimaria is stored only
+                // further down. It casts baseDocument directly and throws if it is not a
                 // Documento.
                 if (ZonaPericolosaClone.Ambiente.TipoAmbiente == TipoAmbiente.Chiuso)
                 {
                     var xbCalculation = HelperCalcoloEmissione.ClassificaXb(((Documento)baseDocument).ParametriGenerali,
                         ZonaPericolosaClone.SorgenteEmissione,
-                        ZonaPericolosaClone.SorgenteEmissione.GradoDiluizionePrimaria,
+                        HelperCalcoloEmissione.ClassificaDiluizione(HelperCalcoloEmissione.CalcolaQC(ZonaPericolosaClone.SorgenteEmissione), ZonaPericolosaClone.SorgenteEmissione.Ambiente.Ventilazione.VentilazionePrimaria.VelocitaUw),
                         ZonaPericolosaClone.SorgenteEmissione.GradoEmissione, portataUfficiale, nRicPrimaria);
                     ZonaPericolosaClone.SorgenteEmissione.ZonaPericolosaTuttoAmbiente = xbCalculation.Item2;
                 }
