@@ -33,7 +33,8 @@ namespace Applicazione.UserControls.CtrlsHome
             try
             {
                 fs = new FileStream(previewFilePath, FileMode.Open, FileAccess.Read);
-                image = Image.FromStream(fs);
+                using (var loaded = Image.FromStream(fs))
+                    image = new Bitmap(loaded);
             }
             catch
             {
