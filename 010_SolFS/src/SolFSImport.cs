@@ -630,10 +630,10 @@ namespace SolFS
             public uint /* TStorageProcessRestrictionType */ RestrictionType;
             public uint /* TStorageAccessFlags */ DesiredAccess;
             /// <summary>
-            /// Marshalled as one byte, so the fields that follow shift with this size. Changing it
-            /// to a four-byte bool moves ProcessType and Process.
+            /// Marshalled as a four-byte BOOL to match the native field, so every byte of it is
+            /// written and ProcessType and Process follow at the same offsets.
             /// </summary>
-            [MarshalAs(UnmanagedType.U1)]
+            [MarshalAs(UnmanagedType.Bool)]
             public bool /* BOOL */ ChildProcesses;
             public uint /* TStorageProcessType */ ProcessType;
             /// <summary>
