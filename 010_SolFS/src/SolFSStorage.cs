@@ -1601,7 +1601,7 @@ namespace SolFS
         /// <summary>
         /// force is not consulted; both overloads do the same thing. FreeHash runs even when no
         /// storage is open, so a closed instance no longer receives callbacks. Reopening needs a
-        /// fresh key, and only Init creates one.
+        /// fresh key, which PreOpen creates when none is registered.
         /// </summary>
         public virtual void Close(bool force)
         {
@@ -1631,6 +1631,10 @@ namespace SolFS
         /// </summary>
         protected void PreOpen()
         {
+            if (m_This == IntPtr.Zero)
+            {
+                CreateHash();
+            }
             CheckStorageResult(SolFSImport.StorageSetUseSystemCache(m_UseSystemCache));
         }
 
@@ -1704,8 +1708,8 @@ namespace SolFS
                 CheckNotActive();
                 if (m_Storage != IntPtr.Zero)
                 {
-                    // This close also runs FreeHash and unregisters m_This, yet the same m_This is
-                    // then passed as user data for the new storage.
+                    // This close also runs FreeHash and unregisters m_This; PreOpen then registers
+                    // a fresh key before it is passed as user data for the new storage.
                     Close();
                 }
                 PreOpen();
@@ -2997,6 +3001,10 @@ namespace SolFS
         /// </summary>
         public bool IsSolFSStorage(string fileName)
         {
+            if (m_This == IntPtr.Zero)
+            {
+                CreateHash();
+            }
             int Error;
             if (IsCB())
             {
@@ -3047,6 +3055,10 @@ namespace SolFS
         /// </summary>
         public void CheckAndRepair(string fileName, int pageSize, int flags, string password)
         {
+            if (m_This == IntPtr.Zero)
+            {
+                CreateHash();
+            }
             if (!IsCB() && !IsCompressionCB() && !IsEncryptionCB())
             {
                 CheckStorageResult(SolFSImport.StorageCheckAndRepair(fileName,
@@ -3090,6 +3102,10 @@ namespace SolFS
         public void FormatFixedSize(long fileSize, int flags)
         {
             CheckClosed();
+            if (m_This == IntPtr.Zero)
+            {
+                CreateHash();
+            }
             CheckStorageResult(SolFSImport.StorageFormatFixedSize(m_FileName,
                 (ulong)fileSize, m_PageSize, m_Logo, (uint)flags, m_This, SolFSProgress));
             if ((m_StorageEncryption != SolFSEncryption.ecNoEncryption) && !String.IsNullOrEmpty(m_StoragePassword))
