@@ -17,8 +17,8 @@ namespace SolFS
     public string FileName { get { return Marshal.PtrToStringUni(m_Search.FileName); } }
     public UInt32 Attributes { get { return m_Search.Attributes; } }
     /// <summary>
-    /// The timestamp is stored as an OLE Automation date (days as a double) and is returned in
-    /// local time, for example 0.5 becomes noon.
+    /// The timestamp is stored as an OLE Automation date in UTC (days as a double), as
+    /// SolFSStorage writes it, and is returned in local time; for example 0.5 is noon UTC.
     /// </summary>
     public DateTime Creation { get { return DateTime.FromOADate(m_Search.Creation).ToLocalTime(); } }
     public DateTime Modification { get { return DateTime.FromOADate(m_Search.Modification).ToLocalTime(); } }
