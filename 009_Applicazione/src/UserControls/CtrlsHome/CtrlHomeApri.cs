@@ -81,11 +81,15 @@ namespace Applicazione.UserControls.CtrlsHome
         #region Metodi per i cambi di Tab
         private void chkBtnSfoglia_CheckedChanged(object sender, EventArgs e)
         {
+            if (!chkBtnSfoglia.Checked)
+                return;
             SetCercaTab(ImpiantiTab.Computer);
       }
 
         private void chkBtnRecenti_CheckedChanged(object sender, EventArgs e)
         {
+            if (!chkBtnRecenti.Checked)
+                return;
             SetCercaTab(ImpiantiTab.Recenti);
      }
 
@@ -450,6 +454,8 @@ namespace Applicazione.UserControls.CtrlsHome
 
         private void chkBtnEsempi_CheckedChanged(object sender, EventArgs e)
         {
+            if (!chkBtnEsempi.Checked)
+                return;
             SetCercaTab(ImpiantiTab.Esempi);
         }
 
