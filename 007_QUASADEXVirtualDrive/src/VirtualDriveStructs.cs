@@ -88,8 +88,8 @@ namespace QUASADEXVirtualDrive
             RootLevel = 306,
         }
 
-        private SortedDictionary<string, AccessTypes> accessFolderLock = new SortedDictionary<string, AccessTypes>();
-        private SortedDictionary<string, int> lockedFiles = new SortedDictionary<string, int>();
+        private SortedDictionary<string, AccessTypes> accessFolderLock = new SortedDictionary<string, AccessTypes>(StringComparer.OrdinalIgnoreCase);
+        private SortedDictionary<string, int> lockedFiles = new SortedDictionary<string, int>(StringComparer.OrdinalIgnoreCase);
 
         // drive access
         private AccessTypes _driveAccess;
