@@ -3,7 +3,7 @@ using System;
 namespace Applicazione.UserControls
 {
     /// <summary>
-    /// Stand-in for the encrypted number table that CtrlZonaPericolosa.4.cs lays out its part with.
+    /// Stand-in for the encrypted number table that CtrlZonaPericolosa.HeaderFields.Designer.cs lays out its part with.
     /// The table is not shipped, so no value can be read: every read says so.
     /// </summary>
     internal static class ValoriCifrati
@@ -15,7 +15,7 @@ namespace Applicazione.UserControls
     }
 
     /// <summary>
-    /// Stand-in for the encrypted string table of CtrlZonaPericolosa.4.cs: not shipped, every read says so.
+    /// Stand-in for the encrypted string table of CtrlZonaPericolosa.HeaderFields.Designer.cs: not shipped, every read says so.
     /// </summary>
     internal static class TestiCifrati
     {
