@@ -263,7 +263,7 @@ namespace Applicazione.Biz
             // and if pres is below it the logarithm is NaN.
             if (pres <= tenVap)
             {
-                MsgBootstrap.MsgAlert(UIMessage.s_25965);
+                WinMsg.MsgAlert(UIMessage.s_25965);
             }
 
             var pvin = Math.Log(pres / (pres - tenVap));

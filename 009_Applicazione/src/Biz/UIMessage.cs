@@ -1,5 +1,4 @@
 using System;
-using Solrozo.Base.UI.Utility;
 
 namespace Applicazione.Biz
 {
@@ -22,16 +21,5 @@ namespace Applicazione.Biz
         internal static string s_26102 => Leggi(26102);
         internal static string s_26376 => Leggi(26376);
         internal static string s_26397 => Leggi(26397);
-    }
-
-    /// <summary>
-    /// Shows the calculations' messages through the program's message boxes.
-    /// </summary>
-    internal static class MsgBootstrap
-    {
-        internal static void MsgAlert(string text)
-        {
-            WinMsg.MsgAlert(text);
-        }
     }
 }
