@@ -1,5 +1,5 @@
-// Stand-in for the maker's news panel of the home page, which shows a page of the maker's web site
-// (PLAN.md "Stand-ins"): it shows the address it is given and loads nothing.
+// Stand-in for the maker's news panel of the home page, which shows a page of the maker's web site:
+// it shows the address it is given and loads nothing.
 using System.Windows.Forms;
 
 namespace Solrozo.CEI.UserControls
