@@ -78,15 +78,14 @@ namespace Applicazione.Common
             }
             set 
             {
-                var value1 = value;
-                if (sorgenteEmissioneId!=value1)
+                if (sorgenteEmissioneId!=value)
                 {
-                    sorgenteEmissioneId = value1;
+                    sorgenteEmissioneId = value;
                     // The source is looked up by Id among the sources of the current Ambiente, so
                     // Ambiente must be set before this Id. If Ambiente, its source list or a
                     // matching Id is missing, SorgenteEmissione becomes null. Assigning the same
                     // Id again does nothing, so any source set directly is kept.
-                    this.SorgenteEmissione = this.Ambiente?.SorgentiEmissione?.Sorgenti?.FirstOrDefault(x => x.Id == value1);
+                    this.SorgenteEmissione = this.Ambiente?.SorgentiEmissione?.Sorgenti?.FirstOrDefault(x => x.Id == value);
                     OnPropertyChanged("SorgenteEmissioneId");
                     OnPropertyChanged("SorgenteEmissione");
                 }

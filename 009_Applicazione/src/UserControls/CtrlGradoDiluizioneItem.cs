@@ -144,7 +144,7 @@ namespace Applicazione.UserControls
             Ambiente ambiente = SorgenteEmissione.Ambiente;
             DettaglioVentilazione ventilazionePrimaria = ambiente.Ventilazione.VentilazionePrimaria;
             DettaglioVentilazione ventilazioneResidua = ambiente.Ventilazione.VentilazioneResidua;
-            ParametriGenerali parametriGenerali = ((Documento)(object)baseDocument).ParametriGenerali;
+            ParametriGenerali parametriGenerali = ((Documento)baseDocument).ParametriGenerali;
             // The substance comes from the first source in the list, not from SorgenteEmissione.
             Applicazione.Sostanze.Common.SostanzaArchivio sostanza = SorgentiEmissione[0].Sostanza;
 
