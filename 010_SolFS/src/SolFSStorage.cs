@@ -427,7 +427,7 @@ namespace SolFS
             {
                 if ((value < 8) || (value == 0))
                 {
-                    CheckStorageResult(-24);
+                    CheckStorageResult(SolFSErrorCode.errInvalidParameter);
                 }
                 CheckActive();
                 CheckStorageResult(SolFSImport.StorageSetMaxPageCount(m_Storage, (uint)value));
@@ -1357,7 +1357,7 @@ namespace SolFS
         {
             if (!m_Active)
             {
-                CheckStorageResult(-15);
+                CheckStorageResult(SolFSErrorCode.errStorageNotActive);
             }
         }
 
@@ -1365,7 +1365,7 @@ namespace SolFS
         {
             if (m_Active)
             {
-                CheckStorageResult(-14);
+                CheckStorageResult(SolFSErrorCode.errStorageActive);
             }
         }
 
@@ -2208,13 +2208,13 @@ namespace SolFS
                                                      fileMask,
                                                      attributes);
             if ((Error != 0)
-                && (Error != -12)
+                && (Error != SolFSErrorCode.errNoMoreFiles)
                 && (Error != SolFSStorage.ERROR_NO_MORE_FILES)
                 && (Error != SolFSStorage.ERROR_FILE_NOT_FOUND))
             {
                 CheckStorageResult(Error);
             }
-            return (Error != -12)
+            return (Error != SolFSErrorCode.errNoMoreFiles)
                     && (Error != SolFSStorage.ERROR_NO_MORE_FILES)
                     && (Error != SolFSStorage.ERROR_FILE_NOT_FOUND);
         }
@@ -2233,13 +2233,13 @@ namespace SolFS
                                                      fileMask,
                                                      attributes, (uint)flags);
             if ((Error != 0)
-                && (Error != -12)
+                && (Error != SolFSErrorCode.errNoMoreFiles)
                 && (Error != SolFSStorage.ERROR_NO_MORE_FILES)
                 && (Error != SolFSStorage.ERROR_FILE_NOT_FOUND))
             {
                 CheckStorageResult(Error);
             }
-            return (Error != -12)
+            return (Error != SolFSErrorCode.errNoMoreFiles)
                     && (Error != SolFSStorage.ERROR_NO_MORE_FILES)
                     && (Error != SolFSStorage.ERROR_FILE_NOT_FOUND);
         }
@@ -2257,13 +2257,13 @@ namespace SolFS
                                                      search.m_Search);
 
             if ((Error != 0)
-                && (Error != -12)
+                && (Error != SolFSErrorCode.errNoMoreFiles)
                 && (Error != SolFSStorage.ERROR_NO_MORE_FILES)
                 && (Error != SolFSStorage.ERROR_FILE_NOT_FOUND))
             {
                 CheckStorageResult(Error);
             }
-            return (Error != -12)
+            return (Error != SolFSErrorCode.errNoMoreFiles)
                    && (Error != SolFSStorage.ERROR_NO_MORE_FILES)
                    && (Error != SolFSStorage.ERROR_FILE_NOT_FOUND);
         }
@@ -2462,7 +2462,7 @@ namespace SolFS
             CheckActive();
             Error = SolFSImport.StorageGetFileTag(m_Storage, fileName, (ushort)TagID, TagData, ref dataSize);
             if ((Error != 0)
-                && (Error != -22)
+                && (Error != SolFSErrorCode.errBufferTooSmall)
                 && (Error != SolFSStorage.ERROR_MORE_DATA))
             {
                 CheckStorageResult(Error);
@@ -2483,7 +2483,7 @@ namespace SolFS
             CheckClosed();
             CheckActive();
             Error = SolFSImport.StorageGetFileTag(m_Storage, fileName, (ushort)TagID, null, ref TagDataSize);
-            if ((Error == -22)
+            if ((Error == SolFSErrorCode.errBufferTooSmall)
                 || (Error == SolFSStorage.ERROR_MORE_DATA))
             {
 
@@ -2699,7 +2699,7 @@ namespace SolFS
             CheckActive();
             tagName = string.Empty;
             Error = SolFSImport.StorageGetTagName(m_Storage, index, out localTagID, out localTagValueType, null, ref localTagNameLen);
-            if ((Error == -22)
+            if ((Error == SolFSErrorCode.errBufferTooSmall)
                 || (Error == SolFSStorage.ERROR_MORE_DATA))
             {
                 StringBuilder buffer = new StringBuilder((int)localTagNameLen + 1);
@@ -2734,7 +2734,7 @@ namespace SolFS
             CheckActive();
             Error = SolFSImport.StorageGetTagName(m_Storage, index, out localTagID, out localTagValueType, null, ref localTagNameLen);
             if ((Error != 0)
-                && (Error != -22)
+                && (Error != SolFSErrorCode.errBufferTooSmall)
                 && (Error != SolFSStorage.ERROR_MORE_DATA))
             {
                 CheckStorageResult(Error);
@@ -2752,7 +2752,7 @@ namespace SolFS
             CheckActive();
             Error = SolFSImport.StorageGetTagName(m_Storage, index, out localTagID, out localTagValueType, null, ref localTagNameLen);
             if ((Error != 0)
-               && (Error != -22)
+               && (Error != SolFSErrorCode.errBufferTooSmall)
                && (Error != SolFSStorage.ERROR_MORE_DATA))
             {
                 CheckStorageResult(Error);
@@ -2791,7 +2791,7 @@ namespace SolFS
             CheckClosed();
             CheckActive();
             Error = SolFSImport.StorageGetFileTagAsString(m_Storage, fileName, tagName, (ushort)tagID, null, ref valueLen);
-            if ((Error == -22)
+            if ((Error == SolFSErrorCode.errBufferTooSmall)
                || (Error == SolFSStorage.ERROR_MORE_DATA))
             {
                 StringBuilder buffer = new StringBuilder((int)valueLen + 1);
@@ -2817,7 +2817,7 @@ namespace SolFS
             CheckClosed();
             CheckActive();
             Error = SolFSImport.StorageGetFileTagAsAnsiString(m_Storage, fileName, tagName, (ushort)tagID, null, ref valueLen);
-            if ((Error == -22)
+            if ((Error == SolFSErrorCode.errBufferTooSmall)
                || (Error == SolFSStorage.ERROR_MORE_DATA))
             {
                 StringBuilder buffer = new StringBuilder((int)valueLen + 1);
@@ -2880,13 +2880,13 @@ namespace SolFS
                                                             search.m_Search,
                                                             query, (uint)flags);
             if ((Error != 0)
-                && (Error != -12)
+                && (Error != SolFSErrorCode.errNoMoreFiles)
                 && (Error != SolFSStorage.ERROR_NO_MORE_FILES)
                 && (Error != SolFSStorage.ERROR_FILE_NOT_FOUND))
             {
                 CheckStorageResult(Error);
             }
-            return (Error != -12)
+            return (Error != SolFSErrorCode.errNoMoreFiles)
                    && (Error != SolFSStorage.ERROR_NO_MORE_FILES)
                    && (Error != SolFSStorage.ERROR_FILE_NOT_FOUND);
 
@@ -2899,13 +2899,13 @@ namespace SolFS
             int Error = SolFSImport.StorageFindByQueryNext(m_Storage,
                                                            search.m_Search);
             if ((Error != 0)
-                && (Error != -12)
+                && (Error != SolFSErrorCode.errNoMoreFiles)
                 && (Error != SolFSStorage.ERROR_NO_MORE_FILES)
                 && (Error != SolFSStorage.ERROR_FILE_NOT_FOUND))
             {
                 CheckStorageResult(Error);
             }
-            return (Error != -12)
+            return (Error != SolFSErrorCode.errNoMoreFiles)
                    && (Error != SolFSStorage.ERROR_NO_MORE_FILES)
                    && (Error != SolFSStorage.ERROR_FILE_NOT_FOUND);
         }
@@ -3030,7 +3030,7 @@ namespace SolFS
             {
                 return true;
             }
-            else if (Error == -1)
+            else if (Error == SolFSErrorCode.errInvalidStorageFile)
             {
                 return false;
             }

@@ -211,9 +211,9 @@ namespace SolFS
                 Handle.Free();
             }
 
-            // Reading at or past the end is not an error: errSeekBeyondEOF and result 38 fall
+            // Reading at or past the end is not an error: errSeekBeyondEOF and ERROR_HANDLE_EOF fall
             // through and return however many bytes were read, possibly zero.
-            if ((Result != 0) && (Result != SolFSErrorCode.errSeekBeyondEOF) && (Result != 38))
+            if ((Result != 0) && (Result != SolFSErrorCode.errSeekBeyondEOF) && (Result != SolFSStorage.ERROR_HANDLE_EOF))
                 SolFSStorage.CheckStorageResult(Result);
 
             m_Position += ReadCount;
