@@ -24,9 +24,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
         private HelperCalcoloEmissione HelperCalcoloEmissione = new HelperCalcoloEmissione();
 
         /// <summary>
-        ///     The cb.
+        ///     The handlers of NameChanged.
         /// </summary>
-        private EventHandler<NameChangedEventArgs> cb;
+        private EventHandler<NameChangedEventArgs> NameChangedEventHandler;
 
         /// <summary>
         ///     The sorgente emissione.
@@ -151,33 +151,33 @@ namespace Applicazione.UserControls.CtrlEmissioni
         public event EventHandler<NameChangedEventArgs> NameChanged
         {
             // Lock-free subscribe. The handler list is read, combined into a new delegate and
-            // swapped in with CompareExchange. If another thread changed cb in between, the swap
+            // swapped in with CompareExchange. If another thread changed the field in between, the swap
             // fails and the loop retries, so no concurrent subscription is lost.
             add
             {
-                EventHandler<NameChangedEventArgs> eventHandler = this.cb;
-                EventHandler<NameChangedEventArgs> eventHandler2;
+                EventHandler<NameChangedEventArgs> currentEventHandler = this.NameChangedEventHandler;
+                EventHandler<NameChangedEventArgs> newEventHandler;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler<NameChangedEventArgs> value2 = (EventHandler<NameChangedEventArgs>)Delegate.Combine(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.cb, value2, eventHandler2);
+                    newEventHandler = currentEventHandler;
+                    EventHandler<NameChangedEventArgs> combinedEventHandler = (EventHandler<NameChangedEventArgs>)Delegate.Combine(newEventHandler, value);
+                    currentEventHandler = System.Threading.Interlocked.CompareExchange(ref this.NameChangedEventHandler, combinedEventHandler, newEventHandler);
                 }
-                while (eventHandler != eventHandler2);
+                while (currentEventHandler != newEventHandler);
             }
             // Same compare-and-swap loop as add. Removing a handler that was never subscribed
-            // leaves cb unchanged, because Delegate.Remove then returns the list it was given.
+            // leaves the field unchanged, because Delegate.Remove then returns the list it was given.
             remove
             {
-                EventHandler<NameChangedEventArgs> eventHandler = this.cb;
-                EventHandler<NameChangedEventArgs> eventHandler2;
+                EventHandler<NameChangedEventArgs> currentEventHandler = this.NameChangedEventHandler;
+                EventHandler<NameChangedEventArgs> newEventHandler;
                 do
                 {
-                    eventHandler2 = eventHandler;
-                    EventHandler<NameChangedEventArgs> value2 = (EventHandler<NameChangedEventArgs>)Delegate.Remove(eventHandler2, value);
-                    eventHandler = System.Threading.Interlocked.CompareExchange(ref this.cb, value2, eventHandler2);
+                    newEventHandler = currentEventHandler;
+                    EventHandler<NameChangedEventArgs> combinedEventHandler = (EventHandler<NameChangedEventArgs>)Delegate.Remove(newEventHandler, value);
+                    currentEventHandler = System.Threading.Interlocked.CompareExchange(ref this.NameChangedEventHandler, combinedEventHandler, newEventHandler);
                 }
-                while (eventHandler != eventHandler2);
+                while (currentEventHandler != newEventHandler);
             }
         }
 
@@ -189,9 +189,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
         /// </param>
         private void OnNameChanged(NameChangedEventArgs e)
         {
-            // Copying cb to a local first means an unsubscribe on another thread, between the null
+            // Copying the field to a local first means an unsubscribe on another thread, between the null
             // check and the call, cannot turn the invocation into a call on null.
-            EventHandler<NameChangedEventArgs> eventHandler = this.cb;
+            EventHandler<NameChangedEventArgs> eventHandler = this.NameChangedEventHandler;
             if (eventHandler == null)
             {
                 return;
