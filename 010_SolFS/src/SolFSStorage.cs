@@ -1330,6 +1330,18 @@ namespace SolFS
         }
 
         /// <summary>
+        /// Registers a fresh key when Close has freed the last one, so that native callbacks
+        /// find this instance again.
+        /// </summary>
+        private void CreateHashIfFreed()
+        {
+            if (m_This == IntPtr.Zero)
+            {
+                CreateHash();
+            }
+        }
+
+        /// <summary>
         /// Looks up the instance behind the user data pointer the native side passes back. The key
         /// must still be in g_Storages. After FreeHash the lookup returns no entry and the cast has
         /// nothing to dereference; every callback wraps this call in try/catch and reports
@@ -1631,10 +1643,7 @@ namespace SolFS
         /// </summary>
         protected void PreOpen()
         {
-            if (m_This == IntPtr.Zero)
-            {
-                CreateHash();
-            }
+            CreateHashIfFreed();
             CheckStorageResult(SolFSImport.StorageSetUseSystemCache(m_UseSystemCache));
         }
 
@@ -3001,10 +3010,7 @@ namespace SolFS
         /// </summary>
         public bool IsSolFSStorage(string fileName)
         {
-            if (m_This == IntPtr.Zero)
-            {
-                CreateHash();
-            }
+            CreateHashIfFreed();
             int Error;
             if (IsCB())
             {
@@ -3055,10 +3061,7 @@ namespace SolFS
         /// </summary>
         public void CheckAndRepair(string fileName, int pageSize, int flags, string password)
         {
-            if (m_This == IntPtr.Zero)
-            {
-                CreateHash();
-            }
+            CreateHashIfFreed();
             if (!IsCB() && !IsCompressionCB() && !IsEncryptionCB())
             {
                 CheckStorageResult(SolFSImport.StorageCheckAndRepair(fileName,
@@ -3102,10 +3105,7 @@ namespace SolFS
         public void FormatFixedSize(long fileSize, int flags)
         {
             CheckClosed();
-            if (m_This == IntPtr.Zero)
-            {
-                CreateHash();
-            }
+            CreateHashIfFreed();
             CheckStorageResult(SolFSImport.StorageFormatFixedSize(m_FileName,
                 (ulong)fileSize, m_PageSize, m_Logo, (uint)flags, m_This, SolFSProgress));
             if ((m_StorageEncryption != SolFSEncryption.ecNoEncryption) && !String.IsNullOrEmpty(m_StoragePassword))
