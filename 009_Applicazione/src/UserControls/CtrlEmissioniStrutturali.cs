@@ -63,9 +63,14 @@ namespace Applicazione.UserControls
         /// <param name="emissioneStrutturale">Dati emissioni strutturali.</param>
         private void UpdateEmissioneStrutturale(Common.EmissioneStrutturale emissioneStrutturale)
         {
-            // The entry is appended before the sum, so the total includes it. This is the only
-            // place besides delete that writes txtTotaleComplessivo. Edit and duplicate do not write it.
+            // The entry is appended before the sum, so the total includes it. Adding and deleting
+            // write txtTotaleComplessivo; edit and duplicate do not.
             Ambiente.EmissioniStrutturali.Emissioni.Add(emissioneStrutturale);
+            AggiornaTotaleComplessivo();
+         }
+
+        private void AggiornaTotaleComplessivo()
+        {
             double total = 0;
             foreach(Common.EmissioneStrutturale em in Ambiente.EmissioniStrutturali.Emissioni)
             {
@@ -145,10 +150,7 @@ namespace Applicazione.UserControls
             if (Solrozo.Base.UI.Utility.WinMsg.MsgQuestion(ResDocumento.QEliminaEmissioneStrutturale, true) == System.Windows.Forms.DialogResult.Yes)
             {
                 bool r = Ambiente.EmissioniStrutturali.Emissioni.Remove(ems);
-                double total = 0;
-                foreach (Common.EmissioneStrutturale em in Ambiente.EmissioniStrutturali.Emissioni)
-                    total += em.CalcolaTotaleWg();
-                this.txtTotaleComplessivo.Text = total.ToString();
+                AggiornaTotaleComplessivo();
             }
             // The grid is refreshed whether the user answers Yes or No.
             gridCtrlSostanza.RefreshDataSource();
