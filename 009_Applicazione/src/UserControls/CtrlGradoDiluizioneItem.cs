@@ -156,9 +156,7 @@ namespace Applicazione.UserControls
 
             double qc = HelperCalcoloEmissione.CalcolaQC(SorgenteEmissione);
             double fse = SorgenteEmissione.FSE;
-            double uw = ambiente.TipoAmbiente == TipoAmbiente.Aperto ?
-                SorgenteEmissione.UwAperto :
-                ventilazionePrimaria.VelocitaUw;
+            double uw = VelocitaUwPrimaria();
 
 
             double uwResidua = ventilazioneResidua.VelocitaUw;
