@@ -21,10 +21,11 @@ namespace Solrozo.Tests.SolrozoBase
             Assert.False(manager.AggiungiVoceElencoPrezzi(new VoceElencoPrezzi { Id = "2", Tariffa = "A.03", DesRidotta = "Doppio" }));
             Assert.True(manager.AggiungiSuperCategoria(new SuperCategoria { Id = "1", DesSintetica = "Edificio" }));
             Assert.True(manager.AggiungiCategoria(new Categoria { Id = "1", DesSintetica = "Scavi" }));
-            Assert.True(manager.AggiungiSubCategoria(new SubCategoria { Id = "1", DesSintetica = "Fondazioni" }));
+            Assert.True(manager.AggiungiSubCategoria(new SubCategoria { Id = "2", DesSintetica = "Fondazioni" }));
 
-            VoceComputo voce = manager.AddVoceComputo(new VoceComputo { IdEP = "2", IdCat = "1" });
+            VoceComputo voce = manager.AddVoceComputo(new VoceComputo { IdEP = "2", IdCat = "1", IdSpCat = "1", IdSbCat = "2" });
             Assert.Equal("1", voce.Id);
+            Assert.True(manager.EsisteVoceComputo("2", "1", "1", "2"));
             manager.AddRigoMisura(voce, new RigoMisura { Id = "1", PartiUguali = "3" });
             manager.AggiungiRigoMisura(voce.Id, new RigoMisura { Id = "2", Lunghezza = "2.5" });
             Assert.Equal(5.5, manager.GetQuantitaTotaleVoceElencoPrezzi("2"), 6);

@@ -32,6 +32,8 @@ namespace Solrozo.Base.XPWE
         public string Id { get; set; }
         public string IdEP { get; set; }
         public string IdCat { get; set; }
+        public string IdSpCat { get; set; }
+        public string IdSbCat { get; set; }
         public List<RigoMisura> ListaRighiMisura => listaRighiMisura;
 
         public XmlNode Xml(XmlDocument document)

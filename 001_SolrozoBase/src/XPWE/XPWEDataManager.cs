@@ -735,7 +735,7 @@ namespace Solrozo.Base.XPWE
         public bool EsisteVoceComputo(string idEP, string idCat, string idSpCat, string idSbCat)
         {
             VoceComputo voce = vociComputo.Find(item =>
-                item.IdEP == idEP && item.IdCat == idCat && item.Id == idSpCat && item.Id == idSbCat
+                item.IdEP == idEP && item.IdCat == idCat && item.IdSpCat == idSpCat && item.IdSbCat == idSbCat
             );
 
             return voce != null;
