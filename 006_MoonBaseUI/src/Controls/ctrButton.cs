@@ -50,36 +50,36 @@ namespace MoonBaseUI.Controls
             switch ( TextAlign )
             {
                 case ContentAlignment.TopCenter:
-                    sf.Alignment = StringAlignment.Near;
-                    sf.LineAlignment = StringAlignment.Center;
+                    sf.Alignment = StringAlignment.Center;
+                    sf.LineAlignment = StringAlignment.Near;
                     break;
                 case ContentAlignment.TopLeft:
                     sf.Alignment = StringAlignment.Near;
                     sf.LineAlignment = StringAlignment.Near;
                     break;
                 case ContentAlignment.TopRight:
-                    sf.Alignment = StringAlignment.Near;
-                    sf.LineAlignment = StringAlignment.Far;
+                    sf.Alignment = StringAlignment.Far;
+                    sf.LineAlignment = StringAlignment.Near;
                     break;
                 case ContentAlignment.MiddleCenter:
                     sf.Alignment = StringAlignment.Center;
                     sf.LineAlignment = StringAlignment.Center;
                     break;
                 case ContentAlignment.MiddleLeft:
-                    sf.Alignment = StringAlignment.Center;
-                    sf.LineAlignment = StringAlignment.Near;
+                    sf.Alignment = StringAlignment.Near;
+                    sf.LineAlignment = StringAlignment.Center;
                     break;
                 case ContentAlignment.MiddleRight:
-                    sf.Alignment = StringAlignment.Center;
-                    sf.LineAlignment = StringAlignment.Far;
-                    break;
-                case ContentAlignment.BottomCenter:
                     sf.Alignment = StringAlignment.Far;
                     sf.LineAlignment = StringAlignment.Center;
                     break;
+                case ContentAlignment.BottomCenter:
+                    sf.Alignment = StringAlignment.Center;
+                    sf.LineAlignment = StringAlignment.Far;
+                    break;
                 case ContentAlignment.BottomLeft:
-                    sf.Alignment = StringAlignment.Far;
-                    sf.LineAlignment = StringAlignment.Near;
+                    sf.Alignment = StringAlignment.Near;
+                    sf.LineAlignment = StringAlignment.Far;
                     break;
                 case ContentAlignment.BottomRight:
                     sf.Alignment = StringAlignment.Far;
@@ -153,6 +153,7 @@ namespace MoonBaseUI.Controls
         public void InvertState()
         {
             isInvertState = true;
+            isInvertStateActivated = false;
         }
 
         protected override void Dispose( bool disposing )
