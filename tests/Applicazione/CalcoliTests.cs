@@ -21,6 +21,9 @@ namespace Solrozo.Tests.Applicazione
             // The map is keyed by shape then zone.
             Assert.Equal("PozzaZ1", zona.GetNomeFigura(TipoZona.Z1));
             Assert.Equal("PozzaTrascurabile", zona.GetNomeFigura(TipoZona.Z1_Trascurabile));
+            // Good dilution, medium availability and a secondary grade give Z2_NE, drawn with its negligible part.
+            Assert.Equal("PozzaZNEZ2", zona.GetNomeFigura(zona.DeterminaZona(TipoGradoEmissione.Secondo, TipoDiluizione.Buona, TipiDisponibilitaVentilazione.Media, false)));
+            Assert.Equal("PozzaZNEZ1", zona.GetNomeFigura(TipoZona.Z1_NE));
             // Superiore9 dilution with a first-grade source gives Z0_Z1, drawn with the Z0 figure.
             Assert.NotNull(zona.GetZone3135(TipoGradoEmissione.Primo, TipoDiluizione.Superiore9, TipoDiluizione.Superiore9, TipiDisponibilitaVentilazione.Buona, TipiDisponibilitaVentilazione.Buona));
             pozza.TipoEmissione = TipoEmissione.ContenitoreAreaNotaSupNonCostante;
@@ -107,6 +110,8 @@ namespace Solrozo.Tests.Applicazione
             var parametri = new ParametriGenerali();
             Assert.Equal(2444.04, helper.CalcolaTdVentilazionePrimaria(parametri, sorgente, TipoGradoEmissione.Continuo), 2);
             Assert.Equal(2444.04, sorgente.GetVentilazionePrimaria().TempoDiluizione, 2);
+            // Qmin = W/(ρ·LEL)·T, with ρ = p·M/(82.057·T) = 388.114 at 293.15 K.
+            Assert.Equal(0.0197211, sorgente.GetQmin(0.001), 7);
             // The verdict on Xb is a hidden message: it stops there.
             var e = Assert.Throws<NotSupportedException>(() => helper.ClassificaXb(parametri, sorgente, TipoDiluizione.Buona, TipoGradoEmissione.Continuo, 0.5, 0.002));
             Assert.Contains("Hidden data is not shipped", e.Message);
@@ -116,6 +121,13 @@ namespace Solrozo.Tests.Applicazione
             Assert.Equal(TipoDiluizione.Media, helper.ClassificaDiluizione(1, 1));
             Assert.Equal(TipoDiluizione.Scarsa, helper.ClassificaDiluizione(1, 0.3));
             Assert.Equal(TipoDiluizione.Null, helper.ClassificaDiluizione(0, 1));
+
+            // Two secondary sources, gas and liquid: each adds its own phase's flow, 0.001 + 0.002 kg/s.
+            SorgenteEmissione gas = Sorgente(Toluene, TipoEmissione.ContenitoreAreaNotaLambita);
+            gas.GradoEmissione = TipoGradoEmissione.Secondo; gas.RisWG = 0.001; gas.FSE = 1;
+            var liquido = new SorgenteEmissione { Ambiente = gas.Ambiente, Sostanza = Toluene, TipoEmissione = TipoEmissione.EmissioneLiquido, GradoEmissione = TipoGradoEmissione.Secondo, Fase = TipoFase.Liquida, RisultatoFrazioneLiquida = 0.002, FSE = 1 };
+            gas.Ambiente.SorgentiEmissione.Sorgenti.Add(liquido);
+            Assert.Equal(1.564542e-4, helper.CalcolaXb(gas, TipoGradoEmissione.Secondo, 0.5, 0.002), 9);
         }
 
         [Fact]
@@ -134,6 +146,11 @@ namespace Solrozo.Tests.Applicazione
             pozza.Ambiente.TipoAmbiente = TipoAmbiente.EdificioForniSaturazione;
             pozza.TemperaturaSostanza = 68.7; pozza.AreaSuperficieLiquido = 2;
             Assert.Equal(302.6435, helper.CalcolaDZ3135(new ParametriGenerali(), pozza, new ZonaPericolosa(), 0.4), 4);
+            // A free gas jet: 6e-3·(p·A)^0.3·kz/(k·LEL)·M^0.2 − 20, with A = 10 mm² = 1e-5 m².
+            SorgenteEmissione getto = Sorgente(Metano, TipoEmissione.EmissioneGasVapore);
+            getto.Ambiente.TipoAmbiente = TipoAmbiente.EdificioForniSaturazione;
+            getto.PressionePa = 500000; getto.AreaForoEmissione = 10;
+            Assert.Equal(-19.998844, helper.CalcolaDZ3135(new ParametriGenerali(), getto, new ZonaPericolosa(), 0.4), 6);
         }
 
         [Fact]
@@ -147,6 +164,14 @@ namespace Solrozo.Tests.Applicazione
             Assert.Equal(1, zona.b, 9);
             Assert.Equal(56.449, zona.Vz, 6);
             Assert.Equal(10.949, zona.VzResidua, 6);
+
+            // A gas jet deformed by the floor, by CEI 31-35: b = 2a for both zones, 1.4·b³·a.
+            SorgenteEmissione getto = Sorgente(Metano, TipoEmissione.EmissioneGasVapore);
+            getto.DistanzaPavimento = 0.5;
+            var zonaGetto = new ZonaPericolosa(TipoNormativaCalcolo.Norma3135) { SorgenteEmissione = getto, a = 1, aResidua = 3, FiguraGeometrica = TipoFiguraGeometrica.Cilindrica };
+            helper.CalcoloVzContenitore(getto, zonaGetto);
+            Assert.Equal(11.2, zonaGetto.Vz, 6);
+            Assert.Equal(907.2, zonaGetto.VzResidua, 6);
         }
 
         [Fact]

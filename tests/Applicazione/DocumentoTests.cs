@@ -132,6 +132,17 @@ namespace Solrozo.Tests.Applicazione
         }
     
         [Fact]
+        public void ASourceListsEveryMissingField()
+        {
+            SorgenteEmissione sorgente = NuovoDocumento().Ambienti[0].SorgentiEmissione.Sorgenti[(int)TipoEmissione.EmissioneGasVapore];
+            sorgente.Descrizione = string.Empty;
+            sorgente.PressionePa = 0;
+            var errori = sorgente.ValidateGenerale();
+            Assert.Contains("Inserire descrizione.", errori);
+            Assert.True(errori.Count > 1);
+        }
+
+        [Fact]
         public void ObjectsInUseAreNotRemoved()
         {
             Documento doc = NuovoDocumento();

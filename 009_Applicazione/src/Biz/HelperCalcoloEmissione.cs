@@ -936,7 +936,7 @@ namespace Applicazione.Biz
                 var tdi = sor.Sostanza.LeLv;
 
                 double qEm = 0.0;
-                if (sorgenteEmissione.Fase == TipoFase.Liquida)
+                if (sor.Fase == TipoFase.Liquida)
                 {
                     qEm = sor.RisultatoFrazioneLiquida;
                 }
@@ -1198,7 +1198,7 @@ namespace Applicazione.Biz
                     double pw = sorgenteEmissione.Sostanza.CalcolaTensioneDiVapore(sorgenteEmissione);
                     double Uw_Q = ventilazioneUw / sorgenteEmissione.FSE;
                     double TDI = sorgenteEmissione.Sostanza.LeLv * 1E3;
-                    double Awn = sorgenteEmissione.AreaForoEmissione * 0.0000001;
+                    double Awn = sorgenteEmissione.AreaForoEmissione * 0.000001;
                     double k = parametriGenerali.K;
                     var kz = CalcolaKz(sorgenteEmissione);
                     // A pw of exactly 3000 takes the second set of coefficients.
@@ -1654,7 +1654,7 @@ namespace Applicazione.Biz
             zonaPericolosa.b = zonaPericolosa.a + zonaPericolosa.a;
             double A = 1.4 * Math.Pow(zonaPericolosa.b, 3) * zonaPericolosa.a;
 
-            zonaPericolosa.bResidua = zonaPericolosa.aResidua * zonaPericolosa.aResidua;
+            zonaPericolosa.bResidua = zonaPericolosa.aResidua + zonaPericolosa.aResidua;
             double B = 1.4 * Math.Pow(zonaPericolosa.bResidua, 3) * zonaPericolosa.aResidua;
                         
             return (A, B);

@@ -315,11 +315,11 @@ namespace Applicazione.Common
             var M = this.Sostanza.MassaMolare;
             var ll = this.Sostanza.LeLv;
             var r = 82.057;
-            var Rho_a = (this.Ambiente.PressioneAtmosferica * M) / (r * this.Ambiente.TemperaturaAmbiente + 273.15);
+            var Rho_a = (this.Ambiente.PressioneAtmosferica * M) / (r * (this.Ambiente.TemperaturaAmbiente + 273.15));
 
             // TemperaturaAmbiente is taken in degrees Celsius and shifted by 273.15 to kelvin; at
             // 20 °C the factor is 293.15.
-            return ((Wg / (Rho_a * ll)) / Rho_a / this.Sostanza.LeLv) * (this.Ambiente.TemperaturaAmbiente + 273.15);
+            return (Wg / (Rho_a * ll)) * (this.Ambiente.TemperaturaAmbiente + 273.15);
         }
 
 
@@ -933,26 +933,26 @@ namespace Applicazione.Common
                     case TipoEmissione.ContenitoreAreaNotaLambita:
                     case TipoEmissione.ContenitoreAreaNotaNonLambita:
                     case TipoEmissione.PozzaAreaNota:
-                        list = ValidateContenitoriCostante();
+                        list.AddRange(ValidateContenitoriCostante());
                         break;
                     case TipoEmissione.ContenitoreAreaNotaSupNonCostante:
-                        list = ValidateContenitoriNonCostante();
+                        list.AddRange(ValidateContenitoriNonCostante());
                         break;
                     case TipoEmissione.PozzaAreaNonNota:
                     case TipoEmissione.PozzaAreaNonNotaLiquido:
-                        list = ValidatePozzaNonNota();
+                        list.AddRange(ValidatePozzaNonNota());
                         break;
                     case TipoEmissione.PozzaLiquidoRefrigerato:
-                        list = ValidatePozzaRefrigerata();
+                        list.AddRange(ValidatePozzaRefrigerata());
                         break;
                     case TipoEmissione.EmissioneGasVapore:
-                        list = ValidateEmissioneGasVapore();
+                        list.AddRange(ValidateEmissioneGasVapore());
                         break;
                     case TipoEmissione.EmissioneLiquido:
-                        list = ValidateEmissioneLiquido();
+                        list.AddRange(ValidateEmissioneLiquido());
                         break;
                     case TipoEmissione.EmissioneGasVaporeLiquido:
-                        list = ValidateEmissioneGasVaporeLiquido();
+                        list.AddRange(ValidateEmissioneGasVaporeLiquido());
                         break;
                     default:
                         break;
