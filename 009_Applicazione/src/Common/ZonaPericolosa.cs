@@ -604,8 +604,9 @@ namespace Applicazione.Common
         public string GetFiguraZonaConSuffisso(string suffissoFigura, Enums.TipoZona zona)
         {
             // The result is the suffix followed by the zone part. For example, Z1 with "Cuneo"
-            // gives "CuneoZ1", and Z2_Z1 with "Pozza" gives "PozzaZ2Z1". Any zone not listed,
-            // including NonValorizzato, NE, Z1_NE, NE_Z1 and Z2_NE, falls to the "Z0" part.
+            // gives "CuneoZ1", and Z2_Z1 with "Pozza" gives "PozzaZ2Z1". A zone with a negligible
+            // part takes it in either order. Any zone not listed, including NonValorizzato and NE,
+            // falls to the "Z0" part.
             switch (zona)
             {
                 case Enums.TipoZona.Z0_Trascurabile:
@@ -628,6 +629,10 @@ namespace Applicazione.Common
                     return (suffissoFigura + "Z2");
                 case Enums.TipoZona.NE_Z0:
                     return (suffissoFigura + "ZNEZ0");
+                case Enums.TipoZona.Z1_NE:
+                case Enums.TipoZona.NE_Z1:
+                    return (suffissoFigura + "ZNEZ1");
+                case Enums.TipoZona.Z2_NE:
                 case Enums.TipoZona.NE_Z2:
                     return (suffissoFigura + "ZNEZ2");
                 default:
