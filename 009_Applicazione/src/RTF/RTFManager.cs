@@ -998,16 +998,9 @@ namespace Applicazione.RTF
 						//APERTURE
 						case "{APERTURE}":
 							allowEmptyString = true;
-							separator = string.Empty;
-							// Composes the block once per opening of the document, as {APERTURA}
-							// does.
-							foreach (Apertura apertura in Documento.Aperture)
-							{
-								aperturaCorrente = apertura;
-								buffer.Append(separator);
-								Helper.AppendAnother(buffer, ComponiBlocco(variable));
-								separator = Helper.RTF_HORIZONTAL_RULE;
-							}
+							// Composes the block once, when the document has openings. The
+							// per-opening values and the rules between them come from {APERTURA}.
+							if (Documento.Aperture.Count > 0) Helper.AppendAnother(buffer, ComponiBlocco(variable));
 							break;
 
 						case "{APERTURA}":
@@ -1165,11 +1158,12 @@ namespace Applicazione.RTF
 		{
 			string res = GetValueExponent(val);
 			var index = res.IndexOf("E");
-			var indexReal = res.IndexOf(".");
+			var indexReal = res.IndexOf(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
 			if (index > 0)
 			{
-				// Without a '.' in the text, a positive exponent yields only "10^n" and the
-				// mantissa is dropped. A negative one keeps the mantissa, followed by "-10^-n".
+				// Without the decimal separator in the text, a positive exponent yields only
+				// "10^n" and the mantissa is dropped. A negative one keeps the mantissa, followed
+				// by "-10^-n".
 				if (indexReal == -1)
 				{
 					if (res.Substring(index + 1, 1) == "+")

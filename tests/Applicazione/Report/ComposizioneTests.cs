@@ -132,14 +132,29 @@ namespace Solrozo.Tests.Applicazione.Report
             Apertura seconda = doc.AggiungiApertura();
             seconda.Descrizione = "Finestra";
             string rtf = Componi(@"\{COMMITTENTE.NOME\}|\{COMMITTENTE.COGNOME\}|\{TECNICO.IMMAGINE\}|\{SCONOSCIUTA\}|"
-                + @"\{APERTURE\}[\{APERTURA.DESCRIZIONE\}]\{/APERTURE\}|\{AMBIENTI\}\{AMBIENTE.DESCRIZIONE\};\{/AMBIENTI\}", doc);
+                + @"\{APERTURE\}(\{APERTURA\}[\{APERTURA.DESCRIZIONE\}]\{/APERTURA\})\{/APERTURE\}|\{AMBIENTI\}\{AMBIENTE.DESCRIZIONE\};\{/AMBIENTI\}", doc);
 
             // A value is written as RTF; an empty one stays a placeholder unless empty is right;
             // an unknown one is written as its own text.
             Assert.Contains(@"Nicol\u242?\line secondo rigo|\{COMMITTENTE.COGNOME\}||{SCONOSCIUTA}|", rtf);
-            // A block is composed once for each item, each time on the item's values.
-            Assert.Contains("[Porta del deposito]" + Solrozo.Stampa.RTF.Helper.RTF_HORIZONTAL_RULE + "[Finestra]|", rtf);
+            // A block is composed once for each item, each time on the item's values; the openings' block holds their list once.
+            Assert.Contains("{SCONOSCIUTA}|([Porta del deposito]" + Solrozo.Stampa.RTF.Helper.RTF_HORIZONTAL_RULE + "[Finestra])|", rtf);
             Assert.Contains("Sala pompe;" + Solrozo.Stampa.RTF.Helper.RTF_HORIZONTAL_RULE + "Deposito solventi;", rtf);
+        }
+
+        [Fact]
+        public void ANumberInExponentFormKeepsItsMantissaUnderTheItalianCulture()
+        {
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("it-IT");
+            try
+            {
+                Assert.Equal("1,234500-10^3", RTFManager.GetValueRTF(1234.5));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+            }
         }
 
         [Fact]
