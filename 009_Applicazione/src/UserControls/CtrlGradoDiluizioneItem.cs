@@ -400,7 +400,9 @@ namespace Applicazione.UserControls
             }
 
             // The same Bitmap instance is stored on the source and returned, so the caller and
-            // SorgenteEmissione share it.
+            // SorgenteEmissione share it. The one it replaces is released, since every repaint
+            // makes a new one.
+            SorgenteEmissione.GraficoDiluizione?.Dispose();
             SorgenteEmissione.GraficoDiluizione = bmp;
 
             return bmp;

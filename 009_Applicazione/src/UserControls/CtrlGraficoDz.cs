@@ -120,7 +120,9 @@ namespace Applicazione.UserControls
             {
                 DrawGraph(g, width, height, pictureEdit.Image);
             }
-            // The bitmap is kept on the source as well as returned to the caller.
+            // The bitmap is kept on the source as well as returned to the caller. The one it
+            // replaces is released, since every repaint makes a new one.
+            SorgenteEmissione.GraficoDiluizione?.Dispose();
             SorgenteEmissione.GraficoDiluizione = image;
             return image;
         }

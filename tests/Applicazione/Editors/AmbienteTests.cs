@@ -6,6 +6,7 @@ using Applicazione.Common;
 using Applicazione.Common.Enums;
 using Applicazione.Forms;
 using Applicazione.UserControls;
+using Applicazione.UserControls.CtrlEmissioni;
 using DevExpress.XtraEditors;
 using Solrozo.Tests.SolrozoBaseUI;
 using Xunit;
@@ -36,6 +37,25 @@ namespace Solrozo.Tests.Applicazione.Editors
                 Assert.Equal(93036, ambiente.PressioneAtmosferica, 0);
                 // Changing the type clears the volume given for the closed room.
                 Assert.Equal(0, ambiente.VolumeLibero);
+            }
+        }
+
+        [Fact]
+        public void AnOutdoorSourceTakesTheWindFloorOfItsRoom()
+        {
+            using (var f = new Finestra())
+            {
+                Ambiente ambiente = f.Documento.Ambienti[0];
+                ambiente.TipoAmbiente = TipoAmbiente.Esterno;
+                ambiente.VentilazionePrivaOstacoli = 1;
+                ambiente.Ventilazione.VentilazionePrimaria.VelocitaUw = 1.2;
+                // Free of obstacles, the wind is taken at 2 m/s at least; with obstacles, at 0.5 m/s.
+                f.Scegli<CtrlEmissione>(ambiente.SorgentiEmissione.Sorgenti[0]);
+                Assert.Equal(2, ambiente.Ventilazione.VentilazionePrimaria.VelocitaUw);
+                ambiente.VentilazionePrivaOstacoli = 0;
+                ambiente.Ventilazione.VentilazionePrimaria.VelocitaUw = 0.4;
+                f.Scegli<CtrlEmissione>(ambiente.SorgentiEmissione.Sorgenti[1]);
+                Assert.Equal(0.5, ambiente.Ventilazione.VentilazionePrimaria.VelocitaUw);
             }
         }
 

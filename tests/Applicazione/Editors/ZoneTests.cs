@@ -63,7 +63,11 @@ namespace Solrozo.Tests.Applicazione.Editors
                     double dz = new HelperCalcoloEmissione().CalcolaDz60079(sorgente);
                     Assert.Equal(dz, Convert.ToDouble(Controls.Field<SpinEdit>(grafico, "seDz").EditValue), 6);
                     Assert.Equal(new Size(400, 300), grafico.CreaImmagineGrafico(400, 300).Size);
-                    Assert.NotNull(sorgente.GraficoDiluizione);
+                    Image primo = sorgente.GraficoDiluizione;
+                    Assert.NotNull(primo);
+                    // Each repaint makes a new picture and releases the one it replaces.
+                    grafico.CreaImmagineGrafico(400, 300);
+                    Assert.Throws<ArgumentException>(() => primo.Width);
                 }
             }
         }

@@ -23,9 +23,9 @@ namespace Applicazione.UserControls.CtrlEmissioni
             // every revert.
             if (SorgenteEmissione.Ambiente.TipoAmbiente == Common.Enums.TipoAmbiente.Esterno)
             {
-                // When VentilazionePrivaOstacoli is false the floor is 2 m/s; otherwise it is 0.5
-                // m/s.
-                if (SorgenteEmissione.Ambiente.VentilazionePrivaOstacoli == 0)
+                // When the area is free of obstacles (VentilazionePrivaOstacoli set) the floor is
+                // 2 m/s; otherwise it is 0.5 m/s.
+                if (SorgenteEmissione.Ambiente.VentilazionePrivaOstacoli != 0)
                 {
                     // se l'ambiente è aperto senza ostacoli... e la velocita di uw è <2m/s... allora metto di default 2m/s
                     if (SorgenteEmissioneClone.Ambiente.Ventilazione.VentilazionePrimaria.VelocitaUw <= 2)
