@@ -373,7 +373,7 @@ namespace SolFS
         [DllImport(SolFS_DLL, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.StdCall)]
         internal static extern int StorageIsValidStorageEx(String FileName,
           [MarshalAs(UnmanagedType.I1)] out bool /* LongBool */ Corrupted, out uint StorageID,
-          out uint PageSize, String LogoBuffer, uint LogoBufferSize);
+          out uint PageSize, [MarshalAs(UnmanagedType.LPWStr)] StringBuilder LogoBuffer, uint LogoBufferSize);
 
         [DllImport(SolFS_DLL, CharSet = CharSet.Unicode, CallingConvention = CallingConvention.StdCall)]
         internal static extern int StorageLink(IntPtr /* TStorageHandle */ Storage, String LinkName, String DestinationName);
