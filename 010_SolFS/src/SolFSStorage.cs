@@ -138,6 +138,23 @@ namespace SolFS
         protected SolFSCompressDataEvent m_OnCompressData;
         protected SolFSDecompressDataEvent m_OnDecompressData;
         protected SolFSProgressEvent m_OnProgress;
+        // Native code keeps these for as long as the storage is open; held here so they are not collected.
+        private SolFSImport.SolFSCreateFileFunc m_CreateFileFunc;
+        private SolFSImport.SolFSOpenFileFunc m_OpenFileFunc;
+        private SolFSImport.SolFSCloseFileFunc m_CloseFileFunc;
+        private SolFSImport.SolFSFlushFileFunc m_FlushFileFunc;
+        private SolFSImport.SolFSDeleteFileFunc m_DeleteFileFunc;
+        private SolFSImport.SolFSGetFileSizeFunc m_GetFileSizeFunc;
+        private SolFSImport.SolFSSetFileSizeFunc m_SetFileSizeFunc;
+        private SolFSImport.SolFSSeekFileFunc m_SeekFileFunc;
+        private SolFSImport.SolFSReadFileFunc m_ReadFileFunc;
+        private SolFSImport.SolFSWriteFileFunc m_WriteFileFunc;
+        private SolFSImport.SolFSCalculateHashFunc m_CalculateHashFunc;
+        private SolFSImport.SolFSValidateHashFunc m_ValidateHashFunc;
+        private SolFSImport.SolFSCryptDataFunc m_EncryptDataFunc;
+        private SolFSImport.SolFSCryptDataFunc m_DecryptDataFunc;
+        private SolFSImport.SolFSCompressDataFunc m_CompressDataFunc;
+        private SolFSImport.SolFSDecompressDataFunc m_DecompressDataFunc;
         #region Events
 
         public SolFSProgressEvent OnProgress
@@ -1460,6 +1477,22 @@ namespace SolFS
             m_OnDecryptData = null;
             m_OnCompressData = null;
             m_OnDecompressData = null;
+            m_CreateFileFunc = SolFSCreateFile;
+            m_OpenFileFunc = SolFSOpenFile;
+            m_CloseFileFunc = SolFSCloseFile;
+            m_FlushFileFunc = SolFSFlushFile;
+            m_DeleteFileFunc = SolFSDeleteFile;
+            m_GetFileSizeFunc = SolFSGetFileSize;
+            m_SetFileSizeFunc = SolFSSetFileSize;
+            m_SeekFileFunc = SolFSSeekFile;
+            m_ReadFileFunc = SolFSReadFile;
+            m_WriteFileFunc = SolFSWriteFile;
+            m_CalculateHashFunc = SolFSCalculateHash;
+            m_ValidateHashFunc = SolFSValidateHash;
+            m_EncryptDataFunc = SolFSEncryptData;
+            m_DecryptDataFunc = SolFSDecryptData;
+            m_CompressDataFunc = SolFSCompressData;
+            m_DecompressDataFunc = SolFSDecompressData;
             CreateHash();
         }
 
@@ -1668,13 +1701,13 @@ namespace SolFS
             {
                 CheckEncryptionCB();
                 CheckStorageResult(SolFSImport.StorageSetCustomEncryptionHandlers(m_Storage, m_This,
-                    SolFSCalculateHash, SolFSValidateHash, SolFSEncryptData, SolFSDecryptData));
+                    m_CalculateHashFunc, m_ValidateHashFunc, m_EncryptDataFunc, m_DecryptDataFunc));
             }
             if (IsCompressionCB())
             {
                 CheckCompressionCB();
                 CheckStorageResult(SolFSImport.StorageSetCustomCompressionHandlers(m_Storage, m_This,
-                    SolFSCompressData, SolFSDecompressData));
+                    m_CompressDataFunc, m_DecompressDataFunc));
             }
             if (!string.IsNullOrEmpty(m_StoragePassword))
             {
@@ -1747,16 +1780,16 @@ namespace SolFS
                 IntPtr storage;
                 CheckStorageResult(SolFSImport.StorageCreateCB(fileName, overwrite, (uint)pageSize, logo, out storage,
                     m_PathSeparator, m_UseTransactions, m_UseAccessTime, m_ReadOnly, m_This,
-                    SolFSCreateFile,
-                    SolFSOpenFile,
-                    SolFSCloseFile,
-                    SolFSFlushFile,
-                    SolFSDeleteFile,
-                    SolFSGetFileSize,
-                    SolFSSetFileSize,
-                    SolFSSeekFile,
-                    SolFSReadFile,
-                    SolFSWriteFile));
+                    m_CreateFileFunc,
+                    m_OpenFileFunc,
+                    m_CloseFileFunc,
+                    m_FlushFileFunc,
+                    m_DeleteFileFunc,
+                    m_GetFileSizeFunc,
+                    m_SetFileSizeFunc,
+                    m_SeekFileFunc,
+                    m_ReadFileFunc,
+                    m_WriteFileFunc));
                 Opened(storage, true);
             }
             finally
@@ -1892,16 +1925,16 @@ namespace SolFS
                 IntPtr storage;
                 CheckStorageResult(SolFSImport.StorageOpenCB(fileName, out storage, m_PathSeparator, m_UseTransactions,
                     m_UseAccessTime, m_ReadOnly, m_This,
-                    SolFSCreateFile,
-                    SolFSOpenFile,
-                    SolFSCloseFile,
-                    SolFSFlushFile,
-                    SolFSDeleteFile,
-                    SolFSGetFileSize,
-                    SolFSSetFileSize,
-                    SolFSSeekFile,
-                    SolFSReadFile,
-                    SolFSWriteFile));
+                    m_CreateFileFunc,
+                    m_OpenFileFunc,
+                    m_CloseFileFunc,
+                    m_FlushFileFunc,
+                    m_DeleteFileFunc,
+                    m_GetFileSizeFunc,
+                    m_SetFileSizeFunc,
+                    m_SeekFileFunc,
+                    m_ReadFileFunc,
+                    m_WriteFileFunc));
                 Opened(storage, false);
             }
             finally
@@ -2067,16 +2100,16 @@ namespace SolFS
             CheckActive();
             if (IsCB())
             {
-                CheckStorageResult(SolFSImport.StorageReopenCB(m_Storage, m_FileName, m_This, SolFSCreateFile,
-                  SolFSOpenFile,
-                  SolFSCloseFile,
-                  SolFSFlushFile,
-                  SolFSDeleteFile,
-                  SolFSGetFileSize,
-                  SolFSSetFileSize,
-                  SolFSSeekFile,
-                  SolFSReadFile,
-                  SolFSWriteFile
+                CheckStorageResult(SolFSImport.StorageReopenCB(m_Storage, m_FileName, m_This, m_CreateFileFunc,
+                  m_OpenFileFunc,
+                  m_CloseFileFunc,
+                  m_FlushFileFunc,
+                  m_DeleteFileFunc,
+                  m_GetFileSizeFunc,
+                  m_SetFileSizeFunc,
+                  m_SeekFileFunc,
+                  m_ReadFileFunc,
+                  m_WriteFileFunc
                   ));
             } else
             {
