@@ -219,8 +219,8 @@ namespace Applicazione.UserControls
                 this.leComuneGiuridica.Visible = true;
                 this.txtComune.Visible = false;
                 this.txtComuneGiuridica.Visible = false;
-                this.txtProvincia.Properties.ReadOnly = false;
-                this.txtProvinciaGiuridica.Properties.ReadOnly = false;
+                this.txtProvincia.Properties.ReadOnly = true;
+                this.txtProvinciaGiuridica.Properties.ReadOnly = true;
             }
             else
             {
@@ -232,9 +232,9 @@ namespace Applicazione.UserControls
                 this.leComune.Visible = false;
                 this.leComuneGiuridica.Visible = false;
                 this.txtComune.Visible = true;
-                this.txtProvincia.Properties.ReadOnly = true;
+                this.txtProvincia.Properties.ReadOnly = false;
                 this.txtComuneGiuridica.Visible = true;
-                this.txtProvinciaGiuridica.Properties.ReadOnly = true;
+                this.txtProvinciaGiuridica.Properties.ReadOnly = false;
             }
 
             // The company panel is enabled only for Giuridica, and the personal VAT field only for

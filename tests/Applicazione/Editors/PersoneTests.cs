@@ -54,6 +54,12 @@ namespace Solrozo.Tests.Applicazione.Editors
                 Assert.Equal("Roma", c.Recapito.Comune);
                 Assert.Equal("RM", c.Recapito.Provincia);
                 Assert.Equal(new DateTime(1970, 5, 4), c.DataDiNascita);
+
+                // The province is derived from the town in Italy, typed elsewhere.
+                Assert.True(Controls.Field<TextEdit>(editor, "txtProvincia").Properties.ReadOnly);
+                f.Documento.CountryVersion = BaseDocument.CountryVersions.INT;
+                editor = f.Scegli<CtrlCommittente>(c);
+                Assert.False(Controls.Field<TextEdit>(editor, "txtProvincia").Properties.ReadOnly);
             }
         }
 
