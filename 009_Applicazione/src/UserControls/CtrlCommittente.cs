@@ -148,6 +148,7 @@ namespace Applicazione.UserControls
             this.cmbLuogoDiNascita.EditValueChanged -= new EventHandler(this.cmbLuogoDiNascita_EditValueChanged);
 
             this.cmbRuolo.TextChanged -= new EventHandler(this.cmbRuolo_TextChanged);
+            this.cmbRuolo.EditValueChanged -= new EventHandler(this.cmbRuolo_TextChanged);
             this.txtRagioneSociale.EditValueChanged -= new EventHandler(this.txtRagioneSociale_EditValueChanged);
             this.txtIndirizzoGiuridica.EditValueChanged -= new EventHandler(this.txtIndirizzoGiuridica_EditValueChanged);
             this.leComuneGiuridica.EditValueChanged -= new EventHandler(this.leComuneGiuridica_EditValueChanged);
@@ -264,6 +265,7 @@ namespace Applicazione.UserControls
             this.cmbLuogoDiNascita.EditValueChanged += new EventHandler(this.cmbLuogoDiNascita_EditValueChanged);
 
             this.cmbRuolo.TextChanged += new EventHandler(this.cmbRuolo_TextChanged);
+            this.cmbRuolo.EditValueChanged += new EventHandler(this.cmbRuolo_TextChanged);
             this.txtRagioneSociale.EditValueChanged += new EventHandler(this.txtRagioneSociale_EditValueChanged);
             this.txtIndirizzoGiuridica.EditValueChanged += new EventHandler(this.txtIndirizzoGiuridica_EditValueChanged);
             this.leComuneGiuridica.EditValueChanged += new EventHandler(this.leComuneGiuridica_EditValueChanged);

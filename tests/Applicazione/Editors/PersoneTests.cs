@@ -33,7 +33,10 @@ namespace Solrozo.Tests.Applicazione.Editors
             using (var f = new Finestra())
             {
                 Committente c = f.Documento.Committente;
+                c.Ruolo = "Titolare";
                 CtrlCommittente editor = f.Scegli<CtrlCommittente>(c);
+                // Loading is no edit.
+                Assert.False(Controls.Field<bool>(editor, "isModified"));
                 var giuridica = new Dictionary<string, Func<Committente, string>>
                 {
                     { "txtPartitaIva", x => x.PartitaIVA }, { "txtRagioneSociale", x => x.RagioneSociale }, { "txtIndirizzoGiuridica", x => x.RecapitoGiuridica.Indirizzo },
