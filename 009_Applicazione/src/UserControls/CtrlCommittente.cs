@@ -144,7 +144,7 @@ namespace Applicazione.UserControls
             this.txtEmail.EditValueChanged -= new EventHandler(this.txtEmail_EditValueChanged);
             this.txtCodiceFiscale.EditValueChanged -= new EventHandler(this.txtCodiceFiscale_EditValueChanged);
             this.txtPartitaIva.EditValueChanged -= new EventHandler(this.txtPartitaIva_EditValueChanged);
-            this.dtDataDiNascita.DateTimeChanged -= new EventHandler(this.dtDataDiNascita_DateTimeChanged);
+            this.dtDataDiNascita.EditValueChanged -= new EventHandler(this.dtDataDiNascita_DateTimeChanged);
             this.cmbLuogoDiNascita.EditValueChanged -= new EventHandler(this.cmbLuogoDiNascita_EditValueChanged);
 
             this.cmbRuolo.TextChanged -= new EventHandler(this.cmbRuolo_TextChanged);
@@ -261,7 +261,7 @@ namespace Applicazione.UserControls
             this.txtEmail.EditValueChanged += new EventHandler(this.txtEmail_EditValueChanged);
             this.txtCodiceFiscale.EditValueChanged += new EventHandler(this.txtCodiceFiscale_EditValueChanged);
             this.txtPartitaIva.EditValueChanged += new EventHandler(this.txtPartitaIva_EditValueChanged);
-            this.dtDataDiNascita.DateTimeChanged += new EventHandler(this.dtDataDiNascita_DateTimeChanged);
+            this.dtDataDiNascita.EditValueChanged += new EventHandler(this.dtDataDiNascita_DateTimeChanged);
             this.cmbLuogoDiNascita.EditValueChanged += new EventHandler(this.cmbLuogoDiNascita_EditValueChanged);
 
             this.cmbRuolo.TextChanged += new EventHandler(this.cmbRuolo_TextChanged);
