@@ -76,12 +76,11 @@ namespace Applicazione.UserControls
         /// <param name="e">Parametri dell'evento.</param>
         protected void OnModifiedData(ModifiedDataEventArgs e)
         {
-            // isModified follows the event only while someone listens. With no handler, it keeps
-            // its earlier value and nothing is raised.
+            // isModified follows the event whether or not someone listens. With no handler,
+            // nothing is raised.
+            isModified = e.Modified;
             if (ModifiedData != null)
             {
-                isModified = e.Modified;
-
                 ModifiedData(this, e);
             }
         }
@@ -163,9 +162,8 @@ namespace Applicazione.UserControls
         /// </summary>
         public virtual void Commit()
         {
-            // Read isModified before raising the event. OnModifiedData(false) clears it when a
-            // handler is attached, so with these steps reversed the document would never be
-            // flagged as modified.
+            // Read isModified before raising the event. OnModifiedData(false) clears it, so with
+            // these steps reversed the document would never be flagged as modified.
             if (isModified && baseDocument != null)
             {
                 baseDocument.IsModified = true;

@@ -67,6 +67,20 @@ namespace Solrozo.Tests.Applicazione.Editors
         }
 
         [Fact]
+        public void AnEditorNoOneListensToStillMarksTheDocumentModified()
+        {
+            using (var f = new Finestra())
+            using (var editor = new CtrlCommittente())
+            {
+                editor.SetData(f.Documento, f.Documento.Committente, false);
+                f.Documento.IsModified = false;
+                Controls.Field<TextEdit>(editor, "txtNome").Text = "Anna";
+                editor.Commit();
+                Assert.True(f.Documento.IsModified);
+            }
+        }
+
+        [Fact]
         public void TheTechnicianIsKeptSavedAsDefaultAndItsPictureAddedAndRemoved()
         {
             using (var f = new Finestra())
