@@ -144,10 +144,11 @@ namespace Applicazione.UserControls
             this.txtEmail.EditValueChanged -= new EventHandler(this.txtEmail_EditValueChanged);
             this.txtCodiceFiscale.EditValueChanged -= new EventHandler(this.txtCodiceFiscale_EditValueChanged);
             this.txtPartitaIva.EditValueChanged -= new EventHandler(this.txtPartitaIva_EditValueChanged);
-            this.dtDataDiNascita.DateTimeChanged -= new EventHandler(this.dtDataDiNascita_DateTimeChanged);
+            this.dtDataDiNascita.EditValueChanged -= new EventHandler(this.dtDataDiNascita_DateTimeChanged);
             this.cmbLuogoDiNascita.EditValueChanged -= new EventHandler(this.cmbLuogoDiNascita_EditValueChanged);
 
             this.cmbRuolo.TextChanged -= new EventHandler(this.cmbRuolo_TextChanged);
+            this.cmbRuolo.EditValueChanged -= new EventHandler(this.cmbRuolo_TextChanged);
             this.txtRagioneSociale.EditValueChanged -= new EventHandler(this.txtRagioneSociale_EditValueChanged);
             this.txtIndirizzoGiuridica.EditValueChanged -= new EventHandler(this.txtIndirizzoGiuridica_EditValueChanged);
             this.leComuneGiuridica.EditValueChanged -= new EventHandler(this.leComuneGiuridica_EditValueChanged);
@@ -219,8 +220,8 @@ namespace Applicazione.UserControls
                 this.leComuneGiuridica.Visible = true;
                 this.txtComune.Visible = false;
                 this.txtComuneGiuridica.Visible = false;
-                this.txtProvincia.Properties.ReadOnly = false;
-                this.txtProvinciaGiuridica.Properties.ReadOnly = false;
+                this.txtProvincia.Properties.ReadOnly = true;
+                this.txtProvinciaGiuridica.Properties.ReadOnly = true;
             }
             else
             {
@@ -232,9 +233,9 @@ namespace Applicazione.UserControls
                 this.leComune.Visible = false;
                 this.leComuneGiuridica.Visible = false;
                 this.txtComune.Visible = true;
-                this.txtProvincia.Properties.ReadOnly = true;
+                this.txtProvincia.Properties.ReadOnly = false;
                 this.txtComuneGiuridica.Visible = true;
-                this.txtProvinciaGiuridica.Properties.ReadOnly = true;
+                this.txtProvinciaGiuridica.Properties.ReadOnly = false;
             }
 
             // The company panel is enabled only for Giuridica, and the personal VAT field only for
@@ -260,10 +261,11 @@ namespace Applicazione.UserControls
             this.txtEmail.EditValueChanged += new EventHandler(this.txtEmail_EditValueChanged);
             this.txtCodiceFiscale.EditValueChanged += new EventHandler(this.txtCodiceFiscale_EditValueChanged);
             this.txtPartitaIva.EditValueChanged += new EventHandler(this.txtPartitaIva_EditValueChanged);
-            this.dtDataDiNascita.DateTimeChanged += new EventHandler(this.dtDataDiNascita_DateTimeChanged);
+            this.dtDataDiNascita.EditValueChanged += new EventHandler(this.dtDataDiNascita_DateTimeChanged);
             this.cmbLuogoDiNascita.EditValueChanged += new EventHandler(this.cmbLuogoDiNascita_EditValueChanged);
 
             this.cmbRuolo.TextChanged += new EventHandler(this.cmbRuolo_TextChanged);
+            this.cmbRuolo.EditValueChanged += new EventHandler(this.cmbRuolo_TextChanged);
             this.txtRagioneSociale.EditValueChanged += new EventHandler(this.txtRagioneSociale_EditValueChanged);
             this.txtIndirizzoGiuridica.EditValueChanged += new EventHandler(this.txtIndirizzoGiuridica_EditValueChanged);
             this.leComuneGiuridica.EditValueChanged += new EventHandler(this.leComuneGiuridica_EditValueChanged);

@@ -33,7 +33,10 @@ namespace Solrozo.Tests.Applicazione.Editors
             using (var f = new Finestra())
             {
                 Committente c = f.Documento.Committente;
+                c.Ruolo = "Titolare";
                 CtrlCommittente editor = f.Scegli<CtrlCommittente>(c);
+                // Loading is no edit.
+                Assert.False(Controls.Field<bool>(editor, "isModified"));
                 var giuridica = new Dictionary<string, Func<Committente, string>>
                 {
                     { "txtPartitaIva", x => x.PartitaIVA }, { "txtRagioneSociale", x => x.RagioneSociale }, { "txtIndirizzoGiuridica", x => x.RecapitoGiuridica.Indirizzo },
@@ -54,6 +57,26 @@ namespace Solrozo.Tests.Applicazione.Editors
                 Assert.Equal("Roma", c.Recapito.Comune);
                 Assert.Equal("RM", c.Recapito.Provincia);
                 Assert.Equal(new DateTime(1970, 5, 4), c.DataDiNascita);
+
+                // The province is derived from the town in Italy, typed elsewhere.
+                Assert.True(Controls.Field<TextEdit>(editor, "txtProvincia").Properties.ReadOnly);
+                f.Documento.CountryVersion = BaseDocument.CountryVersions.INT;
+                editor = f.Scegli<CtrlCommittente>(c);
+                Assert.False(Controls.Field<TextEdit>(editor, "txtProvincia").Properties.ReadOnly);
+            }
+        }
+
+        [Fact]
+        public void AnEditorNoOneListensToStillMarksTheDocumentModified()
+        {
+            using (var f = new Finestra())
+            using (var editor = new CtrlCommittente())
+            {
+                editor.SetData(f.Documento, f.Documento.Committente, false);
+                f.Documento.IsModified = false;
+                Controls.Field<TextEdit>(editor, "txtNome").Text = "Anna";
+                editor.Commit();
+                Assert.True(f.Documento.IsModified);
             }
         }
 
