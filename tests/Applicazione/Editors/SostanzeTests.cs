@@ -70,6 +70,8 @@ namespace Solrozo.Tests.Applicazione.Editors
                 Assert.Equal(global::Applicazione.Language.Biz.ResComboFiller.UtenteProgramma, archivi);
                 Assert.Equal("Metano", nuova.Nome);
                 Assert.Equal("P1", nuova.IdSostanza);
+                // A substance with all its data is valid, with no message.
+                Assert.Empty(Dialogs.Answer(() => Assert.True(editor.ValidateData())));
             }
         }
 
@@ -93,6 +95,8 @@ namespace Solrozo.Tests.Applicazione.Editors
 
                 CtrlSostanza editor = Controls.Field<CtrlSostanza>(archivio, "ctrlSostanzaArchivio");
                 Assert.Same(nuova, editor.Sostanza);
+                // Still without its data, one message lists what is missing.
+                Assert.StartsWith("Dati mancanti", Assert.Single(Dialogs.Answer(() => editor.ValidateData())));
                 Assert.True(Controls.Field<TextEdit>(editor, "txtNome").Visible);
                 Controls.Field<TextEdit>(editor, "txtNome").Text = "Xilene";
                 Controls.Field<SpinEdit>(editor, "seMassaMolare").EditValue = 106.16m;

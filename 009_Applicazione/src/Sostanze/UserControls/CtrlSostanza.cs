@@ -207,7 +207,7 @@ public override void LoadData()
 
         /// <summary>
         /// Collects every missing value instead of stopping at the first one, so all of them can be
-        /// listed in one message.
+        /// listed in one message. The message is a warning: the substance can still be left.
         /// </summary>
         public override bool ValidateData()
 {
@@ -251,8 +251,10 @@ public override void LoadData()
     {
         stringhe.Add("Inserire LeL della sostanza");
     }
-    MessageBox.Show("Dati mancanti:\n" + string.Join("\n", stringhe), "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-    MessageBox.Show("", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+    if (stringhe.Count > 0)
+    {
+        MessageBox.Show("Dati mancanti:\n" + string.Join("\n", stringhe), "Attenzione", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+    }
     return true;
 }
         #endregion
