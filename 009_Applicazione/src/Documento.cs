@@ -352,7 +352,7 @@ namespace Applicazione
         {
             // Deletion is refused while any emission source in the same room still refers to this
             // substance by Id.
-            if (sostanzaArchivio.Ambiente.SorgentiEmissione.Sorgenti.Any(s => s.Sostanza.Id == sostanzaArchivio.Id))
+            if (sostanzaArchivio.Ambiente.SorgentiEmissione.Sorgenti.Any(s => s.Sostanza != null && s.Sostanza.Id == sostanzaArchivio.Id))
             {
                 WinMsg.MsgAlert(ResDocumento.WAssociaSostanzaSorgenti);
                 return;

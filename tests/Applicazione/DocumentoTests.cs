@@ -140,6 +140,11 @@ namespace Solrozo.Tests.Applicazione
             var errori = sorgente.ValidateGenerale();
             Assert.Contains("Inserire descrizione.", errori);
             Assert.True(errori.Count > 1);
+
+            // A two-phase source whose substance is no longer in the room (renamed there) is told so.
+            sorgente = NuovoDocumento().Ambienti[0].SorgentiEmissione.Sorgenti[(int)TipoEmissione.EmissioneGasVaporeLiquido];
+            sorgente.NomeSostanza = "Propano";
+            Assert.Contains("Inserire sostanza.", sorgente.ValidateGenerale());
         }
 
         [Fact]
@@ -160,6 +165,16 @@ namespace Solrozo.Tests.Applicazione
             // A free source goes after the user confirms.
             Dialogs.Answer(() => doc.RimuoviSorgente(libera));
             Assert.DoesNotContain(libera, ambiente.SorgentiEmissione.Sorgenti);
+
+            // A substance no source uses goes too, while a new source has no substance yet.
+            SorgenteEmissione nuova = doc.AggiungiSorgenteEmissione(TipoEmissione.EmissioneGasVapore);
+            nuova.Ambiente = ambiente;
+            ambiente.SorgentiEmissione.Sorgenti.Add(nuova);
+            SostanzaArchivio altra = doc.AggiungiSostanza();
+            altra.Ambiente = ambiente;
+            ambiente.SostanzePericolose.Sostanze.Add(altra);
+            Dialogs.Answer(() => doc.RimuoviSostanza(altra));
+            Assert.DoesNotContain(altra, ambiente.SostanzePericolose.Sostanze);
         }
     }
 }

@@ -907,8 +907,9 @@ namespace Applicazione.Common
         public bool TemperaturaSostanzaTracima { get; set; }
 
         /// <summary>
-        /// A blank or whitespace-only NomeSostanza stops before the per-type checks, which read the
-        /// substance. NonValorizzato and any unlisted type add nothing. Across all checks an exact
+        /// A blank or whitespace-only NomeSostanza, or one that matches no substance of the room,
+        /// stops before the per-type checks, which read the substance. NonValorizzato and any
+        /// unlisted type add nothing. Across all checks an exact
         /// zero counts as "not entered" while negative values pass, so an empty list only means the
         /// rules for the current TipoEmissione were met.
         /// </summary>
@@ -920,7 +921,7 @@ namespace Applicazione.Common
                 list.Add("Inserire descrizione.");
             }
 
-            if (string.IsNullOrWhiteSpace(this.NomeSostanza))
+            if (string.IsNullOrWhiteSpace(this.NomeSostanza) || this.sostanza == null)
             {
                 list.Add("Inserire sostanza.");
             }

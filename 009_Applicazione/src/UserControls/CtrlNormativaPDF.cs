@@ -168,8 +168,9 @@ namespace Applicazione.UserControls {
 
         #region Gestione Normativa
         private void btnFirst_Click(object sender, EventArgs e) {
-            // Page and button state are refreshed by LoadPageNormativa, which reloads the current
-            // bookmark.
+            // The bookmark holds the page last viewed, so it is set back to page one; page and
+            // button state are refreshed by LoadPageNormativa, which reloads the current bookmark.
+            this.bookmark.PageNumber = 1;
             SetNavigatorState();
             LoadPageNormativa(bookmark, ConfigurationManager.Read(ParametriDiSistema.NormativaManualeLoadPageNumberHome) == "1");
         }

@@ -104,6 +104,8 @@ namespace Solrozo.Tests.Applicazione.Main
                 Controls.Field<DevExpress.XtraEditors.SpinEdit>(normativa, "seNumeroPagina").EditValue = 22m;
                 Controls.Call(normativa, "btnGoTo_Click", null, EventArgs.Empty);
                 Assert.Equal("Pag. 22 di 22", conteggio.Text);
+                Controls.Field<Button>(normativa, "btnFirst").PerformClick();
+                Assert.Equal("Pag. 1 di 22", conteggio.Text);
                 pagina.Close();
             }
         }
